@@ -7,7 +7,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Utils {
     [VL.Core.CompilerServices.NameAttribute("Crop")]
     [System.SerializableAttribute()]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId=56170u, DocumentId="EYual6BsUeBMzgQyRuXppa", PersistentId="JMwtTLh0n71BzGlUd4RAtr", Name="Crop")]
-    public sealed class Crop_C : VL.Core.PatchedObject<Crop_C>, _VL_Addons_Stride_.Stride.TextureFX.Utils.IFilter_I, _VL_Addons_Stride_.Stride.TextureFX.Utils.ITextureFX_I, System.IDisposable {
+    public sealed class Crop_C : VL.Core.PatchedObject<Crop_C>, global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I, global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I, System.IDisposable {
         
         /// <summary>
         /// Thread-static, so construction running on one thread does not count as recursion on
@@ -283,7 +283,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Utils {
             }
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Utils.IFilter_I _VL_Addons_Stride_.Stride.TextureFX.Utils.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out) {
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out) {
             // Each interface entry point makes the app host current when none is, so that calls
             // coming from outside still run inside a host context.
             using (var context = base.__GetAppHost__().MakeCurrentIfNone()) {
@@ -291,43 +291,43 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Utils {
             }
         }
         
-        _VL_Addons_Stride_.Stride.TextureFX.Utils.IFilter_I _VL_Addons_Stride_.Stride.TextureFX.Utils.IFilter_I.Update_(bool Enabled_In) {
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.Update_(bool Enabled_In) {
             using (var context = base.__GetAppHost__().MakeCurrentIfNone()) {
                 return this.Update_(Enabled_In);
             }
         }
         
-        _VL_Addons_Stride_.Stride.TextureFX.Utils.IFilter_I _VL_Addons_Stride_.Stride.TextureFX.Utils.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In) {
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In) {
             using (var context = base.__GetAppHost__().MakeCurrentIfNone()) {
                 return this.SetTexture_(Input_In);
             }
         }
         
-        _VL_Addons_Stride_.Stride.TextureFX.Utils.IFilter_I _VL_Addons_Stride_.Stride.TextureFX.Utils.IFilter_I.SetControl(global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In) {
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetControl(global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In) {
             using (var context = base.__GetAppHost__().MakeCurrentIfNone()) {
                 return this.SetControl_(Control_In);
             }
         }
         
-        _VL_Addons_Stride_.Stride.TextureFX.Utils.IFilter_I _VL_Addons_Stride_.Stride.TextureFX.Utils.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In) {
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In) {
             using (var context = base.__GetAppHost__().MakeCurrentIfNone()) {
                 return this.SetOutputFormat_(Output_Format_In);
             }
         }
         
-        _VL_Addons_Stride_.Stride.TextureFX.Utils.IFilter_I _VL_Addons_Stride_.Stride.TextureFX.Utils.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In) {
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In) {
             using (var context = base.__GetAppHost__().MakeCurrentIfNone()) {
                 return this.SetRenderFormat_(Render_Format_In);
             }
         }
         
-        _VL_Addons_Stride_.Stride.TextureFX.Utils.IFilter_I _VL_Addons_Stride_.Stride.TextureFX.Utils.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In) {
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In) {
             using (var context = base.__GetAppHost__().MakeCurrentIfNone()) {
                 return this.SetOutputTexture_(Output_Texture_In);
             }
         }
         
-        _VL_Addons_Stride_.Stride.TextureFX.Utils.IFilter_I _VL_Addons_Stride_.Stride.TextureFX.Utils.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In) {
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In) {
             using (var context = base.__GetAppHost__().MakeCurrentIfNone()) {
                 return this.SetOutputSize_(Output_Size_In);
             }
@@ -342,37 +342,37 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Utils {
             }
         }
         
-        _VL_Addons_Stride_.Stride.TextureFX.Utils.ITextureFX_I _VL_Addons_Stride_.Stride.TextureFX.Utils.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out) {
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out) {
             using (var context = base.__GetAppHost__().MakeCurrentIfNone()) {
                 return this.GetTexture_(out Output_Out);
             }
         }
         
-        _VL_Addons_Stride_.Stride.TextureFX.Utils.ITextureFX_I _VL_Addons_Stride_.Stride.TextureFX.Utils.ITextureFX_I.Update(bool Enabled_In) {
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.Update(bool Enabled_In) {
             using (var context = base.__GetAppHost__().MakeCurrentIfNone()) {
                 return this.Update_(Enabled_In);
             }
         }
         
-        _VL_Addons_Stride_.Stride.TextureFX.Utils.ITextureFX_I _VL_Addons_Stride_.Stride.TextureFX.Utils.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In) {
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In) {
             using (var context = base.__GetAppHost__().MakeCurrentIfNone()) {
                 return this.SetOutputFormat_(Output_Format_In);
             }
         }
         
-        _VL_Addons_Stride_.Stride.TextureFX.Utils.ITextureFX_I _VL_Addons_Stride_.Stride.TextureFX.Utils.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In) {
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In) {
             using (var context = base.__GetAppHost__().MakeCurrentIfNone()) {
                 return this.SetRenderFormat_(Render_Format_In);
             }
         }
         
-        _VL_Addons_Stride_.Stride.TextureFX.Utils.ITextureFX_I _VL_Addons_Stride_.Stride.TextureFX.Utils.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In) {
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In) {
             using (var context = base.__GetAppHost__().MakeCurrentIfNone()) {
                 return this.SetOutputTexture_(Output_Texture_In);
             }
         }
         
-        _VL_Addons_Stride_.Stride.TextureFX.Utils.ITextureFX_I _VL_Addons_Stride_.Stride.TextureFX.Utils.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In) {
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In) {
             using (var context = base.__GetAppHost__().MakeCurrentIfNone()) {
                 return this.SetOutputSize_(Output_Size_In);
             }

@@ -193,7 +193,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Utils
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Utils.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Utils.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture @Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture @Output_Out)
         {
             // Interface calls can arrive from outside the app host's context; MakeCurrentIfNone
             // sets this instance's host as current for the call and leaves an already current host
@@ -204,7 +204,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Utils
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Utils.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Utils.IFilter_I.Update_(bool @Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.Update_(bool @Enabled_In)
         {
             using (var @__frame__ = __GetAppHost__().MakeCurrentIfNone())
             {
@@ -212,7 +212,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Utils
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Utils.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Utils.IFilter_I.SetTexture(global::Stride.Graphics.Texture @Input_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetTexture(global::Stride.Graphics.Texture @Input_In)
         {
             using (var @__frame__ = __GetAppHost__().MakeCurrentIfNone())
             {
@@ -220,7 +220,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Utils
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Utils.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Utils.IFilter_I.SetControl(global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> @Control_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetControl(global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> @Control_In)
         {
             using (var @__frame__ = __GetAppHost__().MakeCurrentIfNone())
             {
@@ -228,7 +228,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Utils
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Utils.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Utils.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat @Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat @Output_Format_In)
         {
             using (var @__frame__ = __GetAppHost__().MakeCurrentIfNone())
             {
@@ -236,7 +236,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Utils
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Utils.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Utils.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat @Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat @Render_Format_In)
         {
             using (var @__frame__ = __GetAppHost__().MakeCurrentIfNone())
             {
@@ -244,7 +244,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Utils
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Utils.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Utils.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture @Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture @Output_Texture_In)
         {
             using (var @__frame__ = __GetAppHost__().MakeCurrentIfNone())
             {
@@ -252,7 +252,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Utils
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Utils.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Utils.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 @Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 @Output_Size_In)
         {
             using (var @__frame__ = __GetAppHost__().MakeCurrentIfNone())
             {

@@ -1,0 +1,122 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Stride.Core.Mathematics;
+using Stride.Graphics;
+using VL.AppServices;
+using VL.Stride.Shaders.ShaderFX;
+using Xunit;
+using _VL_Addons_Stride_.__auto;
+using _VL_Addons_Stride_.Stride.TextureFX;
+using _VL_Addons_Stride_.Stride.TextureFX.Utils;
+using TextureUtils = _VL_Addons_Stride_.Stride.Textures.Utils._Operations_;
+
+namespace Tests
+{
+    public class SkeletonTests : HostTest
+    {
+        [Fact]
+        public void ApplicationIsCreatedAndUpdated()
+        {
+            var app = VL_Addons_StrideApplication_UoodjN7PHiZLhZZ2oFfRYU.Create(Context);
+            Assert.Same(app, app.Update());
+            Assert.Same(AppHost, app.__GetAppHost__());
+        }
+
+        [Fact]
+        public void TextureSizeGivesTheSizeAndZeroWithoutTexture()
+        {
+            TextureUtils.TextureSize(NewTexture(640, 480), out Vector2 size);
+            TextureUtils.TextureSize_Int2(NewTexture(640, 480), out Int2 intSize);
+            TextureUtils.TextureSize_Int2(null, out Int2 none);
+            Assert.Equal(new Vector2(640, 480), size);
+            Assert.Equal(new Int2(640, 480), intSize);
+            Assert.Equal(Int2.Zero, none);
+        }
+
+        [Fact]
+        public void EffectEnumDefaults()
+        {
+            var defaults = typeof(VL_Addons_StrideApplication_UoodjN7PHiZLhZZ2oFfRYU).Assembly.GetTypes()
+                .Where(t => t.Namespace != null && t.Namespace.StartsWith("_VL_Addons_Stride_.Stride.Effects.") && t.Name == "_Operations_")
+                .ToDictionary(t => t.Namespace.Split('.').Last(), t => t.GetMethod("CreateDefault").Invoke(null, null));
+            Assert.Equal(10, defaults.Count);
+            Assert.Equal(VL.Stride.Effects.Common.InvertMode.RGB, defaults["InvertMode"]);
+            Assert.Equal(VL.Stride.Effects.TextureFX.Edge.Sobel, defaults["Edge"]);
+            Assert.All(defaults.Values, v => Assert.True(Enum.IsDefined(v.GetType(), v)));
+        }
+
+        public static IEnumerable<object[]> UtilsFilters() => new[]
+        {
+            new object[] { (Func<VL.Core.NodeContext, IFilter_I>)(c => Clamp_C.Create(c)) },
+            new object[] { (Func<VL.Core.NodeContext, IFilter_I>)(c => ConvertColorSpace_C.Create(c)) },
+            new object[] { (Func<VL.Core.NodeContext, IFilter_I>)(c => GetChannel_C.Create(c)) },
+            new object[] { (Func<VL.Core.NodeContext, IFilter_I>)(c => Resize_C.Create(c)) },
+            new object[] { (Func<VL.Core.NodeContext, IFilter_I>)(c => SetAlpha_C.Create(c)) },
+            new object[] { (Func<VL.Core.NodeContext, IFilter_I>)(c => SetChannel_C.Create(c)) },
+            new object[] { (Func<VL.Core.NodeContext, IFilter_I>)(c => Swizzle_C.Create(c)) },
+            new object[] { (Func<VL.Core.NodeContext, IFilter_I>)(c => UnPremultiply_C.Create(c)) },
+        };
+
+        [Theory]
+        [MemberData(nameof(UtilsFilters))]
+        public void UtilsFiltersRenderIntoTheirTarget(Func<VL.Core.NodeContext, IFilter_I> create)
+        {
+            var filter = create(Context);
+            var input = NewTexture(64, 32);
+            filter.SetTexture(input).Update_(true).GetTexture_(out var output);
+            Assert.Equal((64, 32, PixelFormat.R8G8B8A8_UNorm), (output.Width, output.Height, output.Format));
+
+            filter.SetOutputSize_(new Int2(8, 4)).SetOutputFormat_(PixelFormat.R16G16B16A16_Float).Update_(true).GetTexture_(out output);
+            Assert.Equal((8, 4, PixelFormat.R16G16B16A16_Float), (output.Width, output.Height, output.Format));
+
+            var target = NewTexture(5, 5);
+            ((ITextureFX_I)filter).SetOutputTexture(target).Update(true).GetTexture(out output);
+            Assert.Same(target, output);
+
+            filter.Update_(false).GetTexture_(out output);
+            Assert.Null(output);
+        }
+
+        [Fact]
+        public void JoinChannelsIsASourceSizedByItsPins()
+        {
+            var join = JoinChannels_C.Create(Context);
+            var channel = new SetVar<float>(0.5f);
+            ((ISource_I)join).SetOutputSize_(new Int2(16, 8)).Update_(true).GetTexture_(out var output);
+            join.SetParameters(channel, channel, channel, channel);
+            Assert.Equal((16, 8), (output.Width, output.Height));
+            Assert.Same(channel, Pin(join.__p_K5FoXOGHZkEMBH1QkQkALp, 3));
+        }
+
+        [Fact]
+        public void CropTurnsPixelsIntoFractionsAndSizesTheOutput()
+        {
+            var crop = Crop_C.Create(Context);
+            crop.SetTexture_(NewTexture(200, 100)).SetParameters(default, new Vector2(50, 25), new Vector2(100, 50)).Update_(true).GetTexture_(out var output);
+            var node = crop.__p_CoV56RHUUytMcjCWcss0r3;
+            Assert.Equal(new Vector2(0.25f, 0.25f), Pin(node, 4));
+            Assert.Equal(new Vector2(0.5f, 0.5f), Pin(node, 5));
+            Assert.Equal((100, 50), (output.Width, output.Height));
+
+            crop.SetOutputSize_(new Int2(30, 20)).Update_(true).GetTexture_(out output);
+            Assert.Equal((30, 20), (output.Width, output.Height));
+        }
+
+        [Fact]
+        public void CropWithoutTextureSendsZeros()
+        {
+            var crop = Crop_C.Create(Context);
+            crop.SetParameters(default, new Vector2(50, 25), new Vector2(100, 50)).Update_(true).GetTexture_(out var output);
+            Assert.Equal(Vector2.Zero, Pin(crop.__p_CoV56RHUUytMcjCWcss0r3, 5));
+            Assert.Null(output);
+        }
+
+        [Fact]
+        public void UnknownHostNodeThrowsNamingIt()
+        {
+            var e = Assert.Throws<KeyNotFoundException>(() => CompilationHelper.CreateNodeById(Context, "Nothing (Internal)", "Stride.Textures"));
+            Assert.Contains("Nothing (Internal)", e.Message);
+        }
+    }
+}
