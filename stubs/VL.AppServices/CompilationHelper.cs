@@ -27,6 +27,9 @@ namespace VL.AppServices
         /// <summary>A CreateDefault that re-entered itself: the instance under construction is the answer.</summary>
         public static T ReportRecursive<T>(T instanceBeingConstructed) => instanceBeingConstructed;
 
+        /// <summary>The state object an if/loop region kept from the last frame, as its state type (null when there is none).</summary>
+        public static T Restore<T>(object state, NodeContext context) where T : class => state as T;
+
         public static T GetValueOrExisting<T>(IReadOnlyDictionary<string, object> values, string key, ref T existing)
             => values != null && values.TryGetValue(key, out var value) ? (T)value : existing;
 
@@ -61,6 +64,8 @@ namespace VL.AppServices
                 return bool.Parse(text);
             if (type.IsPrimitive)
                 return Convert.ChangeType(text, type, CultureInfo.InvariantCulture);
+            if (type.GetConstructor(new[] { typeof(string) }) is { } fromText)
+                return fromText.Invoke(new object[] { text });
             var numbers = text.Split(',', StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries)
                 .Select(n => float.Parse(n, CultureInfo.InvariantCulture)).ToArray();
             if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(VL.Lib.Collections.Spread<>))

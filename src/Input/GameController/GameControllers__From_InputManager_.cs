@@ -2,10 +2,7 @@
 	using System.Linq;
 	using System.Collections.Generic;
 	using VL.Lib.Collections;
-	using VL.Lib.Basics.Resources;
 	
-	using Stride.Games;
-	using Stride.Rendering;
 	using Stride.Engine;
 
 	using Stride.Input;

@@ -1,0 +1,9 @@
+// Stand-in for the host's CoreLib Control operations: Switch picks the input at the index (wrapped around).
+namespace _CoreLibBasics_.Control
+{
+    public static class _Operations_
+    {
+        public static void Switch<T, TAdaptive>(int index, VL.Lib.Collections.Spread<T> inputs, out T output)
+            => output = inputs == null || inputs.Count == 0 ? default : inputs[((index % inputs.Count) + inputs.Count) % inputs.Count];
+    }
+}

@@ -1,0 +1,38 @@
+// Stand-in for the host's Spread operations.
+using System.Collections.Generic;
+using System.Linq;
+using VL.Lib.Collections;
+
+namespace _VL_Collections_.Collections.Spread
+{
+    public static class _Operations_
+    {
+        public static Spread<T> CreateDefault<T>() => Spread<T>.Empty;
+
+        public static void Empty<T>(out Spread<T> output) => output = Spread<T>.Empty;
+
+        /// <summary>The spread of the pin group's slices.</summary>
+        public static void Cons<T>(Spread<T> input, out Spread<T> output) => output = input ?? Spread<T>.Empty;
+
+        public static void Add<T>(Spread<T> input, T item, out Spread<T> output) => output = Spread<T>.Create((input ?? Spread<T>.Empty).Append(item));
+
+        public static void Clear<T>(Spread<T> input, out Spread<T> output) => output = Spread<T>.Empty;
+
+        /// <summary>The slice at <paramref name="index"/> (wrapped around), or <paramref name="defaultValue"/> for an empty spread.</summary>
+        public static void GetSlice<T>(Spread<T> input, T defaultValue, int index, out T result)
+            => result = input == null || input.Count == 0 ? defaultValue : input[((index % input.Count) + input.Count) % input.Count];
+
+        /// <summary>Replaces the slice at <paramref name="index"/> (wrapped around); an empty spread stays empty.</summary>
+        public static void SetSlice<T>(Spread<T> input, T value, int index, out Spread<T> output)
+        {
+            if (input == null || input.Count == 0) { output = input ?? Spread<T>.Empty; return; }
+            var items = input.ToArray();
+            items[((index % items.Length) + items.Length) % items.Length] = value;
+            output = Spread<T>.Create(items);
+        }
+
+        public static void Concat<T>(Spread<IEnumerable<T>> input, out Spread<T> output) => output = Spread<T>.Create(input.SelectMany(s => s ?? Enumerable.Empty<T>()));
+
+        public static void FromSequence<T>(IEnumerable<T> input, out Spread<T> output) => output = Spread<T>.Create(input ?? Enumerable.Empty<T>());
+    }
+}
