@@ -1,0 +1,281 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using Stride.Core.Mathematics;
+using Stride.Input;
+using VL.Lib.Animation;
+using VL.Stride.Input;
+using Xunit;
+using _VL_Addons_Stride_.Stride.Cameras;
+using _VL_Addons_Stride_.Stride.Cameras.Animation;
+using _VL_Addons_Stride_.Stride.Cameras.Animation.Camera;
+using _VL_Addons_Stride_.Stride.Cameras.Animation.Models;
+using _VL_Addons_Stride_.Stride.Input.GameController;
+using _VL_Addons_Stride_.Stride.Input.GameController.EnumerateGameControllers;
+
+namespace Tests
+{
+    public class CamerasInputTests : HostTest
+    {
+        private FrameClock Clock => FrameClock.Current;
+        private InputManager Input => InputManager.Of(AppHost);
+
+        private CameraModel_R Model(Vector3 interest, float longitude, float latitude, float distance, string id = "")
+            => CameraModel_R.Create(Context).Join(interest, longitude, latitude, distance, 0.2f, 0.05f, 100f).SetId(id);
+
+        private static GameControllerDevice Pad(string name) => new GameControllerDevice(name, Guid.NewGuid(), new[] { "X", "Y" }, new[] { "DPad" },
+            new[] { ("A", GameControllerButtonType.PushButton), ("B", GameControllerButtonType.ToggleButton) });
+
+        private CameraModel_R Frame(Camera_JR8tOH2hFPWOwLWkx5lguT camera, CameraModel_R to, bool go, bool reset, out bool idle, bool enabled = true)
+        {
+            Clock.Advance(0.5);
+            camera.Update(1f, to ?? CameraModel_R.CreateDefault(), go, Vector3.Zero, 0f, 0.08f, 5f, 0.14f, 0.05f, 100f, "Start", reset, true, true, null, enabled,
+                out _, out _, out var model, out _, out _, out idle);
+            Input.Update();
+            return model;
+        }
+
+        [Fact]
+        public void CameraStartsFromInitialValuesAndRotatesWithTheMouse()
+        {
+            var mouse = new MouseDevice();
+            Input.AddDevice(mouse);
+            var camera = Camera_JR8tOH2hFPWOwLWkx5lguT.Create(Context);
+            var start = Frame(camera, null, false, false, out _);
+            Assert.Equal((0f, -0.08f, -5f, "Start"), (start.Longitude, start.Latitude, start.Distance, start.Id));
+
+            mouse.Press(MouseButton.Left);
+            mouse.Move(new Vector2(0.1f, 0.02f));
+            var rotated = Frame(camera, null, false, false, out _);
+            Assert.Equal(0.1f, rotated.Longitude, 5);
+            Assert.Equal(-0.1f, rotated.Latitude, 5);
+
+            mouse.Release(MouseButton.Left);
+            mouse.Scroll(20);
+            Assert.Equal(-4f, Frame(camera, null, false, false, out _).Distance, 5);
+
+            var reset = Frame(camera, null, false, true, out _);
+            Assert.Equal((0f, -0.08f, -5f), (reset.Longitude, reset.Latitude, reset.Distance));
+        }
+
+        [Fact]
+        public void CameraGoToStateAnimatesToTheTargetOverFilterTime()
+        {
+            var camera = Camera_JR8tOH2hFPWOwLWkx5lguT.Create(Context);
+            var side = Model(new Vector3(2, 0, 0), 0.25f, 0.1f, -3f, "Side");
+            Frame(camera, side, false, false, out var idle);
+            Assert.True(idle);
+            var first = Frame(camera, side, true, false, out idle);
+            Assert.False(idle);
+            Assert.Equal(0f, first.Interest.X);
+            var half = Frame(camera, side, false, false, out _);
+            Assert.InRange(half.Interest.X, 0.1f, 1.99f);
+            var end = Frame(camera, side, false, false, out idle);
+            Assert.True(idle);
+            Assert.Equal(2f, end.Interest.X, 0.01f);
+            Assert.Equal(-3f, end.Distance, 0.01f);
+            Assert.Equal(0.25f, end.Longitude, 0.01f);
+            Assert.Equal("Side", end.Id);
+        }
+
+        [Fact]
+        public void DisabledCameraTakesNoInput()
+        {
+            var mouse = new MouseDevice();
+            Input.AddDevice(mouse);
+            var camera = Camera_JR8tOH2hFPWOwLWkx5lguT.Create(Context);
+            mouse.Press(MouseButton.Left);
+            mouse.Move(new Vector2(0.3f, 0f));
+            Assert.Equal(0f, Frame(camera, null, false, false, out _, enabled: false).Longitude);
+        }
+
+        [Fact]
+        public void CameraControlsDoubleClickAsksForReset()
+        {
+            var mouse = new MouseDevice();
+            Input.AddDevice(mouse);
+            var controls = CameraControls_LBjsF8soYjrOKuGOiGW0Ec.Create(Context);
+            bool Click(double seconds)
+            {
+                Clock.Advance(seconds);
+                mouse.Press(MouseButton.Left);
+                controls.Update(1f, true, Input.DefaultSource, 1f, 20f, 0.2f, 0.3f, out var model);
+                mouse.Release(MouseButton.Left);
+                Input.Update();
+                model.Split(out _, out _, out _, out _, out _, out var reset, out _);
+                return reset;
+            }
+            Assert.False(Click(1));
+            Assert.True(Click(0.2));
+            Assert.False(Click(0.5));
+        }
+
+        [Fact]
+        public void CameraViewBuildsViewAndProjectionFromTheModel()
+        {
+            var view = CameraView_OxsZOBYy54GM5Uo4IKZ7tE.Create(Context);
+            var model = Model(new Vector3(1, 2, 3), 0f, 0f, -5f);
+            view.Update(VL.Lib.Collections.Spread<Stride.Engine.EntityComponent>.Empty, model, true, out var entity, out var component, out var viewProjection);
+            Assert.Equal(new Vector3(0, 0, -5), Vector3.TransformCoordinate(new Vector3(1, 2, 3), component.ViewMatrix));
+            Assert.Equal(component.ViewMatrix * Matrix.PerspectiveFovRH(0.2f * MathUtil.TwoPi, 1f, 0.05f, 100f), viewProjection);
+            Assert.Same(component, entity.Get<Stride.Engine.CameraComponent>());
+        }
+
+        [Fact]
+        public void CameraModelJoinSplitAndSpread()
+        {
+            var model = Model(new Vector3(1, 2, 3), 0.1f, 0.2f, -4f, "A");
+            model.Split(out var interest, out var longitude, out var latitude, out var distance, out var fov, out var far, out var near, out var id);
+            Assert.Equal((new Vector3(1, 2, 3), 0.1f, 0.2f, -4f, 0.2f, 0.05f, 100f, "A"), (interest, longitude, latitude, distance, fov, far, near, id));
+            model.SplitSpread(out var props);
+            Assert.Equal(new[] { 0.1f, 0.2f, -4f, 0.2f, 0.05f, 100f }, props);
+            Assert.Same(model, model.Join(interest, longitude, latitude, distance, fov, far, near).SetId("A"));
+            _VL_Addons_Stride_.Stride.Cameras.Animation.Camera.CameraProcess._Operations_.Decons(props, out var a, out _, out _, out _, out _, out var f);
+            Assert.Equal((0.1f, 100f), (a, f));
+        }
+
+        [Fact]
+        public void CameraManagerWritesAndReadsBackItsCameras()
+        {
+            var path = new VL.Lib.IO.Path(Path.Combine(Path.GetTempPath(), $"cameras-{Guid.NewGuid():N}.xml"));
+            try
+            {
+                CameraManager_D9EnwSeL8OnQVsvCzzmBQu.Create(Context).Update(path)
+                    .SetCamera(Model(new Vector3(1, 2, 3), 0.1f, 0.2f, -4f, "A")).Add(true)
+                    .SetCamera(Model(Vector3.Zero, 0.3f, 0f, -2f, "B")).Add(true).ReplaceCamera(0, true).Write(true);
+                CameraManager_D9EnwSeL8OnQVsvCzzmBQu.Create(Context).Update(path).Read(true).Update(path).Cameras_(out var cameras);
+                Assert.Equal(new[] { "B", "B" }, cameras.Select(c => c.Id));
+                Assert.Equal((0.3f, -2f), (cameras[1].Longitude, cameras[1].Distance));
+            }
+            finally
+            {
+                File.Delete(path.Value);
+            }
+        }
+
+        [Fact]
+        public void CameraManagerKeepsItsCamerasWhenTheFileIsMissing()
+        {
+            var path = new VL.Lib.IO.Path(Path.Combine(Path.GetTempPath(), $"missing-{Guid.NewGuid():N}.xml"));
+            var manager = CameraManager_D9EnwSeL8OnQVsvCzzmBQu.Create(Context).Update(path).SetCamera(Model(Vector3.Zero, 0f, 0f, -1f, "Kept")).Add(true);
+            manager.Read(true).Update(path).Cameras_(out var cameras);
+            Assert.Equal("Kept", Assert.Single(cameras).Id);
+            manager.Clear(true).Cameras_(out cameras);
+            Assert.Empty(cameras);
+        }
+
+        [Fact]
+        public void SimpleCameraPlacesTheCameraAtDistanceFromTheInterest()
+        {
+            SimpleCamera_Sfkr5UNEFiCMkXiT6E1QrQ.Create(Context).Update(new Vector3(1, 0, 0), 0.25f, 0f, -5f, 0.125f, 2f, 0.01f, 100f, true, out var entity, out var position, out var component);
+            Assert.Equal(6f, position.X, 4);
+            Assert.Equal(2f, component.AspectRatio);
+            Assert.Equal(new Vector3(0, 0, -5), Vector3.TransformCoordinate(new Vector3(1, 0, 0), component.ViewMatrix));
+        }
+
+        [Fact]
+        public void CameraSenderSendsTheMatricesOnlyWhenTheyChange()
+        {
+            using var listener = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0));
+            listener.Client.ReceiveTimeout = 2000;
+            var port = ((IPEndPoint)listener.Client.LocalEndPoint).Port;
+            SimpleCamera_Sfkr5UNEFiCMkXiT6E1QrQ.Create(Context).Update(Vector3.Zero, 0f, 0f, -5f, 0.125f, 1f, 0.01f, 100f, true, out var entity, out _, out var component);
+            var sender = CameraSender_JKyjyAZzQMnQSJFaZDC5D5.Create(Context);
+            sender.Update(entity, port, true);
+            var remote = new IPEndPoint(IPAddress.Any, 0);
+            var packet = listener.Receive(ref remote);
+            _VL_Addons_Stride_.Stride.Cameras._Operations_.AsBetaCamera(entity, out var view, out var projection);
+            Assert.Equal(view.ToArray().Concat(projection.ToArray()), Enumerable.Range(0, 32).Select(i => BitConverter.ToSingle(packet, 4 * i)));
+            Assert.Equal(-view.M43, component.ViewMatrix.M43);
+
+            sender.Update(entity, port, true);
+            Assert.Equal(0, listener.Available);
+        }
+
+        [Fact]
+        public void GameControllerPicksAControllerByNameAndSplitGivesItsState()
+        {
+            var pad = Pad("Pad");
+            Input.AddDevice(Pad("Other"));
+            Input.AddDevice(pad);
+            pad.SetAxis(1, -0.5f);
+            pad.SetDirection(0, Direction.Left);
+            pad.SetButton(1, true);
+            GameController_G5n5az0luYPNchc5mfqbzd.Create(Context).Update(new GameControllerDeviceEnum("Pad"), out var entity, out var device);
+            Assert.Same(pad, device);
+            Assert.NotNull(entity.Get<InputSourceComponent>());
+
+            Split_T1Ea8VrpzLHMTcYlmqK6jt.Create(Context).Update(device, out var axes, out var axisNames, out var pads, out var padNames, out var buttons, out var types,
+                out var down, out var pressed, out var released, out var productId, out var id, out var name, out var events);
+            Assert.Equal(new[] { 0f, -0.5f }, axes);
+            Assert.Equal(new[] { Direction.Left }, pads);
+            Assert.Equal(new[] { GameControllerButtonType.PushButton, GameControllerButtonType.ToggleButton }, types);
+            Assert.Equal(new[] { false, true }, down);
+            Assert.Equal(new[] { false, true }, pressed);
+            Assert.Equal((pad.ProductId, pad.Id, "Pad"), (productId, id, name));
+            Assert.Equal("Pad: B pressed", Assert.Single(events).ToString());
+
+            Split_T1Ea8VrpzLHMTcYlmqK6jt.Create(Context).Update(null, out axes, out _, out _, out _, out _, out _, out _, out _, out _, out _, out _, out name, out _);
+            Assert.Empty(axes);
+            Assert.Equal("", name);
+        }
+
+        [Fact]
+        public void GameControllersFromInputManagerAndFromInputSourceFollowTheDevices()
+        {
+            var fromManager = GameControllers_From_InputManager_Oy449dO3BGENSOxKsT752d.Create(Context);
+            var fromSource = GameControllers_From_IInputSource_SS2AwLlSlRvQJV8kDoDIjz.Create(Context);
+            var pad = Pad("Pad");
+            Input.AddDevice(pad);
+            Input.AddDevice(new MouseDevice());
+            fromManager.Update(out var byName);
+            fromSource.Update(Input.DefaultSource, out var list);
+            Assert.Same(pad, Assert.Single(byName).Value);
+            Assert.Same(pad, Assert.Single(list));
+
+            Input.RemoveDevice(pad);
+            fromManager.Update(out byName);
+            fromSource.Update(Input.DefaultSource, out list);
+            Assert.Empty(byName);
+            Assert.Empty(list);
+            fromSource.Update(null, out list);
+            Assert.Empty(list);
+        }
+
+        [Fact]
+        public void EnumeratorFollowsControllersAddedAndRemovedWhileListed()
+        {
+            EnumerateGameControllers_NT9aQAc5KRDPo66E7L6AdD.Create(Context).Update(out var enumerator);
+            EnumerateGameControllers_NT9aQAc5KRDPo66E7L6AdD.Create(Context).Update(out var same);
+            Assert.Same(enumerator, same);
+            var entries = GameControllerDeviceEnumDefinition.Instance;
+            var pad = Pad("Listed");
+            Input.AddDevice(pad);
+            Assert.True(SpinWait.SpinUntil(() => entries.Entries.Contains("Listed"), 2000));
+
+            var controller = GameController_G5n5az0luYPNchc5mfqbzd.Create(Context);
+            controller.Update(new GameControllerDeviceEnum("Listed"), out _, out var device);
+            Assert.Same(pad, device);
+            Input.RemoveDevice(pad);
+            Assert.True(SpinWait.SpinUntil(() => !entries.Entries.Contains("Listed"), 2000));
+            controller.Update(new GameControllerDeviceEnum("Listed"), out _, out device);
+            Assert.Null(device);
+        }
+
+        [Theory]
+        [InlineData(0.5f, false, false, false, 0.5f)]
+        [InlineData(0.5f, true, false, false, 0.75f)]
+        [InlineData(0.5f, true, true, false, -0.75f)]
+        [InlineData(0.05f, false, false, true, 0f)]
+        [InlineData(0.1f, false, false, true, 0.1f)]
+        public void AxisModificationRemapsInvertsThenAppliesTheDeadzone(float input, bool remap, bool inverse, bool deadzone, float expected)
+        {
+            _VL_Addons_Stride_.Stride.Input.GameController._Operations_.AxisModification(input, 0.1f, deadzone, inverse, remap, out var output, out var raw);
+            Assert.Equal(expected, output, 5);
+            Assert.Equal(input, raw);
+        }
+    }
+}
