@@ -3,5 +3,7 @@ namespace Stride.Graphics
 {
     public class GraphicsDevice
     {
+        /// <summary>The colour space the device renders in.</summary>
+        public ColorSpace ColorSpace { get; set; } = ColorSpace.Linear;
     }
 }

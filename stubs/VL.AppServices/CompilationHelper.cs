@@ -24,6 +24,9 @@ namespace VL.AppServices
                 value = pin.Value is T t ? t : default;
         }
 
+        /// <summary>The state a region kept from its last run (null on its first run).</summary>
+        public static T Restore<T>(object state, NodeContext context) where T : class => state as T;
+
         /// <summary>A CreateDefault that re-entered itself: the instance under construction is the answer.</summary>
         public static T ReportRecursive<T>(T instanceBeingConstructed) => instanceBeingConstructed;
 

@@ -28,6 +28,7 @@ namespace VL.AppServices
         private Texture owned;
         private object lastSetVar;
         private object[] lastSetVarInputs;
+        private ShaderEffect effect;
 
         public ShaderNode(NodeContext context, string name, string category, int inputCount, ShaderNodeLayout layout)
             : base(context, inputCount)
@@ -57,6 +58,8 @@ namespace VL.AppServices
         {
             if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(VL.Stride.Shaders.ShaderFX.SetVar<>))
                 return SetVar(type);
+            if (type == typeof(VL.Stride.Rendering.IEffect))
+                return effect ??= new ShaderEffect(this);
             if (Layout != ShaderNodeLayout.Other && index == 0 && (type == typeof(object) || type.IsAssignableFrom(typeof(Texture))))
                 return RenderTarget();
             return null;

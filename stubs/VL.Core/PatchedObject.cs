@@ -41,6 +41,9 @@ namespace VL.Core
 
         protected abstract object __ReadProperty__(string key);
 
+        /// <summary>Copies the node's fields into <paramref name="result"/>, a new instance of the same type.</summary>
+        protected virtual void __Clone__(IVLObject result) { }
+
         /// <summary>Returns an object with the given properties set (the node decides whether it copies).</summary>
         public IVLObject With(IReadOnlyDictionary<string, object> values) => __With__(values);
 

@@ -1,0 +1,7 @@
+// Stand-in for Stride.Rendering's Material: a material reference put on a model entity; never evaluated here.
+namespace Stride.Rendering
+{
+    public class Material
+    {
+    }
+}

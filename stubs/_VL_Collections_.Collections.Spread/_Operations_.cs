@@ -1,0 +1,19 @@
+// Stand-in for the host's Collections Spread operations: CreateDefault, Cons, Flatten.
+using System.Collections.Generic;
+using System.Linq;
+using VL.Lib.Collections;
+
+namespace _VL_Collections_.Collections.Spread
+{
+    public static class _Operations_
+    {
+        public static Spread<T> CreateDefault<T>() => Spread<T>.Empty;
+
+        /// <summary>A spread of the items of <paramref name="input"/>.</summary>
+        public static void Cons<T>(IEnumerable<T> input, out Spread<T> output) => output = input as Spread<T> ?? Spread<T>.Create(input ?? Enumerable.Empty<T>());
+
+        /// <summary>The items of all inner sequences, in order.</summary>
+        public static void Flatten<TInput, T>(TInput input, out Spread<T> output) where TInput : IEnumerable<IEnumerable<T>>
+            => output = Spread<T>.Create(input == null ? Enumerable.Empty<T>() : input.SelectMany(s => s));
+    }
+}

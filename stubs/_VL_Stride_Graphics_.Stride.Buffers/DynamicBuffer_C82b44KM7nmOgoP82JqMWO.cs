@@ -1,0 +1,36 @@
+// Stand-in for the host's DynamicBuffer node: writes the elements of its input to a buffer it owns
+// when Apply is on; tells whether the buffer changed.
+using Stride.Graphics;
+using VL.Core;
+
+namespace _VL_Stride_Graphics_.Stride.Buffers
+{
+    public sealed class DynamicBuffer_C82b44KM7nmOgoP82JqMWO<T> : System.IDisposable
+    {
+        private Buffer buffer;
+
+        public static DynamicBuffer_C82b44KM7nmOgoP82JqMWO<T> Create(NodeContext context) => new DynamicBuffer_C82b44KM7nmOgoP82JqMWO<T>();
+
+        public static DynamicBuffer_C82b44KM7nmOgoP82JqMWO<T> CreateDefault() => new DynamicBuffer_C82b44KM7nmOgoP82JqMWO<T>();
+
+        /// <summary>The two numbers and five flags before Apply are buffer options the callers leave at 0/false.</summary>
+        public DynamicBuffer_C82b44KM7nmOgoP82JqMWO<T> Update<TAdaptive>(T data, int option0, int option1, bool flag0, bool flag1, bool flag2, bool flag3, bool flag4, bool apply, out Buffer output, out bool hasChanged)
+            where TAdaptive : struct, _VL_Stride_Graphics_.Stride.Utils.IAdaptiveSetGraphicsData<T>
+        {
+            hasChanged = false;
+            if (apply)
+            {
+                var elements = default(TAdaptive).GetData(data);
+                if (buffer == null)
+                    buffer = new Buffer(elements);
+                else
+                    buffer.SetData(elements);
+                hasChanged = true;
+            }
+            output = buffer;
+            return this;
+        }
+
+        public void Dispose() => buffer?.Dispose();
+    }
+}
