@@ -40,7 +40,7 @@ namespace Tests
             var defaults = typeof(VL_Addons_StrideApplication_UoodjN7PHiZLhZZ2oFfRYU).Assembly.GetTypes()
                 .Where(t => t.Namespace != null && t.Namespace.StartsWith("_VL_Addons_Stride_.Stride.Effects.") && t.Name == "_Operations_")
                 .ToDictionary(t => t.Namespace.Split('.').Last(), t => t.GetMethod("CreateDefault").Invoke(null, null));
-            Assert.Equal(10, defaults.Count);
+            Assert.Equal(20, defaults.Count);
             Assert.Equal(VL.Stride.Effects.Common.InvertMode.RGB, defaults["InvertMode"]);
             Assert.Equal(VL.Stride.Effects.TextureFX.Edge.Sobel, defaults["Edge"]);
             Assert.All(defaults.Values, v => Assert.True(Enum.IsDefined(v.GetType(), v)));

@@ -18,5 +18,7 @@ namespace Stride.Graphics
         public void SetData(System.Array data) => Data = data;
 
         public void Dispose() => IsDisposed = true;
+
+        public override string ToString() => $"Buffer [{ElementCount}]";
     }
 }
