@@ -1,7 +1,7 @@
 // Stand-in for VL.Core's SmellAttribute: tags a symbol with SymbolSmell flags; no behaviour.
 namespace VL.Core.CompilerServices
 {
-    [System.AttributeUsage(System.AttributeTargets.All)]
+    [System.AttributeUsage(System.AttributeTargets.All, AllowMultiple = true)]
     public sealed class SmellAttribute : System.Attribute
     {
         public SmellAttribute() { }

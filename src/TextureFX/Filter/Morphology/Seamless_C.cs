@@ -218,7 +218,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Morphology
                     return null;
             }
         }
-        IFilter_I Stride.TextureFX.Filter.Morphology.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
+        IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
         {
             // Every interface entry point makes this object's app host current only if none is
             // current, then forwards to the public method; the frame is released when the call
@@ -226,37 +226,37 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Morphology
             using var __frame__ = this.__GetAppHost__().MakeCurrentIfNone();
             return this.GetTexture_(out Output_Out);
         }
-        IFilter_I Stride.TextureFX.Filter.Morphology.IFilter_I.Update_(bool Enabled_In)
+        IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.Update_(bool Enabled_In)
         {
             using var __frame__ = this.__GetAppHost__().MakeCurrentIfNone();
             return this.Update_(Enabled_In);
         }
-        IFilter_I Stride.TextureFX.Filter.Morphology.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
+        IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
         {
             using var __frame__ = this.__GetAppHost__().MakeCurrentIfNone();
             return this.SetTexture_(Input_In);
         }
-        IFilter_I Stride.TextureFX.Filter.Morphology.IFilter_I.SetControl(VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
+        IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetControl(VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
         {
             using var __frame__ = this.__GetAppHost__().MakeCurrentIfNone();
             return this.SetControl_(Control_In);
         }
-        IFilter_I Stride.TextureFX.Filter.Morphology.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
+        IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using var __frame__ = this.__GetAppHost__().MakeCurrentIfNone();
             return this.SetOutputFormat_(Output_Format_In);
         }
-        IFilter_I Stride.TextureFX.Filter.Morphology.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
+        IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using var __frame__ = this.__GetAppHost__().MakeCurrentIfNone();
             return this.SetRenderFormat_(Render_Format_In);
         }
-        IFilter_I Stride.TextureFX.Filter.Morphology.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
+        IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using var __frame__ = this.__GetAppHost__().MakeCurrentIfNone();
             return this.SetOutputTexture_(Output_Texture_In);
         }
-        IFilter_I Stride.TextureFX.Filter.Morphology.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using var __frame__ = this.__GetAppHost__().MakeCurrentIfNone();
             return this.SetOutputSize_(Output_Size_In);

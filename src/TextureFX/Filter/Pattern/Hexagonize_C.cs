@@ -13,7 +13,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Pattern
     [global::System.Serializable()]
     [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 66673, DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "Nk0DbmRMGsaBEzABd8Q4qM", Name = "Hexagonize")]
     [global::VL.Core.CompilerServices.NameAttribute("Hexagonize")]
-    public sealed class Hexagonize_C : global::VL.Core.PatchedObject<Hexagonize_C>, _VL_Addons_Stride_.Stride.TextureFX.Filter.Pattern.IFilter_I, _VL_Addons_Stride_.Stride.TextureFX.Filter.Pattern.ITextureFX_I, global::VL.Core.IVLObject, global::System.IDisposable
+    public sealed class Hexagonize_C : global::VL.Core.PatchedObject<Hexagonize_C>, global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I, global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I, global::VL.Core.IVLObject, global::System.IDisposable
     {
         /// <summary>
         /// Set per thread only while CreateDefault runs, so a nested CreateDefault of this same

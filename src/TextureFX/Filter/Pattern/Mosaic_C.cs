@@ -16,7 +16,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Pattern
     [global::System.Serializable()]
     [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 66883u, DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "VLDyi8kHtVMF7fsVMjCq0j", Name = "Mosaic")]
     [global::VL.Core.CompilerServices.NameAttribute("Mosaic")]
-    public sealed class Mosaic_C : global::VL.Core.PatchedObject<Mosaic_C>, global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I, global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I, global::System.IDisposable
+    public sealed class Mosaic_C : global::VL.Core.PatchedObject<Mosaic_C>, global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I, global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I, global::System.IDisposable
     {
         /// <summary>
         /// Per-thread marker of the instance that CreateDefault is currently building.
@@ -258,7 +258,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Pattern
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
         {
             // Explicit interface calls may arrive from outside any app host context.
             // MakeCurrentIfNone makes this object's host current only when none is active, and the
@@ -269,7 +269,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Pattern
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.Update_(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.Update_(bool Enabled_In)
         {
             using (__GetAppHost__().MakeCurrentIfNone())
             {
@@ -277,7 +277,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Pattern
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
         {
             using (__GetAppHost__().MakeCurrentIfNone())
             {
@@ -285,7 +285,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Pattern
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.SetControl(global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetControl(global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
         {
             using (__GetAppHost__().MakeCurrentIfNone())
             {
@@ -293,7 +293,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Pattern
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using (__GetAppHost__().MakeCurrentIfNone())
             {
@@ -301,7 +301,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Pattern
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using (__GetAppHost__().MakeCurrentIfNone())
             {
@@ -309,7 +309,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Pattern
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using (__GetAppHost__().MakeCurrentIfNone())
             {
@@ -317,7 +317,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Pattern
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using (__GetAppHost__().MakeCurrentIfNone())
             {

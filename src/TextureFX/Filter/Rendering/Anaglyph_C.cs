@@ -257,7 +257,7 @@ public sealed class @Anaglyph_C : PatchedObject<@Anaglyph_C>, IFilter_I, ITextur
         }
     }
     
-    global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
+    global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
     {
         // Interface calls may arrive from outside the VL runtime. This makes this object's app
         // host current only if none is active, and the using restores the previous state when the
@@ -266,43 +266,43 @@ public sealed class @Anaglyph_C : PatchedObject<@Anaglyph_C>, IFilter_I, ITextur
         return this.GetTexture_(out Output_Out);
     }
     
-    global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I IFilter_I.Update_(bool Enabled_In)
+    global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I IFilter_I.Update_(bool Enabled_In)
     {
         using var __appHost__ = this.__GetAppHost__().MakeCurrentIfNone();
         return this.Update_(Enabled_In);
     }
     
-    global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
+    global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
     {
         using var __appHost__ = this.__GetAppHost__().MakeCurrentIfNone();
         return this.SetTexture_(Input_In);
     }
     
-    global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I IFilter_I.SetControl(VL.Stride.Shaders.ShaderFX.SetVar<Vector4> Control_In)
+    global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I IFilter_I.SetControl(VL.Stride.Shaders.ShaderFX.SetVar<Vector4> Control_In)
     {
         using var __appHost__ = this.__GetAppHost__().MakeCurrentIfNone();
         return this.SetControl_(Control_In);
     }
     
-    global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
+    global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
     {
         using var __appHost__ = this.__GetAppHost__().MakeCurrentIfNone();
         return this.SetOutputFormat_(Output_Format_In);
     }
     
-    global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
+    global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
     {
         using var __appHost__ = this.__GetAppHost__().MakeCurrentIfNone();
         return this.SetRenderFormat_(Render_Format_In);
     }
     
-    global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
+    global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
     {
         using var __appHost__ = this.__GetAppHost__().MakeCurrentIfNone();
         return this.SetOutputTexture_(Output_Texture_In);
     }
     
-    global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+    global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
     {
         using var __appHost__ = this.__GetAppHost__().MakeCurrentIfNone();
         return this.SetOutputSize_(Output_Size_In);
@@ -316,37 +316,37 @@ public sealed class @Anaglyph_C : PatchedObject<@Anaglyph_C>, IFilter_I, ITextur
         this.Dispose();
     }
     
-    global::VL.Stride.TextureFX.ITextureFX_I ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
+    global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
     {
         using var __appHost__ = this.__GetAppHost__().MakeCurrentIfNone();
         return this.GetTexture_(out Output_Out);
     }
     
-    global::VL.Stride.TextureFX.ITextureFX_I ITextureFX_I.Update(bool Enabled_In)
+    global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I ITextureFX_I.Update(bool Enabled_In)
     {
         using var __appHost__ = this.__GetAppHost__().MakeCurrentIfNone();
         return this.Update_(Enabled_In);
     }
     
-    global::VL.Stride.TextureFX.ITextureFX_I ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
+    global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
     {
         using var __appHost__ = this.__GetAppHost__().MakeCurrentIfNone();
         return this.SetOutputFormat_(Output_Format_In);
     }
     
-    global::VL.Stride.TextureFX.ITextureFX_I ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
+    global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
     {
         using var __appHost__ = this.__GetAppHost__().MakeCurrentIfNone();
         return this.SetRenderFormat_(Render_Format_In);
     }
     
-    global::VL.Stride.TextureFX.ITextureFX_I ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
+    global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
     {
         using var __appHost__ = this.__GetAppHost__().MakeCurrentIfNone();
         return this.SetOutputTexture_(Output_Texture_In);
     }
     
-    global::VL.Stride.TextureFX.ITextureFX_I ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+    global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
     {
         using var __appHost__ = this.__GetAppHost__().MakeCurrentIfNone();
         return this.SetOutputSize_(Output_Size_In);

@@ -3,7 +3,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
     [global::System.Serializable]
     [global::VL.AppServices.CompilerServices.Element(TracingId = 64167u, DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "Hgneq9Y8qUpERG8bJNfT8h", Name = "Dither")]
     [global::VL.Core.CompilerServices.Name(@"Dither")]
-    public sealed class Dither_C : global::VL.Core.PatchedObject<Dither_C>, global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I, global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.ITextureFX_I, global::VL.Core.IVLObject, global::System.IDisposable
+    public sealed class Dither_C : global::VL.Core.PatchedObject<Dither_C>, global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I, global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I, global::VL.Core.IVLObject, global::System.IDisposable
     {
         
         /// <summary>
@@ -223,7 +223,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
         /// instance's app host current if none is, so calls from outside a running app context
         /// still find one.
         /// </summary>
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
         {
             using (var f = this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -231,7 +231,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.Update_(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.Update_(bool Enabled_In)
         {
             using (var f = this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -239,7 +239,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
         {
             using (var f = this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -247,7 +247,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.SetControl(global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetControl(global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
         {
             using (var f = this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -255,7 +255,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using (var f = this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -263,7 +263,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using (var f = this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -271,7 +271,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using (var f = this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -279,7 +279,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using (var f = this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -299,7 +299,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
         {
             using (var f = this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -307,7 +307,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.ITextureFX_I.Update(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.Update(bool Enabled_In)
         {
             using (var f = this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -315,7 +315,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using (var f = this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -323,7 +323,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using (var f = this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -331,7 +331,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using (var f = this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -339,7 +339,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using (var f = this.__GetAppHost__().MakeCurrentIfNone())
             {

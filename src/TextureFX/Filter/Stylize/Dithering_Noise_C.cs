@@ -4,12 +4,9 @@ using System.Collections.Generic;
 using VL.AppServices.CompilerServices;
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.Lib.Basics.Imaging;
 using VL.Stride;
-using VL.Stride.Games;
 using VL.Stride.Shaders.ShaderFX;
 using VL.Stride.TextureFX;
-using _Buffer = Stride.Graphics.Buffer;
 using _Texture = Stride.Graphics.Texture;
 
 namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
@@ -22,7 +19,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
     [Serializable]
     [Element(TracingId = 64248u, DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "CbFL9X1bZXxFePdsVEj9Ru", Name = "Dithering (Noise)")]
     [Name("Dithering (Noise)")]
-    public sealed class Dithering_Noise_C : VL.Core.PatchedObject<Dithering_Noise_C>, IFilter_I, ITextureFX_I
+    public sealed class Dithering_Noise_C : VL.Core.PatchedObject<Dithering_Noise_C>, IFilter_I, ITextureFX_I, System.IDisposable
     {
         /// <summary>
         /// Each interface member makes the app host current for this thread if none is, then

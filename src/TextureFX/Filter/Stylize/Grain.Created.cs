@@ -10,11 +10,6 @@ using global::System.Runtime.ExceptionServices;
 using global::System.Threading;
 using global::VL.Core;
 using global::VL.Core.CompilerServices;
-using global::VL.Core.Diagnostics;
-using global::VL.Core.Reactive;
-using global::VL.Lib.Basics.Resources;
-using global::VL.Lib.IO;
-using Buffer = global::Stride.Graphics.Buffer;
 using global::VL.Core.CompilerServices;
 using global::System;
 using global::System.Runtime.CompilerServices;
@@ -25,7 +20,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
 {
     #region Type/Constructor
     [Serializable, VL.AppServices.CompilerServices.Element(TracingId = 64739U, DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "K886Z2j3k01CE9uvffA3cF", Name = "Grain"), NameAttribute("Grain")]
-    public sealed class Grain_C : global::VL.Core.PatchedObject<Grain_C>, global::TextureFX.IFilter_I, global::TextureFX.ITextureFX_I, global::System.IDisposable
+    public sealed class Grain_C : global::VL.Core.PatchedObject<Grain_C>, global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I, global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I, global::System.IDisposable
     {
         public Grain_C()
         {
@@ -250,7 +245,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
             }
         }
         
-        global::TextureFX.IFilter_I global::TextureFX.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
         {
             // Each explicit interface member makes this object's app host current only if no host
             // is current yet, so calls arriving from outside a VL context still resolve services,
@@ -259,43 +254,43 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
             return GetTexture_(out Output_Out);
         }
         
-        global::TextureFX.IFilter_I global::TextureFX.IFilter_I.Update_(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.Update_(bool Enabled_In)
         {
             using (__GetAppHost__().MakeCurrentIfNone())
             return Update_(Enabled_In);
         }
         
-        global::TextureFX.IFilter_I global::TextureFX.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
         {
             using (__GetAppHost__().MakeCurrentIfNone())
             return SetTexture_(Input_In);
         }
         
-        global::TextureFX.IFilter_I global::TextureFX.IFilter_I.SetControl(global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetControl(global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
         {
             using (__GetAppHost__().MakeCurrentIfNone())
             return SetControl_(Control_In);
         }
         
-        global::TextureFX.IFilter_I global::TextureFX.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using (__GetAppHost__().MakeCurrentIfNone())
             return SetOutputFormat_(Output_Format_In);
         }
         
-        global::TextureFX.IFilter_I global::TextureFX.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using (__GetAppHost__().MakeCurrentIfNone())
             return SetRenderFormat_(Render_Format_In);
         }
         
-        global::TextureFX.IFilter_I global::TextureFX.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using (__GetAppHost__().MakeCurrentIfNone())
             return SetOutputTexture_(Output_Texture_In);
         }
         
-        global::TextureFX.IFilter_I global::TextureFX.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using (__GetAppHost__().MakeCurrentIfNone())
             return SetOutputSize_(Output_Size_In);
@@ -309,37 +304,37 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
             Dispose();
         }
         
-        global::TextureFX.ITextureFX_I global::TextureFX.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
         {
             using (__GetAppHost__().MakeCurrentIfNone())
             return GetTexture_(out Output_Out);
         }
         
-        global::TextureFX.ITextureFX_I global::TextureFX.ITextureFX_I.Update(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.Update(bool Enabled_In)
         {
             using (__GetAppHost__().MakeCurrentIfNone())
             return Update_(Enabled_In);
         }
         
-        global::TextureFX.ITextureFX_I global::TextureFX.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using (__GetAppHost__().MakeCurrentIfNone())
             return SetOutputFormat_(Output_Format_In);
         }
         
-        global::TextureFX.ITextureFX_I global::TextureFX.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using (__GetAppHost__().MakeCurrentIfNone())
             return SetRenderFormat_(Render_Format_In);
         }
         
-        global::TextureFX.ITextureFX_I global::TextureFX.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using (__GetAppHost__().MakeCurrentIfNone())
             return SetOutputTexture_(Output_Texture_In);
         }
         
-        global::TextureFX.ITextureFX_I global::TextureFX.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using (__GetAppHost__().MakeCurrentIfNone())
             return SetOutputSize_(Output_Size_In);

@@ -10,7 +10,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
     [global::System.Serializable()]
     [global::VL.Core.CompilerServices.NameAttribute("Halftone")]
     [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 64816u, DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "JGqcuEOuPjeOJevYTzbqaj", Name = "Halftone")]
-    public sealed class Halftone_C : global::VL.Core.PatchedObject<Halftone_C>, _VL_Addons_Stride_.Filter.Factory.IFilter_I, _VL_Addons_Stride_.Filter.Factory.ITextureFX_I, global::System.IDisposable
+    public sealed class Halftone_C : global::VL.Core.PatchedObject<Halftone_C>, global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I, global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I, global::System.IDisposable
     {
         /// <summary>
         /// Thread-static so that each thread tracks its own construction in progress and one
@@ -216,7 +216,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_HAIdYwWsADRLwtTP1lVBqj);
             }
         }
-        _VL_Addons_Stride_.Filter.Factory.IFilter_I  _VL_Addons_Stride_.Filter.Factory.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I  global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
         {
             // Makes this instance's app host current only when none is active, so interface
             // callers from outside the runtime still resolve services, while calls already inside
@@ -226,49 +226,49 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
                 return GetTexture_(out Output_Out);
             }
         }
-        _VL_Addons_Stride_.Filter.Factory.IFilter_I  _VL_Addons_Stride_.Filter.Factory.IFilter_I.Update_(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I  global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.Update_(bool Enabled_In)
         {
             using (__GetAppHost__().MakeCurrentIfNone())
             {
                 return Update_(Enabled_In);
             }
         }
-        _VL_Addons_Stride_.Filter.Factory.IFilter_I  _VL_Addons_Stride_.Filter.Factory.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I  global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
         {
             using (__GetAppHost__().MakeCurrentIfNone())
             {
                 return SetTexture_(Input_In);
             }
         }
-        _VL_Addons_Stride_.Filter.Factory.IFilter_I  _VL_Addons_Stride_.Filter.Factory.IFilter_I.SetControl(global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I  global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetControl(global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
         {
             using (__GetAppHost__().MakeCurrentIfNone())
             {
                 return SetControl_(Control_In);
             }
         }
-        _VL_Addons_Stride_.Filter.Factory.IFilter_I  _VL_Addons_Stride_.Filter.Factory.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I  global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using (__GetAppHost__().MakeCurrentIfNone())
             {
                 return SetOutputFormat_(Output_Format_In);
             }
         }
-        _VL_Addons_Stride_.Filter.Factory.IFilter_I  _VL_Addons_Stride_.Filter.Factory.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I  global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using (__GetAppHost__().MakeCurrentIfNone())
             {
                 return SetRenderFormat_(Render_Format_In);
             }
         }
-        _VL_Addons_Stride_.Filter.Factory.IFilter_I  _VL_Addons_Stride_.Filter.Factory.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I  global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using (__GetAppHost__().MakeCurrentIfNone())
             {
                 return SetOutputTexture_(Output_Texture_In);
             }
         }
-        _VL_Addons_Stride_.Filter.Factory.IFilter_I  _VL_Addons_Stride_.Filter.Factory.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I  global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using (__GetAppHost__().MakeCurrentIfNone())
             {
@@ -282,42 +282,42 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
                 Dispose();
             }
         }
-        _VL_Addons_Stride_.Filter.Factory.ITextureFX_I  _VL_Addons_Stride_.Filter.Factory.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I  global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
         {
             using (__GetAppHost__().MakeCurrentIfNone())
             {
                 return GetTexture_(out Output_Out);
             }
         }
-        _VL_Addons_Stride_.Filter.Factory.ITextureFX_I  _VL_Addons_Stride_.Filter.Factory.ITextureFX_I.Update(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I  global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.Update(bool Enabled_In)
         {
             using (__GetAppHost__().MakeCurrentIfNone())
             {
                 return Update_(Enabled_In);
             }
         }
-        _VL_Addons_Stride_.Filter.Factory.ITextureFX_I  _VL_Addons_Stride_.Filter.Factory.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I  global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using (__GetAppHost__().MakeCurrentIfNone())
             {
                 return SetOutputFormat_(Output_Format_In);
             }
         }
-        _VL_Addons_Stride_.Filter.Factory.ITextureFX_I  _VL_Addons_Stride_.Filter.Factory.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I  global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using (__GetAppHost__().MakeCurrentIfNone())
             {
                 return SetRenderFormat_(Render_Format_In);
             }
         }
-        _VL_Addons_Stride_.Filter.Factory.ITextureFX_I  _VL_Addons_Stride_.Filter.Factory.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I  global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using (__GetAppHost__().MakeCurrentIfNone())
             {
                 return SetOutputTexture_(Output_Texture_In);
             }
         }
-        _VL_Addons_Stride_.Filter.Factory.ITextureFX_I  _VL_Addons_Stride_.Filter.Factory.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I  global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using (__GetAppHost__().MakeCurrentIfNone())
             {

@@ -5,14 +5,11 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize {
     using System.Collections.Generic;
 
     using VL.Core;
-    using VL.Core.Reactive;
-    using VL.Core.Commands;
-    using VL.Core.Import;
 
     [System.Serializable]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId=64999U, DocumentId="EYual6BsUeBMzgQyRuXppa", PersistentId="AaBhKlI3fjrY1SLCFEfMf0", Name="Hatch (Dot)")]
     [VL.Core.CompilerServices.NameAttribute("Hatch (Dot)")]
-    public sealed class Hatch_Dot_C : VL.Core.PatchedObject<Hatch_Dot_C>, global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.IFilter_I, global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.ITextureFX_I
+    public sealed class Hatch_Dot_C : VL.Core.PatchedObject<Hatch_Dot_C>, global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I, global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I, System.IDisposable
 
     {
         
@@ -240,7 +237,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize {
             __p_DvTGz0YSaPULDQp4RKswsL = other.__p_DvTGz0YSaPULDQp4RKswsL;
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
         {
             // Each explicit interface member makes this object's app host current when none is, so
             // callers reaching the node through IFilter_I or ITextureFX_I run under the right host
@@ -251,7 +248,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize {
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.IFilter_I.Update_(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.Update_(bool Enabled_In)
         {
             using (var p = this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -259,7 +256,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize {
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
         {
             using (var p = this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -267,7 +264,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize {
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.IFilter_I.SetControl(VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetControl(VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
         {
             using (var p = this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -275,7 +272,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize {
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using (var p = this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -283,7 +280,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize {
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using (var p = this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -291,7 +288,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize {
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using (var p = this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -299,7 +296,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize {
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using (var p = this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -317,7 +314,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize {
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
         {
             using (var p = this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -325,7 +322,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize {
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.ITextureFX_I.Update(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.Update(bool Enabled_In)
         {
             using (var p = this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -333,7 +330,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize {
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using (var p = this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -341,7 +338,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize {
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using (var p = this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -349,7 +346,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize {
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using (var p = this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -357,7 +354,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize {
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using (var p = this.__GetAppHost__().MakeCurrentIfNone())
             {

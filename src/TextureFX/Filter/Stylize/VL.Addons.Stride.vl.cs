@@ -9,7 +9,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
     [global::System.SerializableAttribute()]
     [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 63998u, DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "QzObx8aZ0MuRGn4MbeHsaz", Name = "Cartoon")]
     [global::VL.Core.CompilerServices.NameAttribute("Cartoon")]
-    public sealed class Cartoon_C : global::VL.Core.PatchedObject<Cartoon_C>, global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I, global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I, VL.Core.IVLObject, System.IDisposable
+    public sealed class Cartoon_C : global::VL.Core.PatchedObject<Cartoon_C>, global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I, global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I, VL.Core.IVLObject, System.IDisposable
     {
         /// <summary>
         /// Thread-static so that default construction running on different threads does not see
@@ -208,7 +208,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I _VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
         {
             // Interface calls can arrive from code with no current app host, so each one makes
             // this object's host current for the call if none is, and restores the previous state
@@ -217,43 +217,43 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
                 return GetTexture_(out Output_Out);
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I _VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.Update_(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.Update_(bool Enabled_In)
         {
             using (var f = base.__GetAppHost__().MakeCurrentIfNone())
                 return Update_(Enabled_In);
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I _VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
         {
             using (var f = base.__GetAppHost__().MakeCurrentIfNone())
                 return SetTexture_(Input_In);
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I _VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.SetControl(global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetControl(global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
         {
             using (var f = base.__GetAppHost__().MakeCurrentIfNone())
                 return SetControl_(Control_In);
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I _VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using (var f = base.__GetAppHost__().MakeCurrentIfNone())
                 return SetOutputFormat_(Output_Format_In);
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I _VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using (var f = base.__GetAppHost__().MakeCurrentIfNone())
                 return SetRenderFormat_(Render_Format_In);
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I _VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using (var f = base.__GetAppHost__().MakeCurrentIfNone())
                 return SetOutputTexture_(Output_Texture_In);
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I _VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using (var f = base.__GetAppHost__().MakeCurrentIfNone())
                 return SetOutputSize_(Output_Size_In);

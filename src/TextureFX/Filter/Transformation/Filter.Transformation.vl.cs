@@ -2,7 +2,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Transformation {
     [global::System.SerializableAttribute()]
     [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 66326u, DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "HHs5TomdgflIZCIuCM9Fop", Name = "Translate")]
     [global::VL.Core.CompilerServices.NameAttribute("Translate")]
-    public sealed class Translate_C : global::VL.Core.PatchedObject<global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Transformation.Translate_C>, global::IFilter_I, global::ITextureFX_I, global::VL.Core.IVLObject, global::System.IDisposable {
+    public sealed class Translate_C : global::VL.Core.PatchedObject<global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Transformation.Translate_C>, global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I, global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I, global::VL.Core.IVLObject, global::System.IDisposable {
         /// <summary>
         /// Thread-static so that default construction on one thread does not mark construction as
         /// in progress on another; it is non-null only while CreateDefault is running on the
@@ -198,7 +198,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Transformation {
             VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_AhxbElp6qpTLWYT9ioTPNK);
         }
         
-        global::IFilter_I global::IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out) {
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out) {
             // Interface calls may come from code with no current app host; this makes the node's
             // host current only for the duration of the call and restores the previous state on
             // dispose.
@@ -206,37 +206,37 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Transformation {
             return GetTexture_(out Output_Out);
         }
         
-        global::IFilter_I global::IFilter_I.Update_(bool Enabled_In) {
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.Update_(bool Enabled_In) {
             using var __frame = base.__GetAppHost__().MakeCurrentIfNone();
             return Update_(Enabled_In);
         }
         
-        global::IFilter_I global::IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In) {
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In) {
             using var __frame = base.__GetAppHost__().MakeCurrentIfNone();
             return SetTexture_(Input_In);
         }
         
-        global::IFilter_I global::IFilter_I.SetControl(global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In) {
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetControl(global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In) {
             using var __frame = base.__GetAppHost__().MakeCurrentIfNone();
             return SetControl_(Control_In);
         }
         
-        global::IFilter_I global::IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In) {
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In) {
             using var __frame = base.__GetAppHost__().MakeCurrentIfNone();
             return SetOutputFormat_(Output_Format_In);
         }
         
-        global::IFilter_I global::IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In) {
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In) {
             using var __frame = base.__GetAppHost__().MakeCurrentIfNone();
             return SetRenderFormat_(Render_Format_In);
         }
         
-        global::IFilter_I global::IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In) {
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In) {
             using var __frame = base.__GetAppHost__().MakeCurrentIfNone();
             return SetOutputTexture_(Output_Texture_In);
         }
         
-        global::IFilter_I global::IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In) {
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In) {
             using var __frame = base.__GetAppHost__().MakeCurrentIfNone();
             return SetOutputSize_(Output_Size_In);
         }
@@ -250,32 +250,32 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Transformation {
             Dispose();
         }
         
-        global::ITextureFX_I global::ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out) {
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out) {
             using var __frame = base.__GetAppHost__().MakeCurrentIfNone();
             return GetTexture_(out Output_Out);
         }
         
-        global::ITextureFX_I global::ITextureFX_I.Update(bool Enabled_In) {
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.Update(bool Enabled_In) {
             using var __frame = base.__GetAppHost__().MakeCurrentIfNone();
             return Update_(Enabled_In);
         }
         
-        global::ITextureFX_I global::ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In) {
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In) {
             using var __frame = base.__GetAppHost__().MakeCurrentIfNone();
             return SetOutputFormat_(Output_Format_In);
         }
         
-        global::ITextureFX_I global::ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In) {
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In) {
             using var __frame = base.__GetAppHost__().MakeCurrentIfNone();
             return SetRenderFormat_(Render_Format_In);
         }
         
-        global::ITextureFX_I global::ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In) {
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In) {
             using var __frame = base.__GetAppHost__().MakeCurrentIfNone();
             return SetOutputTexture_(Output_Texture_In);
         }
         
-        global::ITextureFX_I global::ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In) {
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In) {
             using var __frame = base.__GetAppHost__().MakeCurrentIfNone();
             return SetOutputSize_(Output_Size_In);
         }
