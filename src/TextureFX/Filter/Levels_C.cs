@@ -6,18 +6,13 @@ using System.Reactive.Linq;
 using System.Runtime.CompilerServices;
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.Core.Commands;
 using VL.AppServices;
 using VL.AppServices.CompilerServices;
 using VL.Lib.Collections;
-using VL.Lib.Basics.Resources;
 using Stride.Graphics;
 using Stride.Core.Mathematics;
 using VL.Stride.Shaders.ShaderFX;
 using Color4 = Stride.Core.Mathematics.Color4;
-using DirectionalLight = Stride.Rendering.Lights.DirectionalLight;
-using PointLight = Stride.Rendering.Lights.PointLight;
-using SpotLight = Stride.Rendering.Lights.SpotLight;
 using VL.Stride.TextureFX;
 
 namespace _VL_Addons_Stride_.Stride.TextureFX.Filter

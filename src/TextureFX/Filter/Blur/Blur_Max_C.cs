@@ -1,45 +1,14 @@
-using Stride.Audio;
 using Stride.Core.Mathematics;
 using Stride.Core.Serialization;
-using Stride.Data;
 using Stride.Engine;
 using Stride.Graphics;
-using Stride.Graphics.Font;
-using Stride.Rendering;
-using Stride.UI;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using VL.Lib.Basics.Colors;
-using VL.Lib.Basics.Imaging;
-using VL.Lib.Basics.Resources;
-using VL.Lib.Collections.TransactionalCollections;
-using VL.Lib.IO;
-using VL.Lib.IO.Notifications;
-using VL.Stride.Animations;
-using VL.Stride.Audio;
-using VL.Stride.Content;
-using VL.Stride.Games;
-using VL.Stride.Input;
-using VL.Stride.Rendering;
 using VL.Stride.Shaders.ShaderFX;
 using VL.Stride.TextureFX;
-using VL.Stride.Text;
-using VL.Stride.Textures;
-using VL.Stride.UI.Data;
-using VL.Stride.Windows;
-using Buffer = Stride.Graphics.Buffer;
-using FontDescription = VL.Lib.Text.FontDescription;
-using FontStyle = VL.Lib.Text.FontStyle;
-using FontWeight = VL.Lib.Text.FontWeight;
 using Ray = Stride.Core.Mathematics.Ray;
-using VL.Stride.Shaders.Texture;
-using static VL.Lib.Collections.Dictionary;
-using Ext;
-using VL.Lib.Basics.Video;
 using System.Runtime.CompilerServices;
-using Stride.Input;
-using Stride.Games;
 
 namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Blur
 {
@@ -117,8 +86,8 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Blur
         public static Blur_Max_C Create(VL.Core.NodeContext Node_Context)
         {
             Node_Context = Node_Context.
-            WithDefinitionId(definitionId: "EYual6BsUeBMzgQyRuXppa", persistentId: "V5cXG0oR8gaMJZ6KFvFdiF").
-            WithIsImmutable(value: false);
+            WithDefinitionId(documentId: "EYual6BsUeBMzgQyRuXppa", persistentId: "V5cXG0oR8gaMJZ6KFvFdiF").
+            WithIsImmutable(isImmutable: false);
             var instance = new Blur_Max_C(Node_Context, NewIdentity());
             return instance.__Create__(Node_Context);
         }
@@ -138,8 +107,8 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Blur
             {
                 __instanceBeingConstructed__ = new Blur_Max_C(
                     VL.Core.NodeContext.CurrentRoot.
-                        WithDefinitionId(definitionId: "EYual6BsUeBMzgQyRuXppa", persistentId: "V5cXG0oR8gaMJZ6KFvFdiF").
-                        WithIsImmutable(value: false),
+                        WithDefinitionId(documentId: "EYual6BsUeBMzgQyRuXppa", persistentId: "V5cXG0oR8gaMJZ6KFvFdiF").
+                        WithIsImmutable(isImmutable: false),
                     NewIdentity());
                 return __instanceBeingConstructed__.__CreateDefault__();
             }

@@ -1,7 +1,6 @@
 using System;
 using Stride.Core.Mathematics;
 using Stride.Graphics;
-using Stride.Rendering;
 using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Stride.Shaders.ShaderFX;
@@ -123,7 +122,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Blur
             }
         }
 
-        #region Implementation of `Stride.TextureFX.Filter.IFilter_I`
+        #region Implementation of `global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I`
 
         IFilter_I IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
         {
@@ -180,7 +179,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Blur
         }
         #endregion
 
-        #region Implementation of `Stride.TextureFX.ITextureFX_I`
+        #region Implementation of `global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I`
 
         /// <summary>
         /// ITextureFX_I exposes the same operations as IFilter_I except the texture input and

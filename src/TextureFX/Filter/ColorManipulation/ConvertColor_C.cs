@@ -7,7 +7,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
     [global::System.Serializable]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 57850u, DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "AZaeLkPsRpdTJPsoEGJ5yd", Name = "ConvertColor")]
     [VL.Core.CompilerServices.NameAttribute("ConvertColor")]
-    public sealed class @ConvertColor_C : VL.Core.PatchedObject<ConvertColor_C>, global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.IFilter_I, global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.ITextureFX_I, global::System.IDisposable
+    public sealed class @ConvertColor_C : VL.Core.PatchedObject<ConvertColor_C>, global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I, global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I, global::System.IDisposable
     {
         /// <summary>
         /// This marker is per thread, so construction on one thread never sees another thread's
@@ -197,7 +197,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             }
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.IFilter_I _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture @Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture @Output_Out)
         {
             // Each interface entry point makes this object's app host current only when none is,
             // then delegates to the public method, so callers from outside a frame still run in a
@@ -206,43 +206,43 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             return GetTexture_(out @Output_Out);
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.IFilter_I _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.IFilter_I.Update_(global::System.Boolean @Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.Update_(global::System.Boolean @Enabled_In)
         {
             using var __appFrame__ = this.__GetAppHost__().MakeCurrentIfNone();
             return Update_(@Enabled_In);
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.IFilter_I _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.IFilter_I.SetTexture(global::Stride.Graphics.Texture @Input_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetTexture(global::Stride.Graphics.Texture @Input_In)
         {
             using var __appFrame__ = this.__GetAppHost__().MakeCurrentIfNone();
             return SetTexture_(@Input_In);
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.IFilter_I _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.IFilter_I.SetControl(global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> @Control_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetControl(global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> @Control_In)
         {
             using var __appFrame__ = this.__GetAppHost__().MakeCurrentIfNone();
             return SetControl_(@Control_In);
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.IFilter_I _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat @Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat @Output_Format_In)
         {
             using var __appFrame__ = this.__GetAppHost__().MakeCurrentIfNone();
             return SetOutputFormat_(@Output_Format_In);
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.IFilter_I _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat @Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat @Render_Format_In)
         {
             using var __appFrame__ = this.__GetAppHost__().MakeCurrentIfNone();
             return SetRenderFormat_(@Render_Format_In);
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.IFilter_I _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture @Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture @Output_Texture_In)
         {
             using var __appFrame__ = this.__GetAppHost__().MakeCurrentIfNone();
             return SetOutputTexture_(@Output_Texture_In);
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.IFilter_I _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 @Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 @Output_Size_In)
         {
             using var __appFrame__ = this.__GetAppHost__().MakeCurrentIfNone();
             return SetOutputSize_(@Output_Size_In);
@@ -258,37 +258,37 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             Dispose();
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.ITextureFX_I _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture @Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture @Output_Out)
         {
             using var __appFrame__ = this.__GetAppHost__().MakeCurrentIfNone();
             return GetTexture_(out @Output_Out);
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.ITextureFX_I _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.ITextureFX_I.Update(global::System.Boolean @Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.Update(global::System.Boolean @Enabled_In)
         {
             using var __appFrame__ = this.__GetAppHost__().MakeCurrentIfNone();
             return Update_(@Enabled_In);
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.ITextureFX_I _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat @Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat @Output_Format_In)
         {
             using var __appFrame__ = this.__GetAppHost__().MakeCurrentIfNone();
             return SetOutputFormat_(@Output_Format_In);
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.ITextureFX_I _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat @Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat @Render_Format_In)
         {
             using var __appFrame__ = this.__GetAppHost__().MakeCurrentIfNone();
             return SetRenderFormat_(@Render_Format_In);
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.ITextureFX_I _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture @Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture @Output_Texture_In)
         {
             using var __appFrame__ = this.__GetAppHost__().MakeCurrentIfNone();
             return SetOutputTexture_(@Output_Texture_In);
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.ITextureFX_I _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 @Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 @Output_Size_In)
         {
             using var __appFrame__ = this.__GetAppHost__().MakeCurrentIfNone();
             return SetOutputSize_(@Output_Size_In);

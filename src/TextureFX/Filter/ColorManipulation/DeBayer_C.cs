@@ -4,11 +4,9 @@ using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Lib.Collections;
 using VL.Stride;
-using VL.Stride.Rendering;
 using VL.Stride.Shaders;
 using Stride.Engine;
 using Stride.Graphics;
-using Stride.Rendering;
 using Stride.Core.Mathematics;
 #pragma warning disable 1591
 
@@ -21,7 +19,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
     [System.Serializable]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 57921U, DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "FtWX1fHUtkzSjJMe3hk18q", Name = "DeBayer")]
     [VL.Core.CompilerServices.NameAttribute("DeBayer")]
-    public sealed class DeBayer_C : VL.Core.PatchedObject<DeBayer_C>, global::_VL_Addons_Stride_.Stride.Filter_C.IFilter_I, global::_VL_Addons_Stride_.Stride.TextureFX_C.ITextureFX_I, VL.Core.IVLObject, System.IDisposable
+    public sealed class DeBayer_C : VL.Core.PatchedObject<DeBayer_C>, global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I, global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I, VL.Core.IVLObject, System.IDisposable
     {
         
         /// <summary>
@@ -227,42 +225,42 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
         /// Each explicit interface member makes the app host current if none is set, then forwards
         /// to the public method. This lets callers from outside the VL runtime reach the node.
         /// </summary>
-        global::_VL_Addons_Stride_.Stride.Filter_C.IFilter_I global::_VL_Addons_Stride_.Stride.Filter_C.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
         {
             using (var @__frame = this.__GetAppHost__().MakeCurrentIfNone())
                 return this.GetTexture_(out Output_Out);
         }
-        global::_VL_Addons_Stride_.Stride.Filter_C.IFilter_I global::_VL_Addons_Stride_.Stride.Filter_C.IFilter_I.Update_(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.Update_(bool Enabled_In)
         {
             using (var @__frame = this.__GetAppHost__().MakeCurrentIfNone())
                 return this.Update_(Enabled_In);
         }
-        global::_VL_Addons_Stride_.Stride.Filter_C.IFilter_I global::_VL_Addons_Stride_.Stride.Filter_C.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
         {
             using (var @__frame = this.__GetAppHost__().MakeCurrentIfNone())
                 return this.SetTexture_(Input_In);
         }
-        global::_VL_Addons_Stride_.Stride.Filter_C.IFilter_I global::_VL_Addons_Stride_.Stride.Filter_C.IFilter_I.SetControl(VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetControl(VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
         {
             using (var @__frame = this.__GetAppHost__().MakeCurrentIfNone())
                 return this.SetControl_(Control_In);
         }
-        global::_VL_Addons_Stride_.Stride.Filter_C.IFilter_I global::_VL_Addons_Stride_.Stride.Filter_C.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using (var @__frame = this.__GetAppHost__().MakeCurrentIfNone())
                 return this.SetOutputFormat_(Output_Format_In);
         }
-        global::_VL_Addons_Stride_.Stride.Filter_C.IFilter_I global::_VL_Addons_Stride_.Stride.Filter_C.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using (var @__frame = this.__GetAppHost__().MakeCurrentIfNone())
                 return this.SetRenderFormat_(Render_Format_In);
         }
-        global::_VL_Addons_Stride_.Stride.Filter_C.IFilter_I global::_VL_Addons_Stride_.Stride.Filter_C.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using (var @__frame = this.__GetAppHost__().MakeCurrentIfNone())
                 return this.SetOutputTexture_(Output_Texture_In);
         }
-        global::_VL_Addons_Stride_.Stride.Filter_C.IFilter_I global::_VL_Addons_Stride_.Stride.Filter_C.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using (var @__frame = this.__GetAppHost__().MakeCurrentIfNone())
                 return this.SetOutputSize_(Output_Size_In);
@@ -276,32 +274,32 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             using (var @__frame = this.__GetAppHost__().MakeCurrentIfNone())
                 this.Dispose();
         }
-        global::_VL_Addons_Stride_.Stride.TextureFX_C.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX_C.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
         {
             using (var @__frame = this.__GetAppHost__().MakeCurrentIfNone())
                 return this.GetTexture_(out Output_Out);
         }
-        global::_VL_Addons_Stride_.Stride.TextureFX_C.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX_C.ITextureFX_I.Update(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.Update(bool Enabled_In)
         {
             using (var @__frame = this.__GetAppHost__().MakeCurrentIfNone())
                 return this.Update_(Enabled_In);
         }
-        global::_VL_Addons_Stride_.Stride.TextureFX_C.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX_C.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using (var @__frame = this.__GetAppHost__().MakeCurrentIfNone())
                 return this.SetOutputFormat_(Output_Format_In);
         }
-        global::_VL_Addons_Stride_.Stride.TextureFX_C.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX_C.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using (var @__frame = this.__GetAppHost__().MakeCurrentIfNone())
                 return this.SetRenderFormat_(Render_Format_In);
         }
-        global::_VL_Addons_Stride_.Stride.TextureFX_C.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX_C.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using (var @__frame = this.__GetAppHost__().MakeCurrentIfNone())
                 return this.SetOutputTexture_(Output_Texture_In);
         }
-        global::_VL_Addons_Stride_.Stride.TextureFX_C.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX_C.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using (var @__frame = this.__GetAppHost__().MakeCurrentIfNone())
                 return this.SetOutputSize_(Output_Size_In);

@@ -5,7 +5,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
 {
     [Serializable, NameAttribute("FrameDifference")]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 58008u, DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "BJcbdVAra0eTuiJFacyukQ", Name = "FrameDifference")]
-    public sealed class FrameDifference_C : VL.Core.PatchedObject<FrameDifference_C>, IFilter_I, ITextureFX_I
+    public sealed class FrameDifference_C : VL.Core.PatchedObject<FrameDifference_C>, IFilter_I, ITextureFX_I, System.IDisposable
     {
     /// <summary>
     /// Set only while CreateDefault is running, and per thread, so that a nested CreateDefault on

@@ -15,7 +15,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
     [System.Serializable]
     [VL.AppServices.CompilerServices.Element(TracingId = 58791u, DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "JqQfOtNmVSdKhT7xzdIir8", Name = "Midtones")]
     [VL.Core.CompilerServices.Name("Midtones")]
-    public sealed class Midtones_C : VL.Core.PatchedObject<Midtones_C>, _VL_Addons_Stride_.Stride.TextureFX.Filter.Base.IFilter_I, _VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I, VL.Core.IVLObject, System.IDisposable
+    public sealed class Midtones_C : VL.Core.PatchedObject<Midtones_C>, global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I, _VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I, VL.Core.IVLObject, System.IDisposable
     {
         [VL.Core.CompilerServices.CreateNew]
         [VL.AppServices.CompilerServices.Element(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "FTZyjMvzzoyQWvqE021XyN", Name = "Create")]
@@ -220,7 +220,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
 
         #region Interfaces
 
-        _VL_Addons_Stride_.Stride.TextureFX.Filter.Base.IFilter_I _VL_Addons_Stride_.Stride.TextureFX.Filter.Base.IFilter_I.GetTexture_(
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.GetTexture_(
             out global::Stride.Graphics.Texture Output_Out)
         {
             // Each interface entry point makes this instance's app host current only when none is
@@ -230,49 +230,49 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             return this.GetTexture_(out Output_Out);
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Filter.Base.IFilter_I _VL_Addons_Stride_.Stride.TextureFX.Filter.Base.IFilter_I.Update_(
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.Update_(
             bool Enabled_In)
         {
             using var appHostFrame = __GetAppHost__().MakeCurrentIfNone();
             return this.Update_(Enabled_In);
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Filter.Base.IFilter_I _VL_Addons_Stride_.Stride.TextureFX.Filter.Base.IFilter_I.SetTexture(
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetTexture(
             global::Stride.Graphics.Texture Input_In)
         {
             using var appHostFrame = __GetAppHost__().MakeCurrentIfNone();
             return this.SetTexture_(Input_In);
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Filter.Base.IFilter_I _VL_Addons_Stride_.Stride.TextureFX.Filter.Base.IFilter_I.SetControl(
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetControl(
             VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
         {
             using var appHostFrame = __GetAppHost__().MakeCurrentIfNone();
             return this.SetControl_(Control_In);
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Filter.Base.IFilter_I _VL_Addons_Stride_.Stride.TextureFX.Filter.Base.IFilter_I.SetOutputFormat_(
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputFormat_(
             global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using var appHostFrame = __GetAppHost__().MakeCurrentIfNone();
             return this.SetOutputFormat_(Output_Format_In);
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Filter.Base.IFilter_I _VL_Addons_Stride_.Stride.TextureFX.Filter.Base.IFilter_I.SetRenderFormat_(
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetRenderFormat_(
             global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using var appHostFrame = __GetAppHost__().MakeCurrentIfNone();
             return this.SetRenderFormat_(Render_Format_In);
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Filter.Base.IFilter_I _VL_Addons_Stride_.Stride.TextureFX.Filter.Base.IFilter_I.SetOutputTexture_(
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputTexture_(
             global::Stride.Graphics.Texture Output_Texture_In)
         {
             using var appHostFrame = __GetAppHost__().MakeCurrentIfNone();
             return this.SetOutputTexture_(Output_Texture_In);
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Filter.Base.IFilter_I _VL_Addons_Stride_.Stride.TextureFX.Filter.Base.IFilter_I.SetOutputSize_(
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputSize_(
             global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using var appHostFrame = __GetAppHost__().MakeCurrentIfNone();

@@ -366,7 +366,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
         {
         }
         
-        public ColorWaveShaper_C(global::VL.Core.NodeContext context, uint identity) : base(context, (ulong)identity)
+        public ColorWaveShaper_C(global::VL.Core.NodeContext context, uint identity) : base(context, identity)
         {
         }
         

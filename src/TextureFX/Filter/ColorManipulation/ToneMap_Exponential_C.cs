@@ -9,7 +9,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
     [global::System.Serializable]
     [VL.AppServices.CompilerServices.Element(TracingId = 59736u, DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "FHwhDzTwh41E5xRr6NelXJ", Name = "ToneMap (Exponential)")]
     [VL.Core.CompilerServices.Name("ToneMap (Exponential)")]
-    public sealed class ToneMap_Exponential_C : VL.Core.PatchedObject<ToneMap_Exponential_C>, global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.IFilter_I, global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I, System.IDisposable
+    public sealed class ToneMap_Exponential_C : VL.Core.PatchedObject<ToneMap_Exponential_C>, global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I, global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I, System.IDisposable
     {
         /// <summary>
         /// Set only while CreateDefault is running on the current thread and reset to null
@@ -300,7 +300,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
         {
             // Interface calls can arrive from code that has no current app host; MakeCurrentIfNone
             // makes this object's host current only for the duration of the call and leaves an
@@ -311,7 +311,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.IFilter_I.Update_(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.Update_(bool Enabled_In)
         {
             using (var _frame = base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -319,7 +319,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
         {
             using (var _frame = base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -327,7 +327,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.IFilter_I.SetControl(global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetControl(global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
         {
             using (var _frame = base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -335,7 +335,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using (var _frame = base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -343,7 +343,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using (var _frame = base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -351,7 +351,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using (var _frame = base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -359,7 +359,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using (var _frame = base.__GetAppHost__().MakeCurrentIfNone())
             {

@@ -32,7 +32,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
         [global::VL.Core.CompilerServices.CreateNewAttribute()]
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "N4fLItWdPftLtxn1jd6mpd", Name = "Create")]
         [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
-        public static @global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.@ToneMap_Reinhard_C Create(global::VL.Core.NodeContext Node_Context)
+        public static global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.@ToneMap_Reinhard_C Create(global::VL.Core.NodeContext Node_Context)
         {
             // The definition ids tie this context to this patch definition, and the object is
             // marked mutable because its node fields are reassigned after creation.
@@ -46,7 +46,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
         [global::VL.AppServices.CompilerServices.ElementAttribute(Name = "CreateDefault")]
         [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [global::VL.Core.CompilerServices.SmellAttribute(global::VL.Core.SymbolSmell.Hidden)]
-        public static @global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.@ToneMap_Reinhard_C CreateDefault()
+        public static global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.@ToneMap_Reinhard_C CreateDefault()
         {
             // A non-null value means CreateDefault is being re-entered on this thread while an
             // instance is still being built, so the recursion is reported instead of constructing
@@ -70,7 +70,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
         }
 
         #region Interface implementations
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
         {
             // Each interface entry point makes the app host current only when none is, so nested
             // calls reuse the outer frame and the node work always runs with a host in place.
@@ -78,43 +78,43 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
                 return GetTexture_(out Output_Out);
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I IFilter_I.Update_(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I IFilter_I.Update_(bool Enabled_In)
         {
             using (var frame = __GetAppHost__().MakeCurrentIfNone())
                 return Update_(Enabled_In);
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
         {
             using (var frame = __GetAppHost__().MakeCurrentIfNone())
                 return SetTexture_(Input_In);
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I IFilter_I.SetControl(global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I IFilter_I.SetControl(global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
         {
             using (var frame = __GetAppHost__().MakeCurrentIfNone())
                 return SetControl_(Control_In);
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using (var frame = __GetAppHost__().MakeCurrentIfNone())
                 return SetOutputFormat_(Output_Format_In);
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using (var frame = __GetAppHost__().MakeCurrentIfNone())
                 return SetRenderFormat_(Render_Format_In);
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using (var frame = __GetAppHost__().MakeCurrentIfNone())
                 return SetOutputTexture_(Output_Texture_In);
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using (var frame = __GetAppHost__().MakeCurrentIfNone())
                 return SetOutputSize_(Output_Size_In);
@@ -174,7 +174,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "MOIXBjpuZmrM2lWUOeXTiy", Name = "GetTexture")]
         [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [global::VL.Core.CompilerServices.NameAttribute("GetTexture")]
-        public @global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.@ToneMap_Reinhard_C GetTexture_(out global::Stride.Graphics.Texture Output_Out)
+        public global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.@ToneMap_Reinhard_C GetTexture_(out global::Stride.Graphics.Texture Output_Out)
         {
             // The output is read from the tone-mapping node only; the average node's texture is
             // never exposed.
@@ -192,7 +192,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "CxENmYGYiZUO0E3oLgqSvH", Name = "Update")]
         [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [global::VL.Core.CompilerServices.NameAttribute("Update")]
-        public @global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.@ToneMap_Reinhard_C Update_([global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("True", false)]bool Enabled_In)
+        public global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.@ToneMap_Reinhard_C Update_([global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("True", false)]bool Enabled_In)
         {
             var __node0__ = @__p_RO8nVYzXmaoM7tmMCpdDZv;
             // Enabled is forwarded to both internal nodes, so disabling the filter also stops the
@@ -209,7 +209,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "Et79jPGJmVcQHBbRzjmZWJ", Name = "SetTexture")]
         [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [global::VL.Core.CompilerServices.NameAttribute("SetTexture")]
-        public @global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.@ToneMap_Reinhard_C SetTexture_(global::Stride.Graphics.Texture Input_In)
+        public global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.@ToneMap_Reinhard_C SetTexture_(global::Stride.Graphics.Texture Input_In)
         {
             // Order matters here: the source texture must be written to both nodes before the
             // average is read back, otherwise auto-exposure lags one texture behind.
@@ -235,7 +235,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
         
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "JcRGxiMRtu5Lyj8XIn7Zmx", Name = "SetParameters")]
         [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
-        public @global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.@ToneMap_Reinhard_C SetParameters([global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("0", false)]float Bloom_Threshold_In, [global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("0", false)]float Exposure_In, [global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("0", false)]float Key_Value_In, [global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("0", false)]int Auto_Exposure_In, [global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("1", false)]float Auto_Exp_React_In, [global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("1.25", false)]float Max_Value_In, [global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("0", false)]float Luminance_Saturation_In)
+        public global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.@ToneMap_Reinhard_C SetParameters([global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("0", false)]float Bloom_Threshold_In, [global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("0", false)]float Exposure_In, [global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("0", false)]float Key_Value_In, [global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("0", false)]int Auto_Exposure_In, [global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("1", false)]float Auto_Exp_React_In, [global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("1.25", false)]float Max_Value_In, [global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("0", false)]float Luminance_Saturation_In)
         {
             // Pin indices 4 to 10 map parameters in an order different from the argument list; for
             // example Bloom_Threshold_In goes to input 8 while being the first argument, so
@@ -261,7 +261,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "OMDZ7aQW9tfNKpcSEM6g27", Name = "SetControl")]
         [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [global::VL.Core.CompilerServices.NameAttribute("SetControl")]
-        public @global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.@ToneMap_Reinhard_C SetControl_([global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("1, 1, 1, 1", false)]global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
+        public global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.@ToneMap_Reinhard_C SetControl_([global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("1, 1, 1, 1", false)]global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
         {
             var __node__ = @__p_CTkE5XQqnfhM9wxKnV9Ch0;
             global::VL.AppServices.CompilationHelper.WritePin(__node__.Inputs[11], ref Control_In);
@@ -272,7 +272,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "OWmmQmQuaEbQdEaUWBCiTy", Name = "SetOutputFormat")]
         [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [global::VL.Core.CompilerServices.NameAttribute("SetOutputFormat")]
-        public @global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.@ToneMap_Reinhard_C SetOutputFormat_([global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("None", false)]global::Stride.Graphics.PixelFormat Output_Format_In)
+        public global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.@ToneMap_Reinhard_C SetOutputFormat_([global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("None", false)]global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             var __node__ = @__p_CTkE5XQqnfhM9wxKnV9Ch0;
             global::VL.AppServices.CompilationHelper.WritePin(__node__.Inputs[14], ref Output_Format_In);
@@ -283,7 +283,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "F1OBONpIDKnMJV4TMFt6K9", Name = "SetRenderFormat")]
         [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [global::VL.Core.CompilerServices.NameAttribute("SetRenderFormat")]
-        public @global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.@ToneMap_Reinhard_C SetRenderFormat_([global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("None", false)]global::Stride.Graphics.PixelFormat Render_Format_In)
+        public global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.@ToneMap_Reinhard_C SetRenderFormat_([global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("None", false)]global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             var __node__ = @__p_CTkE5XQqnfhM9wxKnV9Ch0;
             global::VL.AppServices.CompilationHelper.WritePin(__node__.Inputs[15], ref Render_Format_In);
@@ -294,7 +294,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "R5GjklDBlG5LhwoPRpamU7", Name = "SetOutputTexture")]
         [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [global::VL.Core.CompilerServices.NameAttribute("SetOutputTexture")]
-        public @global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.@ToneMap_Reinhard_C SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
+        public global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.@ToneMap_Reinhard_C SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
         {
             var __node__ = @__p_CTkE5XQqnfhM9wxKnV9Ch0;
             global::VL.AppServices.CompilationHelper.WritePin(__node__.Inputs[12], ref Output_Texture_In);
@@ -305,7 +305,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "GKnQha0ztkxNDo6yboEofO", Name = "SetOutputSize")]
         [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [global::VL.Core.CompilerServices.NameAttribute("SetOutputSize")]
-        public @global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.@ToneMap_Reinhard_C SetOutputSize_([global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("0, 0", false)]global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        public global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.@ToneMap_Reinhard_C SetOutputSize_([global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("0, 0", false)]global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             // A size of 0, 0 is the declared default and is passed to the node unchanged.
             var __node__ = @__p_CTkE5XQqnfhM9wxKnV9Ch0;
@@ -317,7 +317,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
 
         #endregion Node Methods
     
-        public @global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.@ToneMap_Reinhard_C __Create__(global::VL.Core.NodeContext Node_Context)
+        public global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.@ToneMap_Reinhard_C __Create__(global::VL.Core.NodeContext Node_Context)
         {
             var __node__context__ = Node_Context;
             // Throws early on deep nesting of patched objects instead of overflowing the stack
@@ -335,7 +335,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
         }
         
         [global::VL.Core.CompilerServices.SmellAttribute(global::VL.Core.SymbolSmell.Hidden)]
-        public @global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.@ToneMap_Reinhard_C __CreateDefault__()
+        public global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.@ToneMap_Reinhard_C __CreateDefault__()
         {
             // The default instance holds no nodes, so calling any pin read or write on it
             // dereferences a null node.
@@ -383,7 +383,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
         /// Mutates and returns this instance instead of a copy, since the class is created as not
         /// immutable.
         /// </summary>
-        internal @global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.@ToneMap_Reinhard_C __WITH__(global::VL.Core.IVLNode __p_CTkE5XQqnfhM9wxKnV9Ch0, global::VL.Core.IVLNode __p_RO8nVYzXmaoM7tmMCpdDZv)
+        internal global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.@ToneMap_Reinhard_C __WITH__(global::VL.Core.IVLNode __p_CTkE5XQqnfhM9wxKnV9Ch0, global::VL.Core.IVLNode __p_RO8nVYzXmaoM7tmMCpdDZv)
         {
             var result = this;
             result.@__p_CTkE5XQqnfhM9wxKnV9Ch0 = __p_CTkE5XQqnfhM9wxKnV9Ch0;

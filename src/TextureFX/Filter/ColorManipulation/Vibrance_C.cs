@@ -23,7 +23,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
         , 
             IFilter_I
         , 
-            ITextureFX_I
+            ITextureFX_I, System.IDisposable
     {
         [VL.AppServices.CompilerServices.ElementAttribute(
             DocumentId = "EYual6BsUeBMzgQyRuXppa",
