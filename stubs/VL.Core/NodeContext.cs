@@ -19,11 +19,11 @@ namespace VL.Core
         /// <summary>The root context of the current app host.</summary>
         public static NodeContext CurrentRoot => (AppHost.Current ?? throw new System.InvalidOperationException("No app host is current.")).RootContext;
 
-        public NodeContext WithDefinitionId(string documentId, string persistentId)
-            => new NodeContext(AppHost, documentId + "/" + persistentId, Path, IsImmutable);
+        public NodeContext WithDefinitionId(string definitionId, string persistentId)
+            => new NodeContext(AppHost, definitionId + "/" + persistentId, Path, IsImmutable);
 
-        public NodeContext WithIsImmutable(bool isImmutable)
-            => new NodeContext(AppHost, DefinitionId, Path, isImmutable);
+        public NodeContext WithIsImmutable(bool value)
+            => new NodeContext(AppHost, DefinitionId, Path, value);
 
         public NodeContext CreateSubContext(string definitionId, string persistentId)
             => new NodeContext(AppHost, DefinitionId, Path + "/" + persistentId, IsImmutable);

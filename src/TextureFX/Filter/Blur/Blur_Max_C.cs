@@ -86,8 +86,8 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Blur
         public static Blur_Max_C Create(VL.Core.NodeContext Node_Context)
         {
             Node_Context = Node_Context.
-            WithDefinitionId(documentId: "EYual6BsUeBMzgQyRuXppa", persistentId: "V5cXG0oR8gaMJZ6KFvFdiF").
-            WithIsImmutable(isImmutable: false);
+            WithDefinitionId(definitionId: "EYual6BsUeBMzgQyRuXppa", persistentId: "V5cXG0oR8gaMJZ6KFvFdiF").
+            WithIsImmutable(value: false);
             var instance = new Blur_Max_C(Node_Context, NewIdentity());
             return instance.__Create__(Node_Context);
         }
@@ -107,8 +107,8 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Blur
             {
                 __instanceBeingConstructed__ = new Blur_Max_C(
                     VL.Core.NodeContext.CurrentRoot.
-                        WithDefinitionId(documentId: "EYual6BsUeBMzgQyRuXppa", persistentId: "V5cXG0oR8gaMJZ6KFvFdiF").
-                        WithIsImmutable(isImmutable: false),
+                        WithDefinitionId(definitionId: "EYual6BsUeBMzgQyRuXppa", persistentId: "V5cXG0oR8gaMJZ6KFvFdiF").
+                        WithIsImmutable(value: false),
                     NewIdentity());
                 return __instanceBeingConstructed__.__CreateDefault__();
             }
