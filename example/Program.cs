@@ -43,6 +43,8 @@ static class Program
         }
         crop.Update_(false).GetTexture_(out var disabled);
         Console.WriteLine($"Crop disabled: {(disabled == null ? "no texture" : disabled.ToString())}");
+        FiltersCExample.Run(context, device);
+        FiltersAExample.Run(context, device);
         ModelsRenderingExample.Run(context, device);
         return 0;
     }

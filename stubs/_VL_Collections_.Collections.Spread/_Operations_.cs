@@ -1,4 +1,4 @@
-// Stand-in for the host's Collections Spread operations: CreateDefault, Cons, Flatten.
+// Stand-in for the host's Collections Spread operations: GetSlice, CreateDefault, Cons, Flatten.
 using System.Collections.Generic;
 using System.Linq;
 using VL.Lib.Collections;
@@ -7,6 +7,18 @@ namespace _VL_Collections_.Collections.Spread
 {
     public static class _Operations_
     {
+        /// <summary>The slice at <paramref name="index"/>, wrapped around the spread's count; <paramref name="defaultValue"/> for an empty spread.</summary>
+        public static void GetSlice<T>(Spread<T> input, T defaultValue, int index, out T result)
+        {
+            if (input == null || input.Count == 0)
+            {
+                result = defaultValue;
+                return;
+            }
+            int count = input.Count;
+            result = input[((index % count) + count) % count];
+        }
+
         public static Spread<T> CreateDefault<T>() => Spread<T>.Empty;
 
         /// <summary>A spread of the items of <paramref name="input"/>.</summary>
