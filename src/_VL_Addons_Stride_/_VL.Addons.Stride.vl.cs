@@ -12,7 +12,7 @@ namespace _VL_Addons_Stride_
     [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 66750u, DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "VvfQBV46tziFn1nhotR2Sq", Name = "Kaleidoscope")]
     [global::System.Serializable]
     [global::VL.Core.CompilerServices.Name("Kaleidoscope")]
-    public sealed class Kaleidoscope_C : global::VL.Core.PatchedObject<Kaleidoscope_C>, global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Pattern.IFilter_I, global::VL.Stride.TextureFX.ITextureFX_I, global::VL.Core.IVLObject, global::System.IDisposable
+    public sealed class Kaleidoscope_C : global::VL.Core.PatchedObject<Kaleidoscope_C>, global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I, global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I, global::VL.Core.IVLObject, global::System.IDisposable
     {
       /// <summary>
       /// Per-thread marker used only by CreateDefault to detect re-entrant default construction; it
@@ -232,7 +232,7 @@ namespace _VL_Addons_Stride_
         }
       }
       
-      global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Pattern.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Pattern.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
+      global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
       {
         // Interface entry points make this object's app host current only if none is, so calls
         // from outside the runtime still run with a host, while nested calls reuse the active one.
@@ -241,49 +241,49 @@ namespace _VL_Addons_Stride_
         }
       }
       
-      global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Pattern.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Pattern.IFilter_I.Update_(bool Enabled_In)
+      global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.Update_(bool Enabled_In)
       {
         using (var frame = this.__GetAppHost__().MakeCurrentIfNone()) {
           return this.Update_(Enabled_In);
         }
       }
       
-      global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Pattern.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Pattern.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
+      global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
       {
         using (var frame = this.__GetAppHost__().MakeCurrentIfNone()) {
           return this.SetTexture_(Input_In);
         }
       }
       
-      global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Pattern.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Pattern.IFilter_I.SetControl(global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
+      global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetControl(global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
       {
         using (var frame = this.__GetAppHost__().MakeCurrentIfNone()) {
           return this.SetControl_(Control_In);
         }
       }
       
-      global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Pattern.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Pattern.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
+      global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
       {
         using (var frame = this.__GetAppHost__().MakeCurrentIfNone()) {
           return this.SetOutputFormat_(Output_Format_In);
         }
       }
       
-      global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Pattern.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Pattern.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
+      global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
       {
         using (var frame = this.__GetAppHost__().MakeCurrentIfNone()) {
           return this.SetRenderFormat_(Render_Format_In);
         }
       }
       
-      global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Pattern.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Pattern.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
+      global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
       {
         using (var frame = this.__GetAppHost__().MakeCurrentIfNone()) {
           return this.SetOutputTexture_(Output_Texture_In);
         }
       }
       
-      global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Pattern.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Pattern.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+      global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
       {
         using (var frame = this.__GetAppHost__().MakeCurrentIfNone()) {
           return this.SetOutputSize_(Output_Size_In);
@@ -301,42 +301,42 @@ namespace _VL_Addons_Stride_
         }
       }
       
-      global::VL.Stride.TextureFX.ITextureFX_I global::VL.Stride.TextureFX.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
+      global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
       {
         using (var frame = this.__GetAppHost__().MakeCurrentIfNone()) {
           return this.GetTexture_(out Output_Out);
         }
       }
       
-      global::VL.Stride.TextureFX.ITextureFX_I global::VL.Stride.TextureFX.ITextureFX_I.Update(bool Enabled_In)
+      global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.Update(bool Enabled_In)
       {
         using (var frame = this.__GetAppHost__().MakeCurrentIfNone()) {
           return this.Update_(Enabled_In);
         }
       }
       
-      global::VL.Stride.TextureFX.ITextureFX_I global::VL.Stride.TextureFX.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
+      global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
       {
         using (var frame = this.__GetAppHost__().MakeCurrentIfNone()) {
           return this.SetOutputFormat_(Output_Format_In);
         }
       }
       
-      global::VL.Stride.TextureFX.ITextureFX_I global::VL.Stride.TextureFX.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
+      global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
       {
         using (var frame = this.__GetAppHost__().MakeCurrentIfNone()) {
           return this.SetRenderFormat_(Render_Format_In);
         }
       }
       
-      global::VL.Stride.TextureFX.ITextureFX_I global::VL.Stride.TextureFX.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
+      global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
       {
         using (var frame = this.__GetAppHost__().MakeCurrentIfNone()) {
           return this.SetOutputTexture_(Output_Texture_In);
         }
       }
       
-      global::VL.Stride.TextureFX.ITextureFX_I global::VL.Stride.TextureFX.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+      global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
       {
         using (var frame = this.__GetAppHost__().MakeCurrentIfNone()) {
           return this.SetOutputSize_(Output_Size_In);

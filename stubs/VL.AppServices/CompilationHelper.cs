@@ -24,6 +24,9 @@ namespace VL.AppServices
                 value = pin.Value is T t ? t : default;
         }
 
+        /// <summary>The state a region kept from its last run (null the first time).</summary>
+        public static T Restore<T>(object state, NodeContext context) => state is T t ? t : default;
+
         /// <summary>A CreateDefault that re-entered itself: the instance under construction is the answer.</summary>
         public static T ReportRecursive<T>(T instanceBeingConstructed) => instanceBeingConstructed;
 

@@ -1,5 +1,4 @@
 using Stride.Rendering.Materials;
-using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
 using VL.Stride.Shaders.ShaderFX;
 

@@ -8,7 +8,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Mixer
     [Serializable]
     [VL.Core.CompilerServices.NameAttribute("ColorDistance")]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 73137U, DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "DJvMAB7gD0DF1jWjT8YxXw", Name = "ColorDistance")]
-    public sealed class ColorDistance_C : PatchedObject<ColorDistance_C>, IMixer_I, ITextureFX_I
+    public sealed class ColorDistance_C : PatchedObject<ColorDistance_C>, IMixer_I, ITextureFX_I, System.IDisposable
     {
 
         /// <summary>

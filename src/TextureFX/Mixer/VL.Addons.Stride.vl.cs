@@ -11,7 +11,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Mixer
     [System.Serializable]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 72155U, DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "DkEzboVmNhwBK5t2mZahRf", Name = "BandedSwirl")]
     [VL.Core.CompilerServices.NameAttribute("BandedSwirl")]
-    public sealed class BandedSwirl_C : VL.Core.PatchedObject<BandedSwirl_C>, _VL_Addons_Stride_.Stride.TextureFX.Mixer.IMixer_I, _VL_Addons_Stride_.Stride.TextureFX.Mixer.ITextureFX_I, VL.Core.IVLObject, System.IDisposable
+    public sealed class BandedSwirl_C : VL.Core.PatchedObject<BandedSwirl_C>, global::_VL_Addons_Stride_.Stride.TextureFX.IMixer_I, global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I, VL.Core.IVLObject, System.IDisposable
     {
         /// <summary>
         /// Thread-static, so each thread has its own guard. It is non-null only while CreateDefault
@@ -208,7 +208,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Mixer
         /// The using block then disposes that frame after the call, so nested calls keep the outer
         /// host.
         /// </summary>
-        _VL_Addons_Stride_.Stride.TextureFX.Mixer.IMixer_I _VL_Addons_Stride_.Stride.TextureFX.Mixer.IMixer_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IMixer_I global::_VL_Addons_Stride_.Stride.TextureFX.IMixer_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
         {
             using (var appFrame_4c945280aefc4e38844ce74b9151ca64 = base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -216,7 +216,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Mixer
             }
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Mixer.IMixer_I _VL_Addons_Stride_.Stride.TextureFX.Mixer.IMixer_I.Update_(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IMixer_I global::_VL_Addons_Stride_.Stride.TextureFX.IMixer_I.Update_(bool Enabled_In)
         {
             using (var appFrame_2094da2378a044a58e20f93a6753e071 = base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -224,7 +224,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Mixer
             }
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Mixer.IMixer_I _VL_Addons_Stride_.Stride.TextureFX.Mixer.IMixer_I.SetTexture(global::Stride.Graphics.Texture Input_In, global::Stride.Graphics.Texture Input_2_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IMixer_I global::_VL_Addons_Stride_.Stride.TextureFX.IMixer_I.SetTexture(global::Stride.Graphics.Texture Input_In, global::Stride.Graphics.Texture Input_2_In)
         {
             using (var appFrame_bf99f4f4704b4ac393e9007cda6673c0 = base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -232,7 +232,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Mixer
             }
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Mixer.IMixer_I _VL_Addons_Stride_.Stride.TextureFX.Mixer.IMixer_I.SetFader(VL.Stride.Shaders.ShaderFX.SetVar<float> Fader_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IMixer_I global::_VL_Addons_Stride_.Stride.TextureFX.IMixer_I.SetFader(VL.Stride.Shaders.ShaderFX.SetVar<float> Fader_In)
         {
             using (var appFrame_4b7b3b02cf2c41dda3aaaf5cfde1da47 = base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -240,7 +240,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Mixer
             }
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Mixer.IMixer_I _VL_Addons_Stride_.Stride.TextureFX.Mixer.IMixer_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IMixer_I global::_VL_Addons_Stride_.Stride.TextureFX.IMixer_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using (var appFrame_0e56beee17b9482d83ce0ffe31034c34 = base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -248,7 +248,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Mixer
             }
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Mixer.IMixer_I _VL_Addons_Stride_.Stride.TextureFX.Mixer.IMixer_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IMixer_I global::_VL_Addons_Stride_.Stride.TextureFX.IMixer_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using (var appFrame_57b57a2099a54deda08b1c841ad1d3cf = base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -256,7 +256,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Mixer
             }
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Mixer.IMixer_I _VL_Addons_Stride_.Stride.TextureFX.Mixer.IMixer_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IMixer_I global::_VL_Addons_Stride_.Stride.TextureFX.IMixer_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using (var appFrame_c11aab9c1c8049f7801185533136c604 = base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -264,7 +264,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Mixer
             }
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Mixer.IMixer_I _VL_Addons_Stride_.Stride.TextureFX.Mixer.IMixer_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IMixer_I global::_VL_Addons_Stride_.Stride.TextureFX.IMixer_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using (var appFrame_e7f780f18f7c48f096611097c18a5588 = base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -284,7 +284,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Mixer
             }
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Mixer.ITextureFX_I _VL_Addons_Stride_.Stride.TextureFX.Mixer.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
         {
             using (var appFrame_5823916dd4614c33b5372125ef6bc19b = base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -292,7 +292,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Mixer
             }
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Mixer.ITextureFX_I _VL_Addons_Stride_.Stride.TextureFX.Mixer.ITextureFX_I.Update(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.Update(bool Enabled_In)
         {
             using (var appFrame_22a2d854ed5349cfae740c3927f629f8 = base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -300,7 +300,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Mixer
             }
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Mixer.ITextureFX_I _VL_Addons_Stride_.Stride.TextureFX.Mixer.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using (var appFrame_0ff50c4c9cf1477aaa50950ca2a34be3 = base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -308,7 +308,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Mixer
             }
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Mixer.ITextureFX_I _VL_Addons_Stride_.Stride.TextureFX.Mixer.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using (var appFrame_1d281df129f742d291dcb7f17ac4890a = base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -316,7 +316,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Mixer
             }
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Mixer.ITextureFX_I _VL_Addons_Stride_.Stride.TextureFX.Mixer.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using (var appFrame_35c4d76dec30425f9fd2e5116ece6480 = base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -324,7 +324,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Mixer
             }
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Mixer.ITextureFX_I _VL_Addons_Stride_.Stride.TextureFX.Mixer.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using (var appFrame_b65318f4602046339e49e996cfeb4176 = base.__GetAppHost__().MakeCurrentIfNone())
             {

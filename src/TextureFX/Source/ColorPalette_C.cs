@@ -5,15 +5,12 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source
     using System.Reactive.Linq;
     using System.Collections.Generic;
     
-    using VL.Lib.Basics.Resources;
     using VL.Lib.Collections;
     using VL.Core;
-    using VL.Core.Diagnostics;
     using VL.Core.CompilerServices;
     using VL.AppServices;
     using VL.AppServices.CompilerServices;
     using SColor = global::Stride.Core.Mathematics.Color;
-    using SColorF = global::Stride.Core.Mathematics.ColorF;
     using SColor4 = global::Stride.Core.Mathematics.Color4;
     using VL.Stride.TextureFX;
     #endregion usings

@@ -4,12 +4,9 @@ using VL.Core;
 using VL.Core.CompilerServices;
 using VL.AppServices;
 using VL.AppServices.CompilerServices;
-using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
-using VL.Lib.IO;
 using VL.Stride;
 using VL.Stride.Effects.TextureFX;
-using VL.Stride.Rendering;
 using VL.Stride.Shaders.ShaderFX;
 using Stride.Graphics;
 
@@ -29,7 +26,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source
 [Name("Halo (Gradient)")]
 public sealed class Halo_Gradient_C : PatchedObject<Halo_Gradient_C>, 
     ISource_I
-    , ITextureFX_I
+    , ITextureFX_I, System.IDisposable
 {
     /// <summary>
     /// ThreadStatic so that recursion detection in CreateDefault is per thread and concurrent

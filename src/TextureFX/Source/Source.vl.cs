@@ -9,39 +9,19 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source
     using global::System.Collections.Concurrent;
     using global::System.Linq;
     using global::System.Threading.Tasks;
-    using global::VL.Core.OperationAttributes;
-    using global::VL.Core.SplatAttributes;
     using global::VL.Core.CompilerServices;
     using global::VL.Core;
-    using global::VL.Core.Model;
     using global::VL.AppServices;
     
-    using global::VL.Core.Operations;
-    using global::VL.Core.Operations.Schema;
-    using global::VL.Core.PartialEvaluation;
-    using global::VL.Core.ComponentModel;
-    using global::VL.Core.ComponentModel.ObjectModel;
-    using global::VL.Core.Reactive;
-    using global::VL.Core.Splats;
-    using global::VL.Core.Schema;
-    using global::VL.Core.Model.Fuzzy;
-    using global::VL.Core.Model.PartialEvaluation;
-    using global::VL.Core.Model.Serialization;
     using global::VL.Lib.Collections;
-    using global::VL.Lib.Frp;
     
     using global::Stride;
-    using global::Stride.Input;
     using global::VL.Stride;
     using global::VL.Stride.Shaders;
     using global::VL.Stride.Shaders.ShaderFX;
     using global::VL.Stride.TextureFX;
-    using global::VL.Stride.TextureFX.Source;
     using global::VL.Stride;
-    using global::Stride.Games;
-    using global::Stride.Engine;
     
-    using buffer = global::Stride.Graphics.Buffer;
     using float2 = global::Stride.Core.Mathematics.Vector2;
     using float3 = global::Stride.Core.Mathematics.Vector3;
     using float4 = global::Stride.Core.Mathematics.Vector4;
@@ -54,8 +34,8 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source
     
     [global::VL.Core.CompilerServices.Name("Voronoi (Dots)")]
     public sealed class Voronoi_Dots_C : global::VL.Core.PatchedObject<Voronoi_Dots_C>
-        , global::_VL_Addons_Stride_.Stride.TextureFX.Source.ISource_I
-        , global::_VL_Addons_Stride_.Stride.TextureFX.Source.ITextureFX_I
+        , global::_VL_Addons_Stride_.Stride.TextureFX.ISource_I
+        , global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I
         , global::VL.Core.IVLObject
         , global::System.IDisposable
     {
@@ -317,7 +297,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source
         #line 1 "Voronoi (Dots)"
 
         #line 1 "Voronoi (Dots)"
-        global::_VL_Addons_Stride_.Stride.TextureFX.Source.ISource_I global::_VL_Addons_Stride_.Stride.TextureFX.Source.ISource_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ISource_I global::_VL_Addons_Stride_.Stride.TextureFX.ISource_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
         {
             // Calls arriving through an interface may come from code with no current app host.
             // This makes the instance's own host current only when none is set, then restores the
@@ -327,35 +307,35 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source
         }
 
         #line 1 "Voronoi (Dots)"
-        global::_VL_Addons_Stride_.Stride.TextureFX.Source.ISource_I global::_VL_Addons_Stride_.Stride.TextureFX.Source.ISource_I.Update_(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ISource_I global::_VL_Addons_Stride_.Stride.TextureFX.ISource_I.Update_(bool Enabled_In)
         {
             using (this.__GetAppHost__().MakeCurrentIfNone())
                 return this.Update_(Enabled_In);
         }
 
         #line 1 "Voronoi (Dots)"
-        global::_VL_Addons_Stride_.Stride.TextureFX.Source.ISource_I global::_VL_Addons_Stride_.Stride.TextureFX.Source.ISource_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ISource_I global::_VL_Addons_Stride_.Stride.TextureFX.ISource_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using (this.__GetAppHost__().MakeCurrentIfNone())
                 return this.SetOutputFormat_(Output_Format_In);
         }
 
         #line 1 "Voronoi (Dots)"
-        global::_VL_Addons_Stride_.Stride.TextureFX.Source.ISource_I global::_VL_Addons_Stride_.Stride.TextureFX.Source.ISource_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ISource_I global::_VL_Addons_Stride_.Stride.TextureFX.ISource_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using (this.__GetAppHost__().MakeCurrentIfNone())
                 return this.SetRenderFormat_(Render_Format_In);
         }
 
         #line 1 "Voronoi (Dots)"
-        global::_VL_Addons_Stride_.Stride.TextureFX.Source.ISource_I global::_VL_Addons_Stride_.Stride.TextureFX.Source.ISource_I.SetOutputTexture_(global::Stride.Graphics.Texture  Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ISource_I global::_VL_Addons_Stride_.Stride.TextureFX.ISource_I.SetOutputTexture_(global::Stride.Graphics.Texture  Output_Texture_In)
         {
             using (this.__GetAppHost__().MakeCurrentIfNone())
                 return this.SetOutputTexture_(Output_Texture_In);
         }
 
         #line 1 "Voronoi (Dots)"
-        global::_VL_Addons_Stride_.Stride.TextureFX.Source.ISource_I global::_VL_Addons_Stride_.Stride.TextureFX.Source.ISource_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ISource_I global::_VL_Addons_Stride_.Stride.TextureFX.ISource_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using (this.__GetAppHost__().MakeCurrentIfNone())
                 return this.SetOutputSize_(Output_Size_In);
@@ -373,42 +353,42 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source
         }
 
         #line 1 "Voronoi (Dots)"
-        global::_VL_Addons_Stride_.Stride.TextureFX.Source.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Source.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
         {
             using (this.__GetAppHost__().MakeCurrentIfNone())
                 return this.GetTexture_(out Output_Out);
         }
 
         #line 1 "Voronoi (Dots)"
-        global::_VL_Addons_Stride_.Stride.TextureFX.Source.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Source.ITextureFX_I.Update(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.Update(bool Enabled_In)
         {
             using (this.__GetAppHost__().MakeCurrentIfNone())
                 return this.Update_(Enabled_In);
         }
 
         #line 1 "Voronoi (Dots)"
-        global::_VL_Addons_Stride_.Stride.TextureFX.Source.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Source.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using (this.__GetAppHost__().MakeCurrentIfNone())
                 return this.SetOutputFormat_(Output_Format_In);
         }
 
         #line 1 "Voronoi (Dots)"
-        global::_VL_Addons_Stride_.Stride.TextureFX.Source.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Source.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using (this.__GetAppHost__().MakeCurrentIfNone())
                 return this.SetRenderFormat_(Render_Format_In);
         }
 
         #line 1 "Voronoi (Dots)"
-        global::_VL_Addons_Stride_.Stride.TextureFX.Source.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Source.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture  Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture  Output_Texture_In)
         {
             using (this.__GetAppHost__().MakeCurrentIfNone())
                 return this.SetOutputTexture_(Output_Texture_In);
         }
 
         #line 1 "Voronoi (Dots)"
-        global::_VL_Addons_Stride_.Stride.TextureFX.Source.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Source.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using (this.__GetAppHost__().MakeCurrentIfNone())
                 return this.SetOutputSize_(Output_Size_In);

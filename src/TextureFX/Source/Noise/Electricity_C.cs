@@ -4,11 +4,8 @@ using System.Reactive.Disposables;
 using System.Collections.Generic;
 using VL.Core;
 using VL.AppServices;
-using VL.Lib.Animation;
-using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
 using VL.Stride.Shaders.ShaderFX;
-using VL.TextureFX;
 using Stride.Core.Mathematics;
 using Stride.Rendering;
 using Stride.Graphics;
@@ -24,7 +21,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source.Noise
     [System.Serializable]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 73627u, DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "GEMP4fQL73LHdKTpLpBi9G", Name = "Electricity")]
     [VL.Core.CompilerServices.NameAttribute("Electricity")]
-    public sealed class Electricity_C : VL.Core.PatchedObject<Electricity_C>, global::_VL_Addons_Stride_.Stride.TextureFX.Source.Noise.ISource_I, global::VL.TextureFX.ITextureFX_I, VL.Core.IVLObject, System.IDisposable
+    public sealed class Electricity_C : VL.Core.PatchedObject<Electricity_C>, global::_VL_Addons_Stride_.Stride.TextureFX.ISource_I, global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I, VL.Core.IVLObject, System.IDisposable
     {
         /// <summary>
         /// This is the asset path for the noise volume. It is static and shared by all instances.
@@ -193,13 +190,13 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source.Noise
             var gameAsset = this.__p_JJzsiuX1OjVLzq8baLeAFv;
             // The asset gets a sub-context keyed by its own id, so it is tracked apart from the
             // internal node created from the same context.
-            gameAsset = global::_VL_Stride_Games_.Stride.Assets.GameAsset_EjW2888H8y2L6BeMp02X17<global::Stride.Graphics.Texture>.Create<_VL_Addons_Stride_.Stride.TextureFX.Source.Noise.__AdaptiveImplementations__EYual6BsUeBMzgQyRuXppa>(ctx.CreateSubContext("EYual6BsUeBMzgQyRuXppa", "JJohkgF2BnPNws6xpMuOEo"));
+            gameAsset = global::_VL_Stride_Games_.Stride.Assets.GameAsset_EjW2888H8y2L6BeMp02X17<global::Stride.Graphics.Texture>.Create<_VL_Addons_Stride_.__AdaptiveImplementations__EYual6BsUeBMzgQyRuXppa>(ctx.CreateSubContext("EYual6BsUeBMzgQyRuXppa", "JJohkgF2BnPNws6xpMuOEo"));
             this.__p_JJzsiuX1OjVLzq8baLeAFv = gameAsset;
             var assetFlag = false;
             global::Stride.Graphics.Texture texture;
             // The false flag is passed on as given. The texture comes back through the out
             // parameter and is stored in the node below, not in a field.
-            gameAsset = gameAsset.Update<_VL_Addons_Stride_.Stride.TextureFX.Source.Noise.__AdaptiveImplementations__EYual6BsUeBMzgQyRuXppa>(assetPath, assetFlag, out texture);
+            gameAsset = gameAsset.Update<_VL_Addons_Stride_.__AdaptiveImplementations__EYual6BsUeBMzgQyRuXppa>(assetPath, assetFlag, out texture);
             this.__p_JJzsiuX1OjVLzq8baLeAFv = gameAsset;
             var _thisNode = this.__p_CXpOTOGVGB6P71dlVNrAHG;
             // The node is created only after the asset has been loaded, because its texture input
@@ -218,7 +215,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source.Noise
             // The default instance has no internal node. Any pin method called on it dereferences
             // a null node and throws, so use Create when the node must be usable.
             __p_CXpOTOGVGB6P71dlVNrAHG = default;
-            __p_JJzsiuX1OjVLzq8baLeAFv = global::_VL_Stride_Games_.Stride.Assets.GameAsset_EjW2888H8y2L6BeMp02X17<global::Stride.Graphics.Texture>.CreateDefault<_VL_Addons_Stride_.Stride.TextureFX.Source.Noise.__AdaptiveImplementations__EYual6BsUeBMzgQyRuXppa>();
+            __p_JJzsiuX1OjVLzq8baLeAFv = global::_VL_Stride_Games_.Stride.Assets.GameAsset_EjW2888H8y2L6BeMp02X17<global::Stride.Graphics.Texture>.CreateDefault<_VL_Addons_Stride_.__AdaptiveImplementations__EYual6BsUeBMzgQyRuXppa>();
             return this;
         }
 
@@ -237,7 +234,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source.Noise
             }
         }
 
-        global::_VL_Addons_Stride_.Stride.TextureFX.Source.Noise.ISource_I global::_VL_Addons_Stride_.Stride.TextureFX.Source.Noise.ISource_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ISource_I global::_VL_Addons_Stride_.Stride.TextureFX.ISource_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
         {
             // Interface calls can arrive from outside an app frame. The host is made current only
             // if none is active, and the previous state is restored when the using block ends.
@@ -249,7 +246,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source.Noise
             }
         }
 
-        global::_VL_Addons_Stride_.Stride.TextureFX.Source.Noise.ISource_I global::_VL_Addons_Stride_.Stride.TextureFX.Source.Noise.ISource_I.Update_(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ISource_I global::_VL_Addons_Stride_.Stride.TextureFX.ISource_I.Update_(bool Enabled_In)
         {
             using (var frame = base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -259,7 +256,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source.Noise
             }
         }
 
-        global::_VL_Addons_Stride_.Stride.TextureFX.Source.Noise.ISource_I global::_VL_Addons_Stride_.Stride.TextureFX.Source.Noise.ISource_I.SetOutputFormat_(PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ISource_I global::_VL_Addons_Stride_.Stride.TextureFX.ISource_I.SetOutputFormat_(PixelFormat Output_Format_In)
         {
             using (var frame = base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -269,7 +266,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source.Noise
             }
         }
 
-        global::_VL_Addons_Stride_.Stride.TextureFX.Source.Noise.ISource_I global::_VL_Addons_Stride_.Stride.TextureFX.Source.Noise.ISource_I.SetRenderFormat_(PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ISource_I global::_VL_Addons_Stride_.Stride.TextureFX.ISource_I.SetRenderFormat_(PixelFormat Render_Format_In)
         {
             using (var frame = base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -279,7 +276,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source.Noise
             }
         }
 
-        global::_VL_Addons_Stride_.Stride.TextureFX.Source.Noise.ISource_I global::_VL_Addons_Stride_.Stride.TextureFX.Source.Noise.ISource_I.SetOutputTexture_(Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ISource_I global::_VL_Addons_Stride_.Stride.TextureFX.ISource_I.SetOutputTexture_(Texture Output_Texture_In)
         {
             using (var frame = base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -289,7 +286,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source.Noise
             }
         }
 
-        global::_VL_Addons_Stride_.Stride.TextureFX.Source.Noise.ISource_I global::_VL_Addons_Stride_.Stride.TextureFX.Source.Noise.ISource_I.SetOutputSize_(Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ISource_I global::_VL_Addons_Stride_.Stride.TextureFX.ISource_I.SetOutputSize_(Int2 Output_Size_In)
         {
             using (var frame = base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -311,7 +308,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source.Noise
             }
         }
 
-        global::VL.TextureFX.ITextureFX_I global::VL.TextureFX.ITextureFX_I.GetTexture(out Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.GetTexture(out Texture Output_Out)
         {
             using (var frame = base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -321,7 +318,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source.Noise
             }
         }
 
-        global::VL.TextureFX.ITextureFX_I global::VL.TextureFX.ITextureFX_I.Update(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.Update(bool Enabled_In)
         {
             using (var frame = base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -331,7 +328,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source.Noise
             }
         }
 
-        global::VL.TextureFX.ITextureFX_I global::VL.TextureFX.ITextureFX_I.SetOutputFormat(PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputFormat(PixelFormat Output_Format_In)
         {
             using (var frame = base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -341,7 +338,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source.Noise
             }
         }
 
-        global::VL.TextureFX.ITextureFX_I global::VL.TextureFX.ITextureFX_I.SetRenderFormat(PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetRenderFormat(PixelFormat Render_Format_In)
         {
             using (var frame = base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -351,7 +348,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source.Noise
             }
         }
 
-        global::VL.TextureFX.ITextureFX_I global::VL.TextureFX.ITextureFX_I.SetOutputTexture(Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputTexture(Texture Output_Texture_In)
         {
             using (var frame = base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -361,7 +358,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source.Noise
             }
         }
 
-        global::VL.TextureFX.ITextureFX_I global::VL.TextureFX.ITextureFX_I.SetOutputSize(Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputSize(Int2 Output_Size_In)
         {
             using (var frame = base.__GetAppHost__().MakeCurrentIfNone())
             {

@@ -10,7 +10,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source.Noise
     [global::System.Serializable]
     [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 73551u, DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "CN5D9HA93zoPLtTD4MBkni", Name = "BubbleNoise")]
     [global::VL.Core.CompilerServices.NameAttribute("BubbleNoise")]
-    public sealed class BubbleNoise_C : global::VL.Core.PatchedObject<BubbleNoise_C>, global::_VL_Addons_Stride_.Stride.TextureFX.Source.Noise.ISource_I, global::_VL_Addons_Stride_.Stride.TextureFX.Source.Noise.ITextureFX_I, global::System.IDisposable
+    public sealed class BubbleNoise_C : global::VL.Core.PatchedObject<BubbleNoise_C>, global::_VL_Addons_Stride_.Stride.TextureFX.ISource_I, global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I, global::System.IDisposable
     {
         #region Node Fields
         
@@ -249,7 +249,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source.Noise
             return default;
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Source.Noise.ISource_I global::_VL_Addons_Stride_.Stride.TextureFX.Source.Noise.ISource_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ISource_I global::_VL_Addons_Stride_.Stride.TextureFX.ISource_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
         {
             // Explicit interface members make the app host current only if none is, so calls from
             // outside the VL runtime still find a host, while nested calls keep the host already
@@ -258,31 +258,31 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source.Noise
                 return this.GetTexture_(out Output_Out);
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Source.Noise.ISource_I global::_VL_Addons_Stride_.Stride.TextureFX.Source.Noise.ISource_I.Update_(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ISource_I global::_VL_Addons_Stride_.Stride.TextureFX.ISource_I.Update_(bool Enabled_In)
         {
             using (this.__GetAppHost__().MakeCurrentIfNone())
                 return this.Update_(Enabled_In);
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Source.Noise.ISource_I global::_VL_Addons_Stride_.Stride.TextureFX.Source.Noise.ISource_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ISource_I global::_VL_Addons_Stride_.Stride.TextureFX.ISource_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using (this.__GetAppHost__().MakeCurrentIfNone())
                 return this.SetOutputFormat_(Output_Format_In);
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Source.Noise.ISource_I global::_VL_Addons_Stride_.Stride.TextureFX.Source.Noise.ISource_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ISource_I global::_VL_Addons_Stride_.Stride.TextureFX.ISource_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using (this.__GetAppHost__().MakeCurrentIfNone())
                 return this.SetRenderFormat_(Render_Format_In);
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Source.Noise.ISource_I global::_VL_Addons_Stride_.Stride.TextureFX.Source.Noise.ISource_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ISource_I global::_VL_Addons_Stride_.Stride.TextureFX.ISource_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using (this.__GetAppHost__().MakeCurrentIfNone())
                 return this.SetOutputTexture_(Output_Texture_In);
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Source.Noise.ISource_I global::_VL_Addons_Stride_.Stride.TextureFX.Source.Noise.ISource_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ISource_I global::_VL_Addons_Stride_.Stride.TextureFX.ISource_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using (this.__GetAppHost__().MakeCurrentIfNone())
                 return this.SetOutputSize_(Output_Size_In);
@@ -302,37 +302,37 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source.Noise
         /// ITextureFX_I and ISource_I members forward to the same methods, so both views of the
         /// node read and write the same inner pins.
         /// </summary>
-        global::_VL_Addons_Stride_.Stride.TextureFX.Source.Noise.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Source.Noise.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
         {
             using (this.__GetAppHost__().MakeCurrentIfNone())
                 return this.GetTexture_(out Output_Out);
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Source.Noise.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Source.Noise.ITextureFX_I.Update(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.Update(bool Enabled_In)
         {
             using (this.__GetAppHost__().MakeCurrentIfNone())
                 return this.Update_(Enabled_In);
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Source.Noise.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Source.Noise.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using (this.__GetAppHost__().MakeCurrentIfNone())
                 return this.SetOutputFormat_(Output_Format_In);
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Source.Noise.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Source.Noise.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using (this.__GetAppHost__().MakeCurrentIfNone())
                 return this.SetRenderFormat_(Render_Format_In);
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Source.Noise.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Source.Noise.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using (this.__GetAppHost__().MakeCurrentIfNone())
                 return this.SetOutputTexture_(Output_Texture_In);
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Source.Noise.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Source.Noise.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using (this.__GetAppHost__().MakeCurrentIfNone())
                 return this.SetOutputSize_(Output_Size_In);
