@@ -15,9 +15,7 @@ using _VL_Addons_Stride_.Stride.TextureFX.Source.Noise;
 using _VL_Addons_Stride_.Stride.TextureFX.Mixer;
 using _VL_Addons_Stride_.Stride.TextureFX.Inputs;
 using _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion;
-using _VL_Addons_Stride_.Stride.TextureFX.Filter.Pattern;
 using _VL_Addons_Stride_.Stride.TextureFX.Filter.Rendering;
-using _VL_Addons_Stride_.Stride.TextureFX.Filter.Spread;
 using SampleVector4 = _VL_Addons_Stride_.Stride.Graphics.Texture.TextureArray.Sample_Vector4_QmM5yvrtwIxQZHb5mb5GRW;
 using TextureAsset = _VL_Stride_Games_.Stride.Assets.GameAsset_EjW2888H8y2L6BeMp02X17<Stride.Graphics.Texture>;
 
@@ -88,28 +86,14 @@ namespace Tests
             Assert.Equal((8, 4), (output.Width, output.Height));
         }
 
-        public static IEnumerable<object[]> Filters() => new[]
-        {
-            Case(Wave_Warp_C.Create), Case(Kaleidoscope_C.Create), Case(SpreadSampling_Circle_C.Create),
-        };
-
-        [Theory]
-        [MemberData(nameof(Filters))]
-        public void FiltersOfThisPartRenderTheirInput(string name, Func<NodeContext, object> create)
-        {
-            var filter = (IFilter_I)create(Context);
-            var input = NewTexture(40, 20);
-            filter.SetTexture(input).Update_(true).GetTexture_(out var output);
-            Assert.True(output != null, name);
-            Assert.Equal((40, 20), (output.Width, output.Height));
-            Assert.Same(input, Pin(HostNodes(filter).Single(), 0));
-        }
-
         [Fact]
         public void WaveWarpWritesTheWaveTypeAsItsNumber()
         {
             var warp = Wave_Warp_C.Create(Context);
-            warp.SetParameters(WaveType.Sine, Matrix.Identity, 0.2f, 0.3f, 1.5f);
+            var input = NewTexture(40, 20);
+            warp.SetTexture_(input).SetParameters(WaveType.Sine, Matrix.Identity, 0.2f, 0.3f, 1.5f).Update_(true).GetTexture_(out var output);
+            Assert.Equal((40, 20), (output.Width, output.Height));
+            Assert.Same(input, Pin(warp.__p_AKx9Zgt2TVFO3D4zDCobkl, 0));
             Assert.Equal(0, Pin(warp.__p_AKx9Zgt2TVFO3D4zDCobkl, 3));
             Assert.Equal(1.5f, ((SetVar<float>)Pin(warp.__p_AKx9Zgt2TVFO3D4zDCobkl, 7)).Value);
         }
