@@ -43,6 +43,7 @@ static class Program
         }
         crop.Update_(false).GetTexture_(out var disabled);
         Console.WriteLine($"Crop disabled: {(disabled == null ? "no texture" : disabled.ToString())}");
+        SourcesMixersExample.Run(context, device);
         FiltersCExample.Run(context, device);
         FiltersAExample.Run(context, device);
         ModelsRenderingExample.Run(context, device);

@@ -1,47 +1,79 @@
-// Stand-in for the host's CacheManager intrinsic: keeps the last inputs, outputs and state of a cache
-// region; the region recomputes only when its inputs differ from the ones kept.
+// Stand-in for VL.AppServices' CacheManager (the Cache region): keeps the last inputs, the outputs computed
+// from them and the region's state; InputsChanged is true on the first call and whenever the inputs differ.
 using System;
 using System.Collections.Generic;
+using System.Runtime.CompilerServices;
 
 namespace VL.AppServices.CompilerServices.Intrinsics
 {
     public sealed class CacheManager<TInputs, TOutputs> : IDisposable
+        where TOutputs : ITuple
     {
-        private bool hasInputs;
         private TInputs inputs;
+        private bool hasInputs;
+        private bool ownsOutputs;
 
         public CacheManager(TOutputs initialOutputs)
         {
             Outputs = initialOutputs;
         }
 
+        private CacheManager(CacheManager<TInputs, TOutputs> other)
+        {
+            inputs = other.inputs;
+            hasInputs = other.hasInputs;
+            ownsOutputs = other.ownsOutputs;
+            Outputs = other.Outputs;
+            State = other.State;
+        }
+
+        /// <summary>The outputs of the last computation (the initial outputs before any).</summary>
         public TOutputs Outputs { get; private set; }
+
+        /// <summary>The region's state kept between computations (its inner nodes), null before the first.</summary>
         public object State { get; private set; }
 
-        /// <summary>True on first use and whenever <paramref name="newInputs"/> differ from the inputs kept.</summary>
-        public bool InputsChanged(TInputs newInputs) => !hasInputs || !EqualityComparer<TInputs>.Default.Equals(inputs, newInputs);
+        /// <summary>How often the outputs were computed.</summary>
+        public int ComputeCount { get; private set; }
 
-        public void DisposeOutputs() => CompilationHelper.ShieldedDisposeForManagedFields(FieldsOf(Outputs));
+        public bool InputsChanged(TInputs newInputs)
+            => !hasInputs || !EqualityComparer<TInputs>.Default.Equals(inputs, newInputs);
 
-        /// <summary>Keeps new inputs, state and outputs; a copy in an immutable context.</summary>
+        /// <summary>Disposes every disposable item of the outputs.</summary>
+        public void DisposeOutputs()
+        {
+            for (int i = 0; i < Outputs.Length; i++)
+                (Outputs[i] as IDisposable)?.Dispose();
+        }
+
+        /// <summary>Stores newly computed outputs with the inputs and state they came from; an immutable
+        /// context gets a new cache, a mutable one this cache changed.</summary>
         public CacheManager<TInputs, TOutputs> Update(TInputs newInputs, bool isImmutable, bool disposeOutputs, object state, TOutputs outputs)
         {
-            var target = isImmutable ? new CacheManager<TInputs, TOutputs>(outputs) : this;
-            target.hasInputs = true;
+            var target = isImmutable ? new CacheManager<TInputs, TOutputs>(this) : this;
             target.inputs = newInputs;
+            target.hasInputs = true;
+            target.ownsOutputs = disposeOutputs;
             target.State = state;
             target.Outputs = outputs;
+            target.ComputeCount++;
             return target;
         }
 
-        /// <summary>The inputs did not change: nothing to keep.</summary>
-        public CacheManager<TInputs, TOutputs> Update(TInputs newInputs, bool isImmutable, bool disposeOutputs) => this;
+        /// <summary>Records the inputs of a frame that computed nothing.</summary>
+        public CacheManager<TInputs, TOutputs> Update(TInputs newInputs, bool isImmutable, bool disposeOutputs)
+        {
+            inputs = newInputs;
+            hasInputs = true;
+            ownsOutputs = disposeOutputs;
+            return this;
+        }
 
-        private static object[] FieldsOf(TOutputs outputs)
-            => outputs is System.Runtime.CompilerServices.ITuple tuple
-                ? System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(System.Linq.Enumerable.Range(0, tuple.Length), i => tuple[i]))
-                : new object[] { outputs };
-
-        public void Dispose() => CompilationHelper.ShieldedDisposeForManagedFields(State);
+        public void Dispose()
+        {
+            (State as IDisposable)?.Dispose();
+            if (ownsOutputs)
+                DisposeOutputs();
+        }
     }
 }
