@@ -1,4 +1,4 @@
-// Stand-in for Stride.Engine's Entity: a named node of the scene holding components.
+// Stand-in for Stride.Engine's Entity: a named scene node with components, a transform and child entities.
 using System.Collections.Generic;
 using System.Linq;
 
@@ -6,31 +6,39 @@ namespace Stride.Engine
 {
     public class Entity
     {
-        private readonly List<EntityComponent> components = new List<EntityComponent>();
-
-        public Entity(string name = "") => Name = name;
-
-        public string Name { get; set; }
-
-        public IReadOnlyList<EntityComponent> Components => components;
-
-        public T Get<T>() where T : EntityComponent => components.OfType<T>().FirstOrDefault();
-
-        /// <summary>Replaces the components by <paramref name="items"/>.</summary>
-        public void SetComponents(IEnumerable<EntityComponent> items)
+        public Entity(string name = null)
         {
-            foreach (var c in components)
-                c.Entity = null;
-            components.Clear();
-            foreach (var c in items ?? Enumerable.Empty<EntityComponent>())
-            {
-                if (c == null || components.Contains(c))
-                    continue;
-                c.Entity = this;
-                components.Add(c);
-            }
+            Name = name;
+            Transform = new TransformComponent { Entity = this };
         }
 
-        public override string ToString() => $"Entity \"{Name}\" [{string.Join(", ", components.Select(c => c.GetType().Name))}]";
+        public string Name { get; set; }
+        public TransformComponent Transform { get; }
+        public List<EntityComponent> Components { get; } = new List<EntityComponent>();
+
+        public T Get<T>() where T : EntityComponent => Components.OfType<T>().FirstOrDefault();
+
+        public void Add(EntityComponent component)
+        {
+            component.Entity = this;
+            Components.Add(component);
+        }
+
+        /// <summary>Replaces the components by <paramref name="items"/> (nulls and repeats left out).</summary>
+        public void SetComponents(IEnumerable<EntityComponent> items)
+        {
+            foreach (var c in Components)
+                c.Entity = null;
+            Components.Clear();
+            foreach (var c in items ?? Enumerable.Empty<EntityComponent>())
+                if (c != null && !Components.Contains(c))
+                    Add(c);
+        }
+
+        public void AddChild(Entity child) => Transform.Children.Add(child.Transform);
+
+        public IEnumerable<Entity> GetChildren() => Transform.Children.Select(t => t.Entity);
+
+        public override string ToString() => $"Entity {Name}";
     }
 }

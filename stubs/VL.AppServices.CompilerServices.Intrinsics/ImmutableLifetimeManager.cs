@@ -1,60 +1,57 @@
-// Stand-in for the host's ImmutableLifetimeManager: keeps the per-slice state objects of a loop from one
-// frame to the next; the iterator hands them out in order and disposes those no longer used on Commit.
+// Stand-in for the host's ImmutableLifetimeManager intrinsic: the per-iteration states of a loop region,
+// kept from one run to the next; states of iterations that no longer run are disposed.
+using System;
 using System.Collections.Generic;
+using System.Linq;
 using VL.Core;
+using VL.Lib.Collections;
 
 namespace VL.AppServices.CompilerServices.Intrinsics
 {
-    public sealed class ImmutableLifetimeManager : System.IDisposable
+    public sealed class ImmutableLifetimeManager : IDisposable
     {
-        private readonly List<object> states;
+        private readonly Spread<object> states;
 
-        public ImmutableLifetimeManager(VL.Lib.Collections.Spread<object> states) => this.states = new List<object>(states ?? VL.Lib.Collections.Spread<object>.Empty);
+        public ImmutableLifetimeManager(Spread<object> states)
+        {
+            this.states = states ?? Spread<object>.Empty;
+        }
+
+        public Spread<object> States => states;
 
         public Iterator GetIterator(NodeContext context) => new Iterator(this);
 
-        public void Dispose()
-        {
-            foreach (var state in states)
-                (state as System.IDisposable)?.Dispose();
-            states.Clear();
-        }
+        public void Dispose() => CompilationHelper.ShieldedDisposeForManagedFields(states.ToArray());
 
         public sealed class Iterator
         {
             private readonly ImmutableLifetimeManager owner;
             private readonly List<object> next = new List<object>();
-            private int index;
 
             internal Iterator(ImmutableLifetimeManager owner) => this.owner = owner;
 
-            /// <summary>The state of the next slice from the last frame, if there is one.</summary>
+            /// <summary>Moves to the next iteration; true with its state when the previous run had one.</summary>
             public bool MoveNext<T>(out T state)
             {
-                if (index < owner.states.Count && owner.states[index] is T t)
+                if (next.Count < owner.states.Count)
                 {
-                    index++;
-                    state = t;
-                    next.Add(t);
+                    state = (T)owner.states[next.Count];
+                    next.Add(state);
                     return true;
                 }
                 state = default;
                 return false;
             }
 
-            /// <summary>Adds the state of a new slice.</summary>
             public void Add(object state) => next.Add(state);
 
-            /// <summary>Replaces the current slice's state with its updated one.</summary>
             public void Update(object state) => next[next.Count - 1] = state;
 
+            /// <summary>Disposes the states of iterations that did not run and gives the manager of this run.</summary>
             public ImmutableLifetimeManager Commit()
             {
-                for (int i = index; i < owner.states.Count; i++)
-                    (owner.states[i] as System.IDisposable)?.Dispose();
-                owner.states.Clear();
-                owner.states.AddRange(next);
-                return owner;
+                CompilationHelper.ShieldedDisposeForManagedFields(owner.states.Skip(next.Count).ToArray());
+                return next.Count == owner.states.Count && next.SequenceEqual(owner.states) ? owner : new ImmutableLifetimeManager(Spread<object>.Create(next));
             }
         }
     }

@@ -24,11 +24,11 @@ namespace VL.AppServices
                 value = pin.Value is T t ? t : default;
         }
 
+        /// <summary>The state a region kept from its last run (null the first time).</summary>
+        public static T Restore<T>(object state, NodeContext context) => state is T t ? t : default;
+
         /// <summary>A CreateDefault that re-entered itself: the instance under construction is the answer.</summary>
         public static T ReportRecursive<T>(T instanceBeingConstructed) => instanceBeingConstructed;
-
-        /// <summary>The state object an if/loop region kept from the last frame, as its state type (null when there is none).</summary>
-        public static T Restore<T>(object state, NodeContext context) where T : class => state as T;
 
         public static T GetValueOrExisting<T>(IReadOnlyDictionary<string, object> values, string key, ref T existing)
             => values != null && values.TryGetValue(key, out var value) ? (T)value : existing;

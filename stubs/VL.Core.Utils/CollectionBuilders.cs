@@ -1,5 +1,5 @@
-// Stand-in for VL.Core.Utils' CollectionBuilders: builds a spread slice by slice; Commit hands back the
-// previous spread when the new slices equal it, so unchanged pins keep their identity.
+// Stand-in for VL.Core's CollectionBuilders: builds a spread item by item; Commit gives the previous spread
+// back when the items are the same, else a new one.
 using System.Collections.Generic;
 using System.Linq;
 using VL.Lib.Collections;

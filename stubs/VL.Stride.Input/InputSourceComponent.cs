@@ -4,7 +4,6 @@ namespace VL.Stride.Input
 {
     public class InputSourceComponent : global::Stride.Engine.EntityComponent
     {
-        public bool Enabled { get; set; } = true;
         public global::Stride.Input.IInputSource Source { get; set; }
     }
 }

@@ -1,16 +1,15 @@
-// Stand-in for the host's CoreLib 3D Matrix operations.
+// Stand-in for the host's CoreLib 3D Matrix operations: the default matrix (identity) and inversion.
 using M = global::Stride.Core.Mathematics.Matrix;
-
 namespace _CoreLibBasics_._3D.Matrix
 {
     public static class _Operations_
     {
-        /// <summary>The identity matrix.</summary>
-        public static M CreateDefault() => M.Identity;
+        public static global::Stride.Core.Mathematics.Matrix CreateDefault() => global::Stride.Core.Mathematics.Matrix.Identity;
+
+        public static void Invert(global::Stride.Core.Mathematics.Matrix input, out global::Stride.Core.Mathematics.Matrix output)
+            => output = global::Stride.Core.Mathematics.Matrix.Invert(input);
 
         public static void Translation(global::Stride.Core.Mathematics.Vector3 translation, out M output) => output = M.Translation(translation);
-
-        public static void Invert(M input, out M output) => output = M.Invert(input);
 
         public static void OperatorMultiply(M input, M input2, out M output) => output = input * input2;
 

@@ -1,5 +1,6 @@
 // Stand-in for the host's Camera (entity) node: an entity holding a camera component and the given
-// components; Update sets the camera from the view matrix and projection settings.
+// components; Update sets the camera's view matrix and its projection (perspective: vertical field of view
+// in cycles, aspect ratio, near and far plane).
 using System.Collections.Generic;
 using System.Linq;
 using Stride.Core.Mathematics;
@@ -43,6 +44,9 @@ namespace _VL_Stride_Engine_.Stride.Cameras
             camera.NearClipPlane = nearPlane;
             camera.FarClipPlane = farPlane;
             camera.Enabled = enabled;
+            camera.ProjectionMatrix = projection == CameraProjectionMode.Perspective
+                ? Matrix.PerspectiveFovRH((float)verticalFieldOfView * MathUtil.TwoPi, aspectRatio, nearPlane, farPlane)
+                : Matrix.OrthoRH(orthographicSize * aspectRatio, orthographicSize, nearPlane, farPlane);
             output = entity;
             return this;
         }
