@@ -84,49 +84,49 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
 		/// using scope restores the previous state when the call returns, then forwards to the
 		/// public pin method.
 		/// </summary>
-		global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
+		global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
 		{
 			using var appFrame = __GetAppHost__().MakeCurrentIfNone();
 			return GetTexture_(out Output_Out);
 		}
 		
-		global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I.Update_(bool Enabled_In)
+		global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.Update_(bool Enabled_In)
 		{
 			using var appFrame = __GetAppHost__().MakeCurrentIfNone();
 			return Update_(Enabled_In);
 		}
 		
-		global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
+		global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
 		{
 			using var appFrame = __GetAppHost__().MakeCurrentIfNone();
 			return SetTexture_(Input_In);
 		}
 		
-		global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I.SetControl(global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
+		global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetControl(global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
 		{
 			using var appFrame = __GetAppHost__().MakeCurrentIfNone();
 			return SetControl_(Control_In);
 		}
 		
-		global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
+		global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
 		{
 			using var appFrame = __GetAppHost__().MakeCurrentIfNone();
 			return SetOutputFormat_(Output_Format_In);
 		}
 		
-		global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
+		global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
 		{
 			using var appFrame = __GetAppHost__().MakeCurrentIfNone();
 			return SetRenderFormat_(Render_Format_In);
 		}
 		
-		global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
+		global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
 		{
 			using var appFrame = __GetAppHost__().MakeCurrentIfNone();
 			return SetOutputTexture_(Output_Texture_In);
 		}
 		
-		global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+		global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
 		{
 			using var appFrame = __GetAppHost__().MakeCurrentIfNone();
 			return SetOutputSize_(Output_Size_In);
@@ -142,37 +142,37 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
 			Dispose();
 		}
 		
-		global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
+		global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
 		{
 			using var appFrame = __GetAppHost__().MakeCurrentIfNone();
 			return GetTexture_(out Output_Out);
 		}
 		
-		global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I.Update(bool Enabled_In)
+		global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.Update(bool Enabled_In)
 		{
 			using var appFrame = __GetAppHost__().MakeCurrentIfNone();
 			return Update_(Enabled_In);
 		}
 		
-		global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
+		global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
 		{
 			using var appFrame = __GetAppHost__().MakeCurrentIfNone();
 			return SetOutputFormat_(Output_Format_In);
 		}
 		
-		global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
+		global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
 		{
 			using var appFrame = __GetAppHost__().MakeCurrentIfNone();
 			return SetRenderFormat_(Render_Format_In);
 		}
 		
-		global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
+		global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
 		{
 			using var appFrame = __GetAppHost__().MakeCurrentIfNone();
 			return SetOutputTexture_(Output_Texture_In);
 		}
 		
-		global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+		global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
 		{
 			using var appFrame = __GetAppHost__().MakeCurrentIfNone();
 			return SetOutputSize_(Output_Size_In);

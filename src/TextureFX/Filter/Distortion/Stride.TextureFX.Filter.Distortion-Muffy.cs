@@ -33,7 +33,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
     [System.Serializable]
     [Element(TracingId = 62036, DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "NKRFmwauyv0L0PfnMVM8ub", Name = "Muffy")]
     [Name("Muffy")]
-    public sealed class Muffy_C : PatchedObject<Muffy_C>, _VL_Addons_Stride_.Stride.Rendering.Filter.IFilter_I, _VL_Addons_Stride_.Stride.Rendering.TextureFX.ITextureFX_I, VL.Core.IVLObject, System.IDisposable
+    public sealed class Muffy_C : PatchedObject<Muffy_C>, global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I, global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I, VL.Core.IVLObject, System.IDisposable
     {
         #region IStatelessObject
         public Muffy_C() : base() {}
@@ -210,7 +210,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         /// Each explicit interface member makes the app host current when none is, then delegates
         /// to the public method; the public methods themselves do not switch host.
         /// </summary>
-        global::_VL_Addons_Stride_.Stride.Rendering.Filter.IFilter_I _VL_Addons_Stride_.Stride.Rendering.Filter.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
         {
             using(__GetAppHost__().MakeCurrentIfNone())
             {
@@ -246,7 +246,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         #endregion
         
         #region Update
-        global::_VL_Addons_Stride_.Stride.Rendering.Filter.IFilter_I _VL_Addons_Stride_.Stride.Rendering.Filter.IFilter_I.Update_(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.Update_(bool Enabled_In)
         {
             using(__GetAppHost__().MakeCurrentIfNone())
             {
@@ -271,7 +271,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         #endregion
         
         #region SetTexture
-        global::_VL_Addons_Stride_.Stride.Rendering.Filter.IFilter_I _VL_Addons_Stride_.Stride.Rendering.Filter.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
         {
             using(__GetAppHost__().MakeCurrentIfNone())
             {
@@ -325,7 +325,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         #endregion
         
         #region SetControl
-        global::_VL_Addons_Stride_.Stride.Rendering.Filter.IFilter_I _VL_Addons_Stride_.Stride.Rendering.Filter.IFilter_I.SetControl(global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetControl(global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
         {
             using(__GetAppHost__().MakeCurrentIfNone())
             {
@@ -349,7 +349,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         #endregion
         
         #region SetOutputFormat
-        global::_VL_Addons_Stride_.Stride.Rendering.Filter.IFilter_I _VL_Addons_Stride_.Stride.Rendering.Filter.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using(__GetAppHost__().MakeCurrentIfNone())
             {
@@ -373,7 +373,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         #endregion
         
         #region SetRenderFormat
-        global::_VL_Addons_Stride_.Stride.Rendering.Filter.IFilter_I _VL_Addons_Stride_.Stride.Rendering.Filter.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using(__GetAppHost__().MakeCurrentIfNone())
             {
@@ -397,7 +397,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         #endregion
         
         #region SetOutputTexture
-        global::_VL_Addons_Stride_.Stride.Rendering.Filter.IFilter_I _VL_Addons_Stride_.Stride.Rendering.Filter.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using(__GetAppHost__().MakeCurrentIfNone())
             {
@@ -423,7 +423,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         #endregion
         
         #region SetOutputSize
-        global::_VL_Addons_Stride_.Stride.Rendering.Filter.IFilter_I _VL_Addons_Stride_.Stride.Rendering.Filter.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using(__GetAppHost__().MakeCurrentIfNone())
             {
@@ -453,7 +453,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         /// ITextureFX_I shares the same public methods as IFilter_I, so both interfaces drive the
         /// same node pins.
         /// </summary>
-        global::_VL_Addons_Stride_.Stride.Rendering.TextureFX.ITextureFX_I _VL_Addons_Stride_.Stride.Rendering.TextureFX.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
         {
             using(__GetAppHost__().MakeCurrentIfNone())
             {
@@ -463,7 +463,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         #endregion
         
         #region Update
-        global::_VL_Addons_Stride_.Stride.Rendering.TextureFX.ITextureFX_I _VL_Addons_Stride_.Stride.Rendering.TextureFX.ITextureFX_I.Update(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.Update(bool Enabled_In)
         {
             using(__GetAppHost__().MakeCurrentIfNone())
             {
@@ -473,7 +473,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         #endregion
         
         #region SetOutputFormat
-        global::_VL_Addons_Stride_.Stride.Rendering.TextureFX.ITextureFX_I _VL_Addons_Stride_.Stride.Rendering.TextureFX.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using(__GetAppHost__().MakeCurrentIfNone())
             {
@@ -483,7 +483,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         #endregion
         
         #region SetRenderFormat
-        global::_VL_Addons_Stride_.Stride.Rendering.TextureFX.ITextureFX_I _VL_Addons_Stride_.Stride.Rendering.TextureFX.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using(__GetAppHost__().MakeCurrentIfNone())
             {
@@ -493,7 +493,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         #endregion
         
         #region SetOutputTexture
-        global::_VL_Addons_Stride_.Stride.Rendering.TextureFX.ITextureFX_I _VL_Addons_Stride_.Stride.Rendering.TextureFX.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using(__GetAppHost__().MakeCurrentIfNone())
             {
@@ -503,7 +503,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         #endregion
         
         #region SetOutputSize
-        global::_VL_Addons_Stride_.Stride.Rendering.TextureFX.ITextureFX_I _VL_Addons_Stride_.Stride.Rendering.TextureFX.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using(__GetAppHost__().MakeCurrentIfNone())
             {

@@ -485,7 +485,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Enhancement
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Enhancement.IFilter_I IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
         {
             // Every explicit interface method makes the app host current only when none is active,
             // and then forwards the call. Calls from outside a VL frame therefore behave the same
@@ -496,7 +496,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Enhancement
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Enhancement.IFilter_I IFilter_I.Update_(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I IFilter_I.Update_(bool Enabled_In)
         {
             using (this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -504,7 +504,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Enhancement
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Enhancement.IFilter_I IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
         {
             using (this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -512,7 +512,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Enhancement
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Enhancement.IFilter_I IFilter_I.SetControl(global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I IFilter_I.SetControl(global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
         {
             using (this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -520,7 +520,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Enhancement
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Enhancement.IFilter_I IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using (this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -528,7 +528,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Enhancement
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Enhancement.IFilter_I IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using (this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -536,7 +536,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Enhancement
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Enhancement.IFilter_I IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using (this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -544,7 +544,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Enhancement
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Enhancement.IFilter_I IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using (this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -560,7 +560,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Enhancement
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Enhancement.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Enhancement.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
         {
             using (this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -568,7 +568,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Enhancement
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Enhancement.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Enhancement.ITextureFX_I.Update(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.Update(bool Enabled_In)
         {
             using (this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -576,7 +576,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Enhancement
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Enhancement.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Enhancement.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using (this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -584,7 +584,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Enhancement
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Enhancement.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Enhancement.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using (this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -592,7 +592,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Enhancement
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Enhancement.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Enhancement.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using (this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -600,7 +600,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Enhancement
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Enhancement.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Enhancement.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using (this.__GetAppHost__().MakeCurrentIfNone())
             {
