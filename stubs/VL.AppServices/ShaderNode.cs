@@ -28,6 +28,9 @@ namespace VL.AppServices
         private Texture owned;
         private object lastSetVar;
         private object[] lastSetVarInputs;
+        private ShaderEffect effect;
+
+        private ShaderRenderer renderer;
 
         public ShaderNode(NodeContext context, string name, string category, int inputCount, ShaderNodeLayout layout)
             : base(context, inputCount)
@@ -57,8 +60,13 @@ namespace VL.AppServices
         {
             if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(VL.Stride.Shaders.ShaderFX.SetVar<>))
                 return SetVar(type);
+            if (type == typeof(VL.Stride.Rendering.IEffect))
+                return effect ??= new ShaderEffect(this);
             if (Layout != ShaderNodeLayout.Other && index == 0 && (type == typeof(object) || type.IsAssignableFrom(typeof(Texture))))
                 return RenderTarget();
+
+            if (type == typeof(global::Stride.Rendering.IGraphicsRendererBase))
+                return Enabled ? renderer ??= new ShaderRenderer(this) : null;
             return null;
         }
 

@@ -23,7 +23,7 @@ namespace _VL_Stride_Engine_.Stride
         /// Depth Format, none for None); a size without area gives no textures.</summary>
         public RenderTexture_IYQobGzVbWEQYcMFud8H4J Update(IGraphicsRendererBase input, Int2 size, RenderView renderView, PixelFormat format,
             bool mipmap, PixelFormat depthFormat, bool cubeMap, ClearRendererFlags clearFlags, Color4 clearColor, float clearDepth,
-            byte clearStencil, bool sequential, bool update, out Texture renderTargetAndViewport, out Texture colorTexture, out Texture depthTexture)
+            byte clearStencil, bool sequential, bool update, out VL.Stride.Rendering.WithRenderTargetAndViewPort renderTargetAndViewport, out Texture colorTexture, out Texture depthTexture)
         {
             if (size.X <= 0 || size.Y <= 0)
             {
@@ -56,7 +56,7 @@ namespace _VL_Stride_Engine_.Stride
                     DrawCount++;
                 }
             }
-            renderTargetAndViewport = color;
+            renderTargetAndViewport = color == null ? null : new VL.Stride.Rendering.WithRenderTargetAndViewPort(color, depth);
             colorTexture = color;
             depthTexture = depth;
             return this;

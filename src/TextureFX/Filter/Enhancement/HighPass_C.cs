@@ -4,19 +4,14 @@ using System.Collections.Immutable;
 using System.Runtime.CompilerServices;
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.Core.Commands;
-using VL.Core.Diagnostics;
 using VL.AppServices.CompilerServices;
-using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
-using VL.Model;
 using VL.Stride;
 using VL.Stride.Graphics;
 using VL.Stride.Rendering;
 using VL.Stride.Shaders;
 using VL.Stride.Shaders.ShaderFX;
 using CompilationHelper = VL.AppServices.CompilationHelper;
-using Stopwatch = VL.Lib.Basics.Timing.Stopwatch;
 #pragma warning disable 108
 
 

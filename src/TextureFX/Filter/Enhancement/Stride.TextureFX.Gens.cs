@@ -8,7 +8,6 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Enhancement
     using global::VL.Core;
     using global::Stride.Core.Mathematics;
     using global::Stride.Graphics;
-    using global::Stride.Engine;
     using global::Stride.Rendering;
     using Color4 = global::Stride.Core.Mathematics.Color4;
     using Quaternion = global::Stride.Core.Mathematics.Quaternion;
@@ -23,7 +22,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Enhancement
     /// methods, so changing a pin index in one public method changes it for both interfaces.
     /// </summary>
     [global::System.Serializable, VL.Core.CompilerServices.NameAttribute(@"DeInterlace"), VL.AppServices.CompilerServices.ElementAttribute(TracingId = 68804, DocumentId = @"EYual6BsUeBMzgQyRuXppa", PersistentId = @"Qkx1RUu9mGFPCT8oa7JTLz", Name = @"DeInterlace")]
-    public sealed class DeInterlace_C : global::VL.Core.PatchedObject<DeInterlace_C>, IFilter_I, ITextureFX_I
+    public sealed class DeInterlace_C : global::VL.Core.PatchedObject<DeInterlace_C>, IFilter_I, ITextureFX_I, System.IDisposable
     {
         
         /// <summary>

@@ -11,13 +11,14 @@ using VL.Stride.Graphics;
 using VL.Stride.Rendering.ComputeEffect;
 using VL.Stride.Shaders.ShaderFX;
 using VL.Stride.Textures;
+using _VL_Addons_Stride_.Stride.TextureFX;
 
 namespace VL.Addons.Stride.TextureFX.Filter.Misc
 {
 	#region PinGroup1
 	[VL.Core.ProcessNode]
 	#endregion PinGroup1
-	public class RingBuffer : IFilter, ITextureFX, IDisposable
+	public class RingBuffer : IFilter_I, ITextureFX_I, IDisposable
 	{
 		const string DocumentId = "EYual6BsUeBMzgQyRuXppa";
 
@@ -84,7 +85,7 @@ namespace VL.Addons.Stride.TextureFX.Filter.Misc
 					nodesCreated = true;
 				}
 
-				Textures.Utils.TextureSize(input, out Int2 size);
+				_VL_Addons_Stride_.Stride.Textures.Utils._Operations_.TextureSize_Int2(input, out Int2 size);
 
 				// Slot count of the ring buffer follows frameCount, so it is reread every frame;
 				// changing frameCount through SetParameters resizes the buffer on the next enabled
@@ -202,7 +203,7 @@ namespace VL.Addons.Stride.TextureFX.Filter.Misc
 			CompilationHelper.ShieldedDisposeForManagedFields(computeTexture);
 		}
 
-		IFilter IFilter.GetTexture(out Texture output)
+		IFilter_I IFilter_I.GetTexture_(out Texture output)
 		{
 			// Interface calls may arrive from outside the app context; the host is made current
 			// only when none is, so nested calls keep the existing one.
@@ -210,79 +211,79 @@ namespace VL.Addons.Stride.TextureFX.Filter.Misc
 				return GetTexture(out output);
 		}
 
-		IFilter IFilter.Update(bool enabled)
+		IFilter_I IFilter_I.Update_(bool enabled)
 		{
 			using (appHost.MakeCurrentIfNone())
 				return Update(enabled);
 		}
 
-		IFilter IFilter.SetTexture(Texture input)
+		IFilter_I IFilter_I.SetTexture(Texture input)
 		{
 			using (appHost.MakeCurrentIfNone())
 				return SetTexture(input);
 		}
 
-		IFilter IFilter.SetControl(SetVar<Vector4> control)
+		IFilter_I IFilter_I.SetControl(SetVar<Vector4> control)
 		{
 			using (appHost.MakeCurrentIfNone())
 				return SetControl(control);
 		}
 
-		IFilter IFilter.SetOutputFormat(PixelFormat outputFormat)
+		IFilter_I IFilter_I.SetOutputFormat_(PixelFormat outputFormat)
 		{
 			using (appHost.MakeCurrentIfNone())
 				return SetOutputFormat(outputFormat);
 		}
 
-		IFilter IFilter.SetRenderFormat(PixelFormat renderFormat)
+		IFilter_I IFilter_I.SetRenderFormat_(PixelFormat renderFormat)
 		{
 			using (appHost.MakeCurrentIfNone())
 				return SetRenderFormat(renderFormat);
 		}
 
-		IFilter IFilter.SetOutputTexture(Texture outputTexture)
+		IFilter_I IFilter_I.SetOutputTexture_(Texture outputTexture)
 		{
 			using (appHost.MakeCurrentIfNone())
 				return SetOutputTexture(outputTexture);
 		}
 
-		IFilter IFilter.SetOutputSize(Int2 outputSize)
+		IFilter_I IFilter_I.SetOutputSize_(Int2 outputSize)
 		{
 			using (appHost.MakeCurrentIfNone())
 				return SetOutputSize(outputSize);
 		}
 
-		ITextureFX ITextureFX.GetTexture(out Texture output)
+		ITextureFX_I ITextureFX_I.GetTexture(out Texture output)
 		{
 			using (appHost.MakeCurrentIfNone())
 				return GetTexture(out output);
 		}
 
-		ITextureFX ITextureFX.Update(bool enabled)
+		ITextureFX_I ITextureFX_I.Update(bool enabled)
 		{
 			using (appHost.MakeCurrentIfNone())
 				return Update(enabled);
 		}
 
-		ITextureFX ITextureFX.SetOutputFormat(PixelFormat outputFormat)
+		ITextureFX_I ITextureFX_I.SetOutputFormat(PixelFormat outputFormat)
 		{
 			using (appHost.MakeCurrentIfNone())
 				return SetOutputFormat(outputFormat);
 		}
 
-		ITextureFX ITextureFX.SetRenderFormat(PixelFormat renderFormat)
+		ITextureFX_I ITextureFX_I.SetRenderFormat(PixelFormat renderFormat)
 		{
 			using (appHost.MakeCurrentIfNone())
 				return SetRenderFormat(renderFormat);
 		}
 
-		ITextureFX ITextureFX.SetOutputTexture(Texture outputTexture)
+		ITextureFX_I ITextureFX_I.SetOutputTexture(Texture outputTexture)
 		{
 			using (appHost.MakeCurrentIfNone())
 				return SetOutputTexture(outputTexture);
 		}
 
-		ITextureFX ITextureFX.SetOutputSize(Int2 outputSize)
+		ITextureFX_I ITextureFX_I.SetOutputSize(Int2 outputSize)
 		{
 			using (appHost.MakeCurrentIfNone())
 				return SetOutputSize(outputSize);
