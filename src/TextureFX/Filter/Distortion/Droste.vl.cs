@@ -34,7 +34,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
 		
 		[global::VL.Core.CompilerServices.CreateDefaultAttribute]
 		[global::VL.Core.CompilerServices.ShowCategoryAttribute(ShowCategory = true)]
-		[global::VL.Core.CompilerServices.SmellAttribute(Category = (global::VL.Core.SymbolSmell)8)]
+		[global::VL.Core.CompilerServices.SmellAttribute(Smell = (global::VL.Core.SymbolSmell)8)]
 		[global::VL.AppServices.CompilerServices.ElementAttribute(Name = "CreateDefault")]
 		public static global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.Droste_C CreateDefault()
 		{
@@ -460,7 +460,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
 			return this;
 		}
 		
-		[global::VL.Core.CompilerServices.SmellAttribute(Category = (global::VL.Core.SymbolSmell)8)]
+		[global::VL.Core.CompilerServices.SmellAttribute(Smell = (global::VL.Core.SymbolSmell)8)]
 		public Droste_C __CreateDefault__()
 		{
 			
