@@ -45,6 +45,7 @@ static class Program
         Console.WriteLine($"Crop disabled: {(disabled == null ? "no texture" : disabled.ToString())}");
         FiltersCExample.Run(context, device);
         FiltersAExample.Run(context, device);
+        FiltersBExample.Run(context, device);
         return 0;
     }
 }
