@@ -43,9 +43,11 @@ static class Program
         }
         crop.Update_(false).GetTexture_(out var disabled);
         Console.WriteLine($"Crop disabled: {(disabled == null ? "no texture" : disabled.ToString())}");
+        SourcesMixersExample.Run(context, device);
         FiltersCExample.Run(context, device);
         FiltersAExample.Run(context, device);
         FiltersBExample.Run(context, device);
+        ModelsRenderingExample.Run(context, device);
         return 0;
     }
 }

@@ -22,7 +22,7 @@ namespace Tests
         private static readonly string[] Folders = { "Morphology", "Pattern", "Rendering", "Spread", "Stylize", "Transformation" };
 
         // Nodes with their own logic are tested on their own below.
-        private static readonly Type[] OwnLogic = { typeof(Light__2D_C), typeof(CameraMotionBlur_C), typeof(Kuwahara_Anisotropic_C) };
+        private static readonly Type[] OwnLogic = { typeof(Light__2D_C), typeof(CameraMotionBlur_C), typeof(Kuwahara_Anisotropic_C), typeof(Shadow_Height_C) };
 
         public static IEnumerable<object[]> PlainFilters() => typeof(IFilter_I).Assembly.GetTypes()
             .Where(t => typeof(IFilter_I).IsAssignableFrom(t) && !OwnLogic.Contains(t)

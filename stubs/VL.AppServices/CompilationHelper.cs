@@ -24,14 +24,14 @@ namespace VL.AppServices
                 value = pin.Value is T t ? t : default;
         }
 
-        /// <summary>The state a region kept from its last run, or null (the region then builds it anew).</summary>
-        public static T Restore<T>(object state, NodeContext context) where T : class => state as T;
-
         /// <summary>A monadic value (e.g. a ShaderFX input) holding the default of <typeparamref name="TValue"/>.</summary>
         public static TMonad CreateMonadicValue<TMonad, TValue>(NodeContext context) => (TMonad)Activator.CreateInstance(typeof(TMonad), new object[] { default(TValue) });
 
         /// <summary>The monadic value holding <paramref name="value"/>.</summary>
         public static TMonad SetAndReturn<TMonad, TValue>(TMonad monadicValue, TValue value) => (TMonad)Activator.CreateInstance(typeof(TMonad), new object[] { value });
+
+        /// <summary>The state a region kept from its last run (null the first time).</summary>
+        public static T Restore<T>(object state, NodeContext context) => state is T t ? t : default;
 
         /// <summary>A CreateDefault that re-entered itself: the instance under construction is the answer.</summary>
         public static T ReportRecursive<T>(T instanceBeingConstructed) => instanceBeingConstructed;

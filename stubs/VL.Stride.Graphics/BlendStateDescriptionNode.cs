@@ -1,6 +1,5 @@
-// Stand-in for VL.Stride's "BlendStateDescription" node (Stride.Graphics.Advanced): builds a blend state
-// from its pins (0 alpha to coverage, 1 independent blend, 2 render-target description); unwritten pins
-// keep the description's defaults.
+// Stand-in for the host node "BlendStateDescription": builds the description from its pins
+// (0 alpha to coverage, 1 independent blend, 2 the first render target's description).
 using System;
 using Stride.Graphics;
 using VL.AppServices;
@@ -13,15 +12,16 @@ namespace VL.Stride.Graphics
     {
         public BlendStateDescriptionNode(NodeContext context) : base(context, 3) { }
 
-        public override object ComputeOutput(int index, Type type)
+        public override object ComputeOutput(int index, Type type) => new BlendStateDescription
         {
-            var d = BlendStateDescription.Default;
-            return new BlendStateDescription
+            AlphaToCoverageEnable = Input(0, false),
+            IndependentBlendEnable = Input(1, false),
+            RenderTarget0 = Input(2, new BlendStateRenderTargetDescription
             {
-                AlphaToCoverageEnable = Input(0, d.AlphaToCoverageEnable),
-                IndependentBlendEnable = Input(1, d.IndependentBlendEnable),
-                RenderTarget0 = Input(2, d.RenderTarget0),
-            };
-        }
+                ColorSourceBlend = Blend.One, ColorDestinationBlend = Blend.Zero,
+                AlphaSourceBlend = Blend.One, AlphaDestinationBlend = Blend.Zero,
+                ColorWriteChannels = ColorWriteChannels.All,
+            }),
+        };
     }
 }
