@@ -57,6 +57,9 @@ namespace Tests
             var target = NewTexture(8, 8);
             ((ITextureFX_I)filter).SetOutputTexture(target).Update(true).GetTexture(out output);
             Assert.Same(target, output);
+
+            filter.Update_(false).GetTexture_(out output);
+            Assert.Null(output);
         }
 
         public static IEnumerable<object[]> CopyTextureFeedbackFilters() => new Func<NodeContext, IFilter_I>[]
