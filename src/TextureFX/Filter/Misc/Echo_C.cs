@@ -437,7 +437,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Misc
                 // would be faded on the same frame it is drawn. The builder is seeded with the
                 // previous spread and a capacity of 2, so the spread it returns may be the same
                 // instance when its contents are unchanged.
-                var b_input__pin_group_Input_In_Od6ylJwcBUsNztZ6EqHeCt = VL.Core.Utils.CollectionBuilders.GetBuilder(__pin_group_Input_In_Od6ylJwcBUsNztZ6EqHeCt, 2);
+                VL.Core.Utils.CollectionBuilders.SpreadBuilder<global::Stride.Rendering.IGraphicsRendererBase> b_input__pin_group_Input_In_Od6ylJwcBUsNztZ6EqHeCt = VL.Core.Utils.CollectionBuilders.GetBuilder(__pin_group_Input_In_Od6ylJwcBUsNztZ6EqHeCt, 2);
                 b_input__pin_group_Input_In_Od6ylJwcBUsNztZ6EqHeCt.Add(stackalloc_Fade_Renderer);
                 b_input__pin_group_Input_In_Od6ylJwcBUsNztZ6EqHeCt.Add(stackalloc_Renderer_100p6w7b2O1MOYyD5Ij1ZS);
                 var stackalloc_Group_input__pin_group_Input_In_Od6ylJwcBUsNztZ6EqHeCt = b_input__pin_group_Input_In_Od6ylJwcBUsNztZ6EqHeCt.Commit();
