@@ -46,6 +46,7 @@ static class Program
         SourcesMixersExample.Run(context, device);
         FiltersCExample.Run(context, device);
         FiltersAExample.Run(context, device);
+        FiltersBExample.Run(context, device);
         ModelsRenderingExample.Run(context, device);
         CamerasInputExample.Run(context, device);
         return 0;

@@ -24,6 +24,12 @@ namespace VL.AppServices
                 value = pin.Value is T t ? t : default;
         }
 
+        /// <summary>A monadic value (e.g. a ShaderFX input) holding the default of <typeparamref name="TValue"/>.</summary>
+        public static TMonad CreateMonadicValue<TMonad, TValue>(NodeContext context) => (TMonad)Activator.CreateInstance(typeof(TMonad), new object[] { default(TValue) });
+
+        /// <summary>The monadic value holding <paramref name="value"/>.</summary>
+        public static TMonad SetAndReturn<TMonad, TValue>(TMonad monadicValue, TValue value) => (TMonad)Activator.CreateInstance(typeof(TMonad), new object[] { value });
+
         /// <summary>The state a region kept from its last run (null the first time).</summary>
         public static T Restore<T>(object state, NodeContext context) => state is T t ? t : default;
 

@@ -30,6 +30,8 @@ namespace VL.AppServices
         private object[] lastSetVarInputs;
         private ShaderEffect effect;
 
+        private ShaderRenderer renderer;
+
         public ShaderNode(NodeContext context, string name, string category, int inputCount, ShaderNodeLayout layout)
             : base(context, inputCount)
         {
@@ -62,6 +64,9 @@ namespace VL.AppServices
                 return effect ??= new ShaderEffect(this);
             if (Layout != ShaderNodeLayout.Other && index == 0 && (type == typeof(object) || type.IsAssignableFrom(typeof(Texture))))
                 return RenderTarget();
+
+            if (type == typeof(global::Stride.Rendering.IGraphicsRendererBase))
+                return Enabled ? renderer ??= new ShaderRenderer(this) : null;
             return null;
         }
 

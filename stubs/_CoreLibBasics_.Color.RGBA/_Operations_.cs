@@ -1,4 +1,4 @@
-// Stand-in for the host's CoreLib RGBA colour operations: a colour from hue, saturation, lightness (all 0..1) and alpha.
+// Stand-in for the host's CoreLib RGBA colour operations: default colour, join, and a colour from hue, saturation, lightness (all 0..1) and alpha.
 namespace _CoreLibBasics_.Color.RGBA
 {
     public static class _Operations_
@@ -14,5 +14,9 @@ namespace _CoreLibBasics_.Color.RGBA
             float m = lightness - c / 2;
             output = new global::Stride.Core.Mathematics.Color4(r + m, g + m, b + m, alpha);
         }
+        public static global::Stride.Core.Mathematics.Color4 CreateDefault() => global::Stride.Core.Mathematics.Color4.White;
+
+        public static void RGBA_Join(float red, float green, float blue, float alpha, out global::Stride.Core.Mathematics.Color4 output)
+            => output = new global::Stride.Core.Mathematics.Color4(red, green, blue, alpha);
     }
 }

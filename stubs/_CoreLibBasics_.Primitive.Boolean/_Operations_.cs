@@ -1,4 +1,4 @@
-// Stand-in for the host's CoreLib Primitive.Boolean operations: OR, AND.
+// Stand-in for the host's CoreLib Primitive.Boolean operations: OR, AND, NOT.
 namespace _CoreLibBasics_.Primitive.Boolean
 {
     public static class _Operations_

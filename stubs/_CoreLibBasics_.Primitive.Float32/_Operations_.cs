@@ -19,5 +19,6 @@ namespace _CoreLibBasics_.Primitive.Float32
             wholePart = (int)floor;
             fractionalPart = input - floor;
         }
+        public static void OperatorMinus(float input, float input2, out float output) => output = input - input2;
     }
 }
