@@ -26,6 +26,7 @@ static class FiltersAExample
         var flow = OpticalFlow_C.Create(context);
         var autoColor = AutoColor_C.Create(context);
         var toneMap = ToneMap_Reinhard_C.Create(context);
+        var flowBlur = Blur_Flow_C.Create(context);
         var camera = new CameraComponent { ViewMatrix = Matrix.Translation(0, 0, -5), ProjectionMatrix = Matrix.PerspectiveFovRH(MathUtil.PiOverFour, 4f / 3, 0.1f, 100) };
         for (int i = 0; i < 3; i++)
         {
@@ -39,9 +40,10 @@ static class FiltersAExample
             flow.SetTexture_(frame).Update_(true).GetTexture_(out var motion);
             autoColor.SetTexture_(frame).Update_(true).GetTexture_(out var balanced);
             toneMap.SetTexture_(frame).Update_(true).GetTexture_(out var toneMapped);
+            flowBlur.SetTexture_(frame).Update_(true).GetTexture_(out var flowBlurred);
             var previous = (Texture)flow.__p_PF43UsRtB8NPwJHlfp7O0i.Inputs[2].Value;
             Console.WriteLine($"filters A frame {i}: Levels {leveled}, Average {averaged}, Blur (Directional) {blurred}, HSCB {colored}, LinearDepth {linear}, Blur (Radial 3D) {radialBlurred}");
-            Console.WriteLine($"  OpticalFlow {motion} against previous frame {previous?.Width}x{previous?.Height}; AutoColor {balanced} fed back {autoColor.Tex}; ToneMap (Reinhard) {toneMapped}");
+            Console.WriteLine($"  OpticalFlow {motion} against previous frame {previous?.Width}x{previous?.Height}; AutoColor {balanced} fed back {autoColor.Tex}; ToneMap (Reinhard) {toneMapped}; Blur (Flow) {flowBlurred} with flow map {flowBlur.Tex?.ToString() ?? "none yet"}");
         }
     }
 }

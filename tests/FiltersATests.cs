@@ -123,6 +123,27 @@ namespace Tests
         }
 
         [Fact]
+        public void BlurFlowFeedsItsEchoBackAsTheNextFramesFlowMap()
+        {
+            var blur = Blur_Flow_C.Create(Context);
+            blur.SetTexture_(NewTexture(40, 20)).Update_(true).GetTexture_(out var first);
+            var pass0 = Node(blur, "BlurFlow (Pass0 Internal)");
+            var pass1 = Node(blur, "BlurFlow (Pass1 Internal)");
+            Assert.Null(Pin(pass0, 3));
+            Assert.Same(pass0.Outputs[0].Value, Pin(pass1, 0));
+            Assert.Same(pass1.Outputs[0].Value, first);
+
+            // The echo gets Pass1's output in GetTexture, renders it in the next Update, and that result
+            // reaches both passes' flow-map pin in the Update after.
+            blur.Update_(true).GetTexture_(out _);
+            Assert.Null(Pin(pass0, 3));
+            blur.Update_(true).GetTexture_(out _);
+            var flowMap = Assert.IsType<Texture>(Pin(pass0, 3));
+            Assert.Same(flowMap, Pin(pass1, 3));
+            Assert.Equal((40, 20), (flowMap.Width, flowMap.Height));
+        }
+
+        [Fact]
         public void AutoColorFeedsACopyOfPassZeroIntoTheNextFrame()
         {
             var autoColor = AutoColor_C.Create(Context);
