@@ -59,6 +59,10 @@ static class CamerasInputExample
             Console.WriteLine($"CameraSender: {packet.Length} bytes, first view value {BitConverter.ToSingle(packet, 0):0.###}");
         }
 
+        // CameraHelper: the camera's entity, its frustum box and a red marker at the interest, grouped.
+        _VL_Addons_Stride_.Stride.Cameras.Animation.Helpers.CameraHelper_URJ9iMcTlESOmbwpj3f240.Create(context).Update(model, 2f, true, out var helperGroup);
+        Console.WriteLine($"CameraHelper: {string.Join(", ", helperGroup.GetChildren().Select(c => c.Get<VL.Stride.Rendering.RendererComponent>()?.Renderer?.ToString() ?? "camera entity"))}; marker at {helperGroup.GetChildren().Last().Transform.LocalMatrix.TranslationVector}");
+
         // SimpleCamera
         SimpleCamera_Sfkr5UNEFiCMkXiT6E1QrQ.Create(context).Update(Vector3.Zero, 0f, -0.05f, -5f, 0.125f, 1.777778f, 0.01f, 100f, true, out _, out var position, out _);
         Console.WriteLine($"SimpleCamera: position {position}");

@@ -9,6 +9,10 @@ using Stride.Input;
 using VL.Lib.Animation;
 using VL.Stride.Input;
 using Xunit;
+using VL.AppServices;
+using VL.Stride.Rendering;
+using _VL_Stride_Rendering_.Stride.Rendering;
+using _VL_Addons_Stride_.Stride.Cameras.Animation.Helpers;
 using _VL_Addons_Stride_.Stride.Cameras;
 using _VL_Addons_Stride_.Stride.Cameras.Animation;
 using _VL_Addons_Stride_.Stride.Cameras.Animation.Camera;
@@ -122,6 +126,32 @@ namespace Tests
             Assert.Equal(new Vector3(0, 0, -5), Vector3.TransformCoordinate(new Vector3(1, 2, 3), component.ViewMatrix));
             Assert.Equal(component.ViewMatrix * Matrix.PerspectiveFovRH(0.2f * MathUtil.TwoPi, 1f, 0.05f, 100f), viewProjection);
             Assert.Same(component, entity.Get<Stride.Engine.CameraComponent>());
+        }
+
+        [Fact]
+        public void CameraHelperGroupsTheCameraAFrustumBoxAndARedMarkerThatFollowTheModel()
+        {
+            var helper = CameraHelper_URJ9iMcTlESOmbwpj3f240.Create(Context);
+            helper.Update(Model(new Vector3(1, 2, 3), 0.1f, 0.05f, -4f), 2f, false, out var off);
+            Assert.Null(off);
+            foreach (var interest in new[] { new Vector3(1, 2, 3), new Vector3(-2, 0, 1) })
+            {
+                helper.Update(Model(interest, 0.1f, 0.05f, -4f), 2f, true, out var group);
+                var children = group.GetChildren().ToArray();
+                Assert.Equal(3, children.Length);
+                var camera = children[0].Get<Stride.Engine.CameraComponent>();
+                var viewProjection = camera.ViewMatrix * Matrix.PerspectiveFovRH(0.2f * MathUtil.TwoPi, 1f, 0.05f, 100f);
+                var (box, marker) = (children[1].Get<RendererComponent>(), children[2].Get<RendererComponent>());
+                // the box (the -1..1 volume) is placed by the inverse view-projection: it is the camera's frustum
+                var undone = (children[1].Transform.LocalMatrix * viewProjection).ToArray();
+                Assert.All(Enumerable.Range(0, 16), i => Assert.Equal(Matrix.Identity.ToArray()[i], undone[i], 3));
+                Assert.Equal(Matrix.Scaling(2f) * Matrix.Translation(interest), children[2].Transform.LocalMatrix);
+                var (boxRenderer, markerRenderer) = ((MeshRenderer_C)box.Renderer, (MeshRenderer_C)marker.Renderer);
+                Assert.Equal((DrawerRenderStage.AfterScene, DrawerRenderStage.AfterScene), (box.RenderStage, marker.RenderStage));
+                Assert.Equal(new BoundingBox(new Vector3(-1, -1, -0.9995f), new Vector3(1, 1, 0.9995f)), boxRenderer.Mesh.BoundingBox);
+                Assert.Equal(new BoundingBox(new Vector3(-0.5f), new Vector3(0.5f)), markerRenderer.Mesh.BoundingBox);
+                Assert.Equal(("SuppressDiagonalsShader", (object)new Color4(1, 0, 0, 1)), (markerRenderer.Effect.Name, ((ShaderEffect)markerRenderer.Effect).Parameter(0)));
+            }
         }
 
         [Fact]

@@ -1,5 +1,6 @@
 // Stand-in for the host node "SphereMesh": a UV sphere mesh from its pins (0 radius, default 0.5;
-// 1 tessellation, default 16: that many rings and twice as many segments).
+// 1 tessellation, default 16: that many rings and twice as many segments; 2 scale, default 1, 1, 1,
+// multiplying the vertex positions per axis).
 using System;
 using System.Collections.Generic;
 using Stride.Core.Mathematics;
@@ -15,18 +16,31 @@ namespace VL.Stride.Rendering.Models
     {
         private (float, int) key;
         private Mesh mesh;
+        private Vector3 scaleKey = Vector3.One;
 
         public SphereMeshNode(NodeContext context) : base(context, 2) { }
 
         public override object ComputeOutput(int index, Type type)
         {
             var current = (Input(0, 0.5f), Math.Max(3, Input(1, 16)));
-            if (mesh == null || current != key)
+            var scale = Input(2, Vector3.One);
+            if (mesh == null || current != key || scale != scaleKey)
             {
                 key = current;
+                scaleKey = scale;
                 mesh = Build(current.Item1, current.Item2);
+                if (scale != Vector3.One)
+                    Scale(mesh, scale);
             }
             return mesh;
+        }
+
+        private static void Scale(Mesh mesh, Vector3 scale)
+        {
+            var vertices = (VertexPositionNormalTexture[])mesh.Draw.Vertices;
+            for (int i = 0; i < vertices.Length; i++)
+                vertices[i].Position *= scale;
+            mesh.BoundingBox = BoundingBox.FromPoints(new[] { mesh.BoundingBox.Minimum * scale, mesh.BoundingBox.Maximum * scale });
         }
 
         private static Mesh Build(float radius, int tessellation)

@@ -5,5 +5,6 @@ namespace VL.Stride.Rendering
     {
         Opaque,
         Transparent,
+        AfterScene,
     }
 }
