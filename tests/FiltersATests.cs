@@ -57,7 +57,7 @@ namespace Tests
             Assert.Same(target, output);
 
             filter.Update_(false).GetTexture_(out output);
-            Assert.Null(output);
+            Assert.Same(input, output);
         }
 
         [Fact]
@@ -119,7 +119,9 @@ namespace Tests
             Assert.Equal((pass0Enabled, true, pass2Enabled), (pass0.Enabled, pass1.Enabled, pass2.Enabled));
             Assert.Same(pass0.Outputs[0].Value, Pin(pass1, 0));
             Assert.Same(pass1.Outputs[0].Value, Pin(pass2, 0));
-            Assert.Equal(pass2Enabled, output != null);
+            // A pass that is switched off hands its input through: with two passes the result is Pass1's.
+            Assert.Equal(!pass2Enabled, ReferenceEquals(pass1.Outputs[0].Value, output));
+            Assert.Equal((40, 20), (output.Width, output.Height));
         }
 
         [Fact]
@@ -185,7 +187,7 @@ namespace Tests
             Assert.Equal((true, true), (average.Enabled, tone.Enabled));
 
             toneMap.Update_(false).GetTexture_(out output);
-            Assert.Null(output);
+            Assert.Same(input, output);
         }
 
         [Fact]

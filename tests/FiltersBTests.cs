@@ -59,7 +59,7 @@ namespace Tests
             Assert.Same(target, output);
 
             filter.Update_(false).GetTexture_(out output);
-            Assert.Null(output);
+            Assert.Same(input, output);
         }
 
         public static IEnumerable<object[]> CopyTextureFeedbackFilters() => new Func<NodeContext, IFilter_I>[]
@@ -89,8 +89,9 @@ namespace Tests
         {
             var wave = Wave_C.Create(Context);
             var input = NewTexture(32, 32);
+            // Until parameters are set, every pass is off and hands the input through.
             Frame(wave, input, out var output);
-            Assert.Null(output);
+            Assert.Same(input, output);
 
             wave.SetParameters(new Color4(0, 0, 0, 1), new Color4(1), 0f, 1f, false);
             Frame(wave, input, out output);
@@ -103,7 +104,7 @@ namespace Tests
 
             wave.SetParameters(new Color4(0, 0, 0, 1), new Color4(1), 0f, 1f, true);
             Frame(wave, input, out output);
-            Assert.Null(output);
+            Assert.Same(input, output);
         }
 
         [Fact]

@@ -55,7 +55,7 @@ namespace Tests
             Assert.Same(target, output);
 
             filter.Update_(false).GetTexture_(out output);
-            Assert.Null(output);
+            Assert.Same(input, output);
             ((IDisposable)filter).Dispose();
             Assert.True(node.IsDisposed);
         }
@@ -76,9 +76,10 @@ namespace Tests
             Assert.Same(Pin(shadow, 3), Pin(lightMap, 3));
             Assert.Equal((640, 480), (output.Width, output.Height));
 
+            // Switched off, the shadow pass hands the input through to the light pass, which hands it on.
             light.Update_(false).GetTexture_(out output);
-            Assert.Null(Pin(lightMap, 0));
-            Assert.Null(output);
+            Assert.Same(input, Pin(lightMap, 0));
+            Assert.Same(input, output);
         }
 
         [Fact]

@@ -75,7 +75,7 @@ namespace Tests
             Assert.Same(target, output);
 
             filter.Update_(false).GetTexture_(out output);
-            Assert.Null(output);
+            Assert.Same(input, output);
         }
 
         [Fact]

@@ -112,9 +112,10 @@ namespace Tests
             Assert.Same(pass1.Outputs[0].Value, output);
             Assert.Equal((20, 10), (output.Width, output.Height));
 
+            // Switched off, each pass hands its input through.
             shadow.Update_(false).GetTexture_(out output);
-            Assert.Null(output);
-            Assert.Null(Pin(pass1, 0));
+            Assert.Same(input, Pin(pass1, 0));
+            Assert.Same(input, output);
         }
 
         [Fact]

@@ -2,7 +2,7 @@
 // nodes). It draws no pixels. It keeps every value written to its pins; a TextureFX node's output, read
 // while enabled, is its render target: the texture on its output-texture pin if one is set, else a texture
 // it owns, sized and formatted from its output-size and output-format pins where set, else from its input
-// texture. Read as a SetVar, a node's output is a SetVar built of the node's id and its input values.
+// texture; switched off, it hands its input texture through (a source has none). Read as a SetVar, a node's output is a SetVar built of the node's id and its input values.
 using System;
 using System.Linq;
 using Stride.Core.Mathematics;
@@ -83,8 +83,10 @@ namespace VL.AppServices
 
         private Texture RenderTarget()
         {
-            if (Inputs.Count == 0 || !Enabled)
+            if (Inputs.Count == 0)
                 return null;
+            if (!Enabled)
+                return InputTexture;
             var outputTexture = Input<Texture>(OutputTexturePin);
             if (outputTexture != null)
                 return outputTexture;
