@@ -27,6 +27,9 @@ namespace VL.AppServices
         /// <summary>A CreateDefault that re-entered itself: the instance under construction is the answer.</summary>
         public static T ReportRecursive<T>(T instanceBeingConstructed) => instanceBeingConstructed;
 
+        /// <summary>The state a region kept from its last run, or null (the region then builds it anew).</summary>
+        public static T Restore<T>(object state, NodeContext context) where T : class => state as T;
+
         public static T GetValueOrExisting<T>(IReadOnlyDictionary<string, object> values, string key, ref T existing)
             => values != null && values.TryGetValue(key, out var value) ? (T)value : existing;
 

@@ -1,7 +1,6 @@
 using System;
 using VL.Core;
 using Stride.Core.Mathematics;
-using Stride.Rendering;
 using Stride.Graphics;
 namespace _VL_Addons_Stride_.Stride.Graphics.BlendStateDescription
 {

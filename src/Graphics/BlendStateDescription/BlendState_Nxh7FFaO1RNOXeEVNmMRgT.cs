@@ -182,7 +182,7 @@ namespace _VL_Addons_Stride_.Stride.Graphics.BlendStateDescription
                         // HfKcuZYibMdLqv1K84yjVD - Keep - Keep
                         
                         var __p_HfKcuZYibMdLqv1K84yjVD = state.__p_HfKcuZYibMdLqv1K84yjVD;
-    __p_HfKcuZYibMdLqv1K84yjVD = _VL_Addons_Stride_.Stride.Graphics.BlendStateDescription.Keep_KM2qKUbCuk6OVODDBs3mxI.Create(ctx.CreateSubContext("EYual6BsUeBMzgQyRuXppa", "HfLwtCAmoFuIhz7V07fiOW"));
+    __p_HfKcuZYibMdLqv1K84yjVD = _VL_Addons_Stride_.Stride.Graphics.BlendStateDescription.Keep.Create(ctx.CreateSubContext("EYual6BsUeBMzgQyRuXppa", "HfLwtCAmoFuIhz7V07fiOW"));
                         state.__p_HfKcuZYibMdLqv1K84yjVD = __p_HfKcuZYibMdLqv1K84yjVD;
     
                         // VFzwVDukzkrL0RzUKzw5Iq - ConstantFactor - ConstantFactor
@@ -402,7 +402,7 @@ namespace _VL_Addons_Stride_.Stride.Graphics.BlendStateDescription
     && (EqualityComparer<_VL_Addons_Stride_.Stride.Graphics.BlendStateDescription.Multiply_V0h03djWXyxPctFcLz0tk4>.Default.Equals(__local__29, state.__p_C67XB5GWnN0NO6pZwLvITU))
     && (EqualityComparer<_VL_Addons_Stride_.Stride.Graphics.BlendStateDescription.AlphaAdd_QsVosKT6bf0LeBPDzGk6iq>.Default.Equals(__local__35, state.__p_JqzO8PUdM8bLZFq9sQZ3n3))
     && (EqualityComparer<_VL_Addons_Stride_.Stride.Graphics.BlendStateDescription.TextDefault_VSBsbXWflekPuGjYhnpe8u>.Default.Equals(__local__41, state.__p_CgTEmFwMoZTOUfaweTQDQ2))
-    && (EqualityComparer<_VL_Addons_Stride_.Stride.Graphics.BlendStateDescription.Keep_KM2qKUbCuk6OVODDBs3mxI>.Default.Equals(__local__47, state.__p_HfKcuZYibMdLqv1K84yjVD))
+    && (EqualityComparer<_VL_Addons_Stride_.Stride.Graphics.BlendStateDescription.Keep>.Default.Equals(__local__47, state.__p_HfKcuZYibMdLqv1K84yjVD))
     && (EqualityComparer<_VL_Addons_Stride_.Stride.Graphics.BlendStateDescription.ConstantFactor_EIVO59TK29lPW53pdOoy6p>.Default.Equals(__local__53, state.__p_VFzwVDukzkrL0RzUKzw5Iq))
     && (EqualityComparer<_VL_Addons_Stride_.Stride.Graphics.BlendStateDescription.BlendDestination_BVfPuJP6CqWMO42JJ5AKPp>.Default.Equals(__local__59, state.__p_VpQ4F0ZFGMlQMPYiO3sMph))
     && (EqualityComparer<_VL_Addons_Stride_.Stride.Graphics.BlendStateDescription.ReplaceAlpha_RbKXx5fWN6qM4iM5VgvOqx>.Default.Equals(__local__65, state.__p_TE4fYOfx7I8MBijwPCJ4QI))

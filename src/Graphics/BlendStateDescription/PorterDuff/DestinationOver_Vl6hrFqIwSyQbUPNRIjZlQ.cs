@@ -4,13 +4,8 @@ using System.Reactive;
 using System.Reactive.Linq;
 using System.Reactive.Concurrency;
 using VL.Lib.Collections;
-using VL.Lang;
-using static VL.Lang.PublicAPI;
-using VL.Lib.Basics.Resources;
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.Core.Diagnostics;
-using VL.Core.Import;
 using VL.AppServices;
 using VL.AppServices.CompilerServices;
 
