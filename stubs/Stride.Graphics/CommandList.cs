@@ -18,7 +18,7 @@ namespace Stride.Graphics
             int pixel = source.Format.SizeInBytes();
             int columns = Math.Min(sw, dw - dstX), rows = Math.Min(sh, dh - dstY);
             for (int y = 0; y < rows; y++)
-                Buffer.BlockCopy(src, y * sw * pixel, dst, ((y + dstY) * dw + dstX) * pixel, Math.Max(0, columns) * pixel);
+                System.Buffer.BlockCopy(src, y * sw * pixel, dst, ((y + dstY) * dw + dstX) * pixel, Math.Max(0, columns) * pixel);
         }
     }
 }

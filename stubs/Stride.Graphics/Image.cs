@@ -41,7 +41,7 @@ namespace Stride.Graphics
                 Dimension = TextureDimension.Texture2D, Width = decoded.Width, Height = decoded.Height, Depth = 1, ArraySize = 1, MipLevels = 1,
                 Format = loadAsSRGB ? PixelFormat.R8G8B8A8_UNorm_SRgb : PixelFormat.R8G8B8A8_UNorm,
             });
-            Buffer.BlockCopy(decoded.Data, 0, image.buffers[0].Data, 0, image.buffers[0].BufferStride);
+            System.Buffer.BlockCopy(decoded.Data, 0, image.buffers[0].Data, 0, image.buffers[0].BufferStride);
             return image;
         }
 

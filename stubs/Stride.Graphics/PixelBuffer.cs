@@ -25,7 +25,7 @@ namespace Stride.Graphics
         {
             if (destination.Width != Width || destination.Height != Height || destination.Format != Format)
                 throw new ArgumentException($"Pixel buffers differ: {Width}x{Height} {Format} to {destination.Width}x{destination.Height} {destination.Format}.");
-            Buffer.BlockCopy(Data, 0, destination.Data, 0, BufferStride);
+            System.Buffer.BlockCopy(Data, 0, destination.Data, 0, BufferStride);
         }
     }
 }

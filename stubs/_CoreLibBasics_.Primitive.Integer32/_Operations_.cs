@@ -1,8 +1,10 @@
-// Stand-in for the host's Integer32 operations (_CoreLibBasics_): =, ZMOD (modulo that is never negative).
+// Stand-in for the host's Integer32 operations (_CoreLibBasics_): =, ToUInt32, ZMOD (modulo that is never negative).
 namespace _CoreLibBasics_.Primitive.Integer32
 {
     public static class _Operations_
     {
+        public static void ToUInt32(int input, out uint output) => output = unchecked((uint)input);
+
         public static void OperatorEquals(int input, int input2, out bool result) => result = input == input2;
 
         /// <summary>Input modulo Input 2, wrapped into 0 .. Input 2 - 1 (0 when Input 2 is 0).</summary>
