@@ -57,6 +57,8 @@ namespace VL.AppServices
         {
             if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(VL.Stride.Shaders.ShaderFX.SetVar<>))
                 return SetVar(type);
+            if (type == typeof(VL.Stride.Rendering.IEffect))
+                return new VL.Stride.Rendering.ShaderEffect(Name, Inputs.Select(p => p.Value).ToArray());
             if (Layout != ShaderNodeLayout.Other && index == 0 && (type == typeof(object) || type.IsAssignableFrom(typeof(Texture))))
                 return RenderTarget();
             return null;

@@ -47,13 +47,13 @@ namespace _VL_Addons_Stride_.Stride.Graphics.Texture.TextureArray
 
             // The shader and plane mesh are created by id and category, so they stay null here if
             // no node with that id exists; Update then throws on first use.
-            var shaderNode = @global::VL.AppServices.CompilationHelper.CreateNodeById(Node_Context_351, "ArrayTextureInstancedShader", "Stride.Rendering.DrawShaders");
-            var dynamicBuffer = @global::_VL_Stride_Graphics_.Stride.Buffers.DynamicBuffer_C82b44KM7nmOgoP82JqMWO<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Matrix>>.Create(Node_Context_351.CreateSubContext("EYual6BsUeBMzgQyRuXppa", "Iui2qaumwCWPVWMB3nt3iz"));
+            var shaderNode = global::VL.AppServices.CompilationHelper.CreateNodeById(Node_Context_351, "ArrayTextureInstancedShader", "Stride.Rendering.DrawShaders");
+            var dynamicBuffer = global::_VL_Stride_Graphics_.Stride.Buffers.DynamicBuffer_C82b44KM7nmOgoP82JqMWO<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Matrix>>.Create(Node_Context_351.CreateSubContext("EYual6BsUeBMzgQyRuXppa", "Iui2qaumwCWPVWMB3nt3iz"));
             var changedContext = Node_Context_351.CreateSubContext("EYual6BsUeBMzgQyRuXppa", "C1mxWjrxwxoV8jFb4VKJhh");
             var changed = @_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Matrix>>.Create<__AdaptiveImplementations__EYual6BsUeBMzgQyRuXppa>(changedContext, true);
-            var meshRenderer = @global::_VL_Stride_Rendering_.Stride.Rendering.MeshRenderer_C.Create(Node_Context_351.CreateSubContext("EYual6BsUeBMzgQyRuXppa", "BiMGnDwWUwLS695e8PV50Q"));
-            var planeMeshNode = @global::VL.AppServices.CompilationHelper.CreateNodeById(Node_Context_351, "PlaneMesh", "Stride.Models.Meshes");
-            var renderEntity = @global::_VL_Stride_Engine_.Stride.Rendering.RenderEntity_HYRtmvUkSb6PheJUi3kp3r.Create(Node_Context_351.CreateSubContext("EYual6BsUeBMzgQyRuXppa", "Et6xdsrKPFoV1T1i0O412h"));
+            var meshRenderer = global::_VL_Stride_Rendering_.Stride.Rendering.MeshRenderer_C.Create(Node_Context_351.CreateSubContext("EYual6BsUeBMzgQyRuXppa", "BiMGnDwWUwLS695e8PV50Q"));
+            var planeMeshNode = global::VL.AppServices.CompilationHelper.CreateNodeById(Node_Context_351, "PlaneMesh", "Stride.Models.Meshes");
+            var renderEntity = global::_VL_Stride_Engine_.Stride.Rendering.RenderEntity_HYRtmvUkSb6PheJUi3kp3r.Create(Node_Context_351.CreateSubContext("EYual6BsUeBMzgQyRuXppa", "Et6xdsrKPFoV1T1i0O412h"));
 
             // Fields are assigned only after every child has been created, so a failure part way
             // leaves the fields unset rather than half filled.
@@ -94,7 +94,7 @@ namespace _VL_Addons_Stride_.Stride.Graphics.Texture.TextureArray
             // of recursing forever.
             if (__instanceBeingConstructed__ != null)
             {
-                return @global::VL.AppServices.CompilationHelper.ReportRecursive<RenderWithSimpleDrawShader_P9SoMSKlveOOIMqE1dY09g>(__instanceBeingConstructed__);
+                return global::VL.AppServices.CompilationHelper.ReportRecursive<RenderWithSimpleDrawShader_P9SoMSKlveOOIMqE1dY09g>(__instanceBeingConstructed__);
             }
 
             try
@@ -114,13 +114,13 @@ namespace _VL_Addons_Stride_.Stride.Graphics.Texture.TextureArray
         {
             var result = this;
             __p_C1heZojedmkN8kRv6GEJsf = @_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Matrix>>.CreateDefault<__AdaptiveImplementations__EYual6BsUeBMzgQyRuXppa>();
-            __p_Iui2qaumwCWPVWMB3nt3iz = @global::_VL_Stride_Graphics_.Stride.Buffers.DynamicBuffer_C82b44KM7nmOgoP82JqMWO<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Matrix>>.CreateDefault();
+            __p_Iui2qaumwCWPVWMB3nt3iz = global::_VL_Stride_Graphics_.Stride.Buffers.DynamicBuffer_C82b44KM7nmOgoP82JqMWO<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Matrix>>.CreateDefault();
             // The default holds no shader or mesh node, so calling Update on a default instance
             // throws at the null checks.
             __p_LlpKgw4B0EJQB6EICoKo0K = null;
-            __p_BiTNpZjJDoHO836l6II51I = @global::_VL_Stride_Rendering_.Stride.Rendering.MeshRenderer_C.CreateDefault();
+            __p_BiTNpZjJDoHO836l6II51I = global::_VL_Stride_Rendering_.Stride.Rendering.MeshRenderer_C.CreateDefault();
             __p_VYtSUNTcidFL0X4xLosQ0p = null;
-            __p_Et7tdmiQAGyO7R2i4Q806q = @global::_VL_Stride_Engine_.Stride.Rendering.RenderEntity_HYRtmvUkSb6PheJUi3kp3r.CreateDefault();
+            __p_Et7tdmiQAGyO7R2i4Q806q = global::_VL_Stride_Engine_.Stride.Rendering.RenderEntity_HYRtmvUkSb6PheJUi3kp3r.CreateDefault();
             return result;
         }
 
@@ -145,31 +145,31 @@ namespace _VL_Addons_Stride_.Stride.Graphics.Texture.TextureArray
             var shaderNode = @__p_LlpKgw4B0EJQB6EICoKo0K ?? throw new System.NullReferenceException(@"ArrayTextureInstancedShader not initialized");
             // Pin indices are positional; input 1 is left unwritten, so reordering the shader's
             // inputs breaks these writes silently.
-            @global::VL.AppServices.CompilationHelper.WritePin<global::Stride.Graphics.Buffer>(shaderNode.Inputs[0], ref buffer);
-            @global::VL.AppServices.CompilationHelper.WritePin<global::Stride.Graphics.Texture>(shaderNode.Inputs[2], ref Array_Texture_In);
+            global::VL.AppServices.CompilationHelper.WritePin<global::Stride.Graphics.Buffer>(shaderNode.Inputs[0], ref buffer);
+            global::VL.AppServices.CompilationHelper.WritePin<global::Stride.Graphics.Texture>(shaderNode.Inputs[2], ref Array_Texture_In);
             // The layer count is read from the texture itself, so swapping in a texture with a
             // different array size updates the shader without touching this patch.
-            @global::_VL_Stride_Graphics_.Stride.Textures.Utils._Operations_.GetArraySize(Array_Texture_In, out int arraySize);
+            global::_VL_Stride_Graphics_.Stride.Textures.Utils._Operations_.GetArraySize(Array_Texture_In, out int arraySize);
             // The array size arrives as int while the shader pin takes uint; the conversion sits
             // here so the pin type and the helper output stay matched.
-            @global::_CoreLibBasics_.Primitive.Integer32._Operations_.ToUInt32(arraySize, out uint arrayLayer);
-            @global::VL.AppServices.CompilationHelper.WritePin<uint>(shaderNode.Inputs[3], ref arrayLayer);
+            global::_CoreLibBasics_.Primitive.Integer32._Operations_.ToUInt32(arraySize, out uint arrayLayer);
+            global::VL.AppServices.CompilationHelper.WritePin<uint>(shaderNode.Inputs[3], ref arrayLayer);
             // The world matrix is the identity-like default scaled uniformly by the slot value,
             // 0.1, so each quad ends up a tenth of the plane mesh's unit size before the
             // per-instance matrices apply.
-            @global::_CoreLibBasics_._3D.Transform._Operations_.UniformScale(@__v_QcifveyDCXmLR5F6gyQKnG, @__local_MhdgIIUiDdNNlEa7wTVK3X, out global::Stride.Core.Mathematics.Matrix world);
-            @global::VL.AppServices.CompilationHelper.WritePin<global::Stride.Core.Mathematics.Matrix>(shaderNode.Inputs[4], ref world);
-            @global::VL.AppServices.CompilationHelper.ReadPin<global::VL.Stride.Rendering.IEffect>(shaderNode.Outputs[0], out var __p_up_Shader__);
+            global::_CoreLibBasics_._3D.Transform._Operations_.UniformScale(@__v_QcifveyDCXmLR5F6gyQKnG, @__local_MhdgIIUiDdNNlEa7wTVK3X, out global::Stride.Core.Mathematics.Matrix world);
+            global::VL.AppServices.CompilationHelper.WritePin<global::Stride.Core.Mathematics.Matrix>(shaderNode.Inputs[4], ref world);
+            global::VL.AppServices.CompilationHelper.ReadPin<global::VL.Stride.Rendering.IEffect>(shaderNode.Outputs[0], out var __p_up_Shader__);
             // The instance count comes from the same spread that feeds the buffer, so the number
             // of drawn quads always equals the number of uploaded matrices; an empty spread draws
             // nothing.
-            @global::_VL_Collections_.Collections.Spread._Operations_.Count<global::Stride.Core.Mathematics.Matrix>(Transformations_In, out int instanceCount);
+            global::_VL_Collections_.Collections.Spread._Operations_.Count<global::Stride.Core.Mathematics.Matrix>(Transformations_In, out int instanceCount);
             var meshRenderer = __p_BiTNpZjJDoHO836l6II51I;
             // The effect must be set on the renderer before its Update so the mesh is drawn with
             // this frame's shader output rather than the previous one.
             meshRenderer = meshRenderer.SetEffect(__p_up_Shader__);
             var planeMeshNode = __p_VYtSUNTcidFL0X4xLosQ0p ?? throw new System.NullReferenceException(@"PlaneMesh not initialized");
-            @global::VL.AppServices.CompilationHelper.ReadPin<global::Stride.Rendering.Mesh>(planeMeshNode.Outputs[0], out var mesh);
+            global::VL.AppServices.CompilationHelper.ReadPin<global::Stride.Rendering.Mesh>(planeMeshNode.Outputs[0], out var mesh);
             // The plane mesh is drawn once per instance; the shader places each copy using the
             // matrix at its instance index in the buffer.
             meshRenderer = meshRenderer.Update(mesh, instanceCount, @"Mesh Renderer");
@@ -230,12 +230,12 @@ namespace _VL_Addons_Stride_.Stride.Graphics.Texture.TextureArray
                 // Disposal runs in reverse order of creation, entity first, so nothing is released
                 // while something created after it may still use it; each call is shielded so one
                 // failure does not skip the rest.
-                @global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Et7tdmiQAGyO7R2i4Q806q);
-                @global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_VYtSUNTcidFL0X4xLosQ0p);
-                @global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_BiTNpZjJDoHO836l6II51I);
-                @global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_C1heZojedmkN8kRv6GEJsf);
-                @global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Iui2qaumwCWPVWMB3nt3iz);
-                @global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_LlpKgw4B0EJQB6EICoKo0K);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Et7tdmiQAGyO7R2i4Q806q);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_VYtSUNTcidFL0X4xLosQ0p);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_BiTNpZjJDoHO836l6II51I);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_C1heZojedmkN8kRv6GEJsf);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Iui2qaumwCWPVWMB3nt3iz);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_LlpKgw4B0EJQB6EICoKo0K);
             }
         }
 
@@ -276,12 +276,12 @@ namespace _VL_Addons_Stride_.Stride.Graphics.Texture.TextureArray
             // Each field takes the value supplied under its name or keeps the current one, then
             // the same reuse-or-copy rule as Update applies.
             return __WITH__(
-                @global::VL.AppServices.CompilationHelper.GetValueOrExisting<_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Matrix>>>(values, "__p_C1mxWjrxwxoV8jFb4VKJhh", ref __p_C1heZojedmkN8kRv6GEJsf),
-                @global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_VL_Stride_Graphics_.Stride.Buffers.DynamicBuffer_C82b44KM7nmOgoP82JqMWO<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Matrix>>>(values, "__p_Iui2qaumwCWPVWMB3nt3iz", ref __p_Iui2qaumwCWPVWMB3nt3iz),
-                @global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::VL.Core.IVLNode>(values, "__p_LlpKgw4B0EJQB6EICoKo0K", ref __p_LlpKgw4B0EJQB6EICoKo0K),
-                @global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_VL_Stride_Rendering_.Stride.Rendering.MeshRenderer_C>(values, "__p_BiMGnDwWUwLS695e8PV50Q", ref __p_BiTNpZjJDoHO836l6II51I),
-                @global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::VL.Core.IVLNode>(values, "__p_VYtSUNTcidFL0X4xLosQ0p", ref __p_VYtSUNTcidFL0X4xLosQ0p),
-                @global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_VL_Stride_Engine_.Stride.Rendering.RenderEntity_HYRtmvUkSb6PheJUi3kp3r>(values, "__p_Et6xdsrKPFoV1T1i0O412h", ref __p_Et7tdmiQAGyO7R2i4Q806q));
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting<_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Matrix>>>(values, "__p_C1mxWjrxwxoV8jFb4VKJhh", ref __p_C1heZojedmkN8kRv6GEJsf),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_VL_Stride_Graphics_.Stride.Buffers.DynamicBuffer_C82b44KM7nmOgoP82JqMWO<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Matrix>>>(values, "__p_Iui2qaumwCWPVWMB3nt3iz", ref __p_Iui2qaumwCWPVWMB3nt3iz),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::VL.Core.IVLNode>(values, "__p_LlpKgw4B0EJQB6EICoKo0K", ref __p_LlpKgw4B0EJQB6EICoKo0K),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_VL_Stride_Rendering_.Stride.Rendering.MeshRenderer_C>(values, "__p_BiMGnDwWUwLS695e8PV50Q", ref __p_BiTNpZjJDoHO836l6II51I),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::VL.Core.IVLNode>(values, "__p_VYtSUNTcidFL0X4xLosQ0p", ref __p_VYtSUNTcidFL0X4xLosQ0p),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_VL_Stride_Engine_.Stride.Rendering.RenderEntity_HYRtmvUkSb6PheJUi3kp3r>(values, "__p_Et6xdsrKPFoV1T1i0O412h", ref __p_Et7tdmiQAGyO7R2i4Q806q));
         }
 
         internal RenderWithSimpleDrawShader_P9SoMSKlveOOIMqE1dY09g __WITH__(_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Matrix>> __p_C1heZojedmkN8kRv6GEJsf, global::_VL_Stride_Graphics_.Stride.Buffers.DynamicBuffer_C82b44KM7nmOgoP82JqMWO<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Matrix>> __p_Iui2qaumwCWPVWMB3nt3iz, global::VL.Core.IVLNode? __p_LlpKgw4B0EJQB6EICoKo0K, global::_VL_Stride_Rendering_.Stride.Rendering.MeshRenderer_C __p_BiTNpZjJDoHO836l6II51I, global::VL.Core.IVLNode? __p_VYtSUNTcidFL0X4xLosQ0p, global::_VL_Stride_Engine_.Stride.Rendering.RenderEntity_HYRtmvUkSb6PheJUi3kp3r __p_Et7tdmiQAGyO7R2i4Q806q)

@@ -22,6 +22,9 @@ namespace VL.Stride.Graphics.Texture.TextureArray
         private GenericComputeNode<Color4> computeNode;
         private bool computeNodeCreated;
 
+        public static SampleRGBA Create(NodeContext nodeContext) => new SampleRGBA(nodeContext);
+        public static SampleRGBA CreateDefault() => new SampleRGBA(NodeContext.CurrentRoot);
+
         public SampleRGBA(NodeContext nodeContext)
         {
             arraySizeSetter = InputValueSetter<uint>.Create(nodeContext, "ArrayTextureSize");
