@@ -43,6 +43,7 @@ static class Program
         }
         crop.Update_(false).GetTexture_(out var disabled);
         Console.WriteLine($"Crop disabled: {(disabled == null ? "no texture" : disabled.ToString())}");
+        GraphicsExample.Run(context, device);
         return 0;
     }
 }

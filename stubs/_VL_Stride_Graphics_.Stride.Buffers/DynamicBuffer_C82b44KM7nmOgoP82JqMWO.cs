@@ -19,7 +19,7 @@ namespace _VL_Stride_Graphics_.Stride.Buffers
             if (hasChanged)
             {
                 buffer?.Dispose();
-                buffer = new global::Stride.Graphics.Buffer(elementCount > 0 ? elementCount : (data as ICollection)?.Count ?? (data as System.Collections.Generic.IReadOnlyCollection<object>)?.Count ?? CountOf(data));
+                buffer = new global::Stride.Graphics.Buffer(elementCount > 0 ? elementCount : CountOf(data));
             }
             output = buffer;
             return this;
