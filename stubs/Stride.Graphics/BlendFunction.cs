@@ -1,12 +1,12 @@
-// Stand-in for Stride.Graphics' BlendFunction: how source and destination terms are combined.
+// Stand-in for Stride.Graphics' BlendFunction: how source and destination are combined.
 namespace Stride.Graphics
 {
     public enum BlendFunction
     {
-        Add = 1,
-        Subtract = 2,
-        ReverseSubtract = 3,
-        Min = 4,
-        Max = 5,
+        Add,
+        Subtract,
+        ReverseSubtract,
+        Min,
+        Max,
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for Stride.Graphics' ColorWriteChannels: the colour channels a render target writes.
+// Stand-in for Stride.Graphics' ColorWriteChannels: colour channels a render target writes.
 namespace Stride.Graphics
 {
     [System.Flags]

@@ -1,4 +1,4 @@
-// Stand-in for Stride.Rendering.Materials' IComputeNode: a node of a material's shader graph (no members used).
+// Stand-in for Stride.Rendering.Materials' IComputeNode: a node of a shader graph (here only a marker).
 namespace Stride.Rendering.Materials
 {
     public interface IComputeNode

@@ -1,4 +1,4 @@
-// Stand-in for Stride.Rendering's IGraphicsRendererBase: something that draws (nothing is drawn here).
+// Stand-in for Stride.Rendering's IGraphicsRendererBase: something an entity can be set up to render.
 namespace Stride.Rendering
 {
     public interface IGraphicsRendererBase

@@ -1,5 +1,5 @@
-// Stand-in for VL.AppServices' ImmutableLifetimeManager: keeps the state of each iteration of a ForEach
-// loop from one frame to the next; states of iterations that no longer run are disposed on Commit.
+// Stand-in for the host's ImmutableLifetimeManager intrinsic: the per-iteration states of a loop region,
+// kept from one run to the next; states of iterations that no longer run are disposed.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -10,51 +10,48 @@ namespace VL.AppServices.CompilerServices.Intrinsics
 {
     public sealed class ImmutableLifetimeManager : IDisposable
     {
-        private readonly Spread<object> elements;
+        private readonly Spread<object> states;
 
-        public ImmutableLifetimeManager(Spread<object> elements) => this.elements = elements ?? Spread<object>.Empty;
+        public ImmutableLifetimeManager(Spread<object> states)
+        {
+            this.states = states ?? Spread<object>.Empty;
+        }
+
+        public Spread<object> States => states;
 
         public Iterator GetIterator(NodeContext context) => new Iterator(this);
 
-        public void Dispose()
-        {
-            foreach (var element in elements)
-                (element as IDisposable)?.Dispose();
-        }
+        public void Dispose() => CompilationHelper.ShieldedDisposeForManagedFields(states.ToArray());
 
         public sealed class Iterator
         {
-            private readonly ImmutableLifetimeManager manager;
-            private readonly List<object> results = new List<object>();
+            private readonly ImmutableLifetimeManager owner;
+            private readonly List<object> next = new List<object>();
 
-            internal Iterator(ImmutableLifetimeManager manager) => this.manager = manager;
+            internal Iterator(ImmutableLifetimeManager owner) => this.owner = owner;
 
-            /// <summary>The state the current iteration kept from the last frame, if it ran then.</summary>
-            public bool MoveNext<T>(out T element)
+            /// <summary>Moves to the next iteration; true with its state when the previous run had one.</summary>
+            public bool MoveNext<T>(out T state)
             {
-                if (results.Count < manager.elements.Count && manager.elements[results.Count] is T kept)
+                if (next.Count < owner.states.Count)
                 {
-                    element = kept;
+                    state = (T)owner.states[next.Count];
+                    next.Add(state);
                     return true;
                 }
-                element = default;
+                state = default;
                 return false;
             }
 
-            /// <summary>A state created for the current iteration (recorded by Update).</summary>
-            public void Add<T>(T element) { }
+            public void Add(object state) => next.Add(state);
 
-            /// <summary>Records the state of the current iteration and moves to the next.</summary>
-            public void Update<T>(T element) => results.Add(element);
+            public void Update(object state) => next[next.Count - 1] = state;
 
-            /// <summary>Disposes the states of iterations that did not run and gives the manager for the next frame.</summary>
+            /// <summary>Disposes the states of iterations that did not run and gives the manager of this run.</summary>
             public ImmutableLifetimeManager Commit()
             {
-                for (int i = results.Count; i < manager.elements.Count; i++)
-                    (manager.elements[i] as IDisposable)?.Dispose();
-                if (results.Count == manager.elements.Count && results.SequenceEqual(manager.elements))
-                    return manager;
-                return new ImmutableLifetimeManager(Spread<object>.Create(results));
+                CompilationHelper.ShieldedDisposeForManagedFields(owner.states.Skip(next.Count).ToArray());
+                return next.Count == owner.states.Count && next.SequenceEqual(owner.states) ? owner : new ImmutableLifetimeManager(Spread<object>.Create(next));
             }
         }
     }

@@ -1,12 +1,12 @@
-// Stand-in for VL.Core's CollectionExtensions: the items of a spread as a span (none for null).
+// Stand-in for VL.Core's CollectionExtensions: a read-only span over a sequence's items.
 using System;
+using System.Collections.Generic;
 using System.Linq;
-using VL.Lib.Collections;
 
 namespace VL.Core.CompilerServices
 {
     public static class CollectionExtensions
     {
-        public static ReadOnlySpan<T> AsSpan<T>(this Spread<T> spread) => spread == null ? ReadOnlySpan<T>.Empty : spread.ToArray();
+        public static ReadOnlySpan<T> AsSpan<T>(IEnumerable<T> input) => input == null ? ReadOnlySpan<T>.Empty : input.ToArray();
     }
 }

@@ -1,6 +1,6 @@
-// Stand-in for VL.Stride's "BlendStateRenderTargetDescription" node (Stride.Graphics.Advanced): builds a
-// render-target blend description from its pins (0 enable, 1-3 colour source/destination/function,
-// 4-6 alpha source/destination/function, 7 write mask); unwritten pins keep the description's defaults.
+// Stand-in for the host node "BlendStateRenderTargetDescription": builds the description from its pins
+// (0 blend enable, 1-3 colour source/destination/function, 4-6 alpha source/destination/function,
+// 7 write channels; defaults: off, One, Zero, Add, All).
 using System;
 using Stride.Graphics;
 using VL.AppServices;
@@ -13,20 +13,16 @@ namespace VL.Stride.Graphics
     {
         public BlendStateRenderTargetDescriptionNode(NodeContext context) : base(context, 8) { }
 
-        public override object ComputeOutput(int index, Type type)
+        public override object ComputeOutput(int index, Type type) => new BlendStateRenderTargetDescription
         {
-            var d = BlendStateRenderTargetDescription.Default;
-            return new BlendStateRenderTargetDescription
-            {
-                BlendEnable = Input(0, d.BlendEnable),
-                ColorSourceBlend = Input(1, d.ColorSourceBlend),
-                ColorDestinationBlend = Input(2, d.ColorDestinationBlend),
-                ColorBlendFunction = Input(3, d.ColorBlendFunction),
-                AlphaSourceBlend = Input(4, d.AlphaSourceBlend),
-                AlphaDestinationBlend = Input(5, d.AlphaDestinationBlend),
-                AlphaBlendFunction = Input(6, d.AlphaBlendFunction),
-                ColorWriteChannels = Input(7, d.ColorWriteChannels),
-            };
-        }
+            BlendEnable = Input(0, false),
+            ColorSourceBlend = Input(1, Blend.One),
+            ColorDestinationBlend = Input(2, Blend.Zero),
+            ColorBlendFunction = Input(3, BlendFunction.Add),
+            AlphaSourceBlend = Input(4, Blend.One),
+            AlphaDestinationBlend = Input(5, Blend.Zero),
+            AlphaBlendFunction = Input(6, BlendFunction.Add),
+            ColorWriteChannels = Input(7, ColorWriteChannels.All),
+        };
     }
 }

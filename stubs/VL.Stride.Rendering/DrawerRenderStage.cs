@@ -1,4 +1,4 @@
-// Stand-in for VL.Stride's DrawerRenderStage: the render stage a custom renderer draws in.
+// Stand-in for VL.Stride's DrawerRenderStage: the render stage an entity's renderer draws in.
 namespace VL.Stride.Rendering
 {
     public enum DrawerRenderStage

@@ -1,4 +1,4 @@
-// Stand-in for the host's OnOpen node (_CoreLibBasics_): true on its first update, and whenever Simulate is true.
+// Stand-in for the host's CoreLib OnOpen: true on the first update after creation (or after a reset).
 using VL.Core;
 
 namespace _CoreLibBasics_.Control
@@ -11,9 +11,9 @@ namespace _CoreLibBasics_.Control
 
         public static OnOpen_FuW9Q3o4A1QLNwSJwTBGFz CreateDefault() => new OnOpen_FuW9Q3o4A1QLNwSJwTBGFz();
 
-        public OnOpen_FuW9Q3o4A1QLNwSJwTBGFz Update(bool simulate, out bool onOpen)
+        public OnOpen_FuW9Q3o4A1QLNwSJwTBGFz Update(bool reset, out bool isFirstFrame)
         {
-            onOpen = !opened || simulate;
+            isFirstFrame = reset || !opened;
             opened = true;
             return this;
         }

@@ -1,4 +1,4 @@
-// Stand-in for the host's Integer32 operations (_CoreLibBasics_): =, ToUInt32, ZMOD (modulo that is never negative).
+// Stand-in for the host's CoreLib Integer32 operations: conversions, =, ZMOD.
 namespace _CoreLibBasics_.Primitive.Integer32
 {
     public static class _Operations_

@@ -1,15 +1,33 @@
-// Stand-in for the host's Spread operations (_VL_Collections_): default, Count, Cons of a pin group.
+// Stand-in for the host's Collections Spread operations: GetSlice, CreateDefault, Count, Cons, Flatten.
+using System.Collections.Generic;
+using System.Linq;
 using VL.Lib.Collections;
 
 namespace _VL_Collections_.Collections.Spread
 {
     public static class _Operations_
     {
+        /// <summary>The slice at <paramref name="index"/>, wrapped around the spread's count; <paramref name="defaultValue"/> for an empty spread.</summary>
+        public static void GetSlice<T>(Spread<T> input, T defaultValue, int index, out T result)
+        {
+            if (input == null || input.Count == 0)
+            {
+                result = defaultValue;
+                return;
+            }
+            int count = input.Count;
+            result = input[((index % count) + count) % count];
+        }
+
         public static Spread<T> CreateDefault<T>() => Spread<T>.Empty;
 
         public static void Count<T>(Spread<T> input, out int count) => count = input?.Count ?? 0;
 
-        /// <summary>Cons with a pin group: the group's items are the spread.</summary>
-        public static void Cons<T>(Spread<T> Input, out Spread<T> Output) => Output = Input ?? Spread<T>.Empty;
+        /// <summary>A spread of the items of <paramref name="input"/>.</summary>
+        public static void Cons<T>(IEnumerable<T> input, out Spread<T> output) => output = input as Spread<T> ?? Spread<T>.Create(input ?? Enumerable.Empty<T>());
+
+        /// <summary>The items of all inner sequences, in order.</summary>
+        public static void Flatten<TInput, T>(TInput input, out Spread<T> output) where TInput : IEnumerable<IEnumerable<T>>
+            => output = Spread<T>.Create(input == null ? Enumerable.Empty<T>() : input.SelectMany(s => s));
     }
 }

@@ -8,7 +8,6 @@ namespace _VL_Stride_Engine_.Stride.Models
     {
         private readonly global::Stride.Engine.Entity entity = new global::Stride.Engine.Entity("Sphere");
 
-        public global::Stride.Core.Mathematics.Matrix Transformation { get; private set; } = global::Stride.Core.Mathematics.Matrix.Identity;
         public global::Stride.Rendering.Material Material { get; private set; }
 
         public static Sphere_C Create(NodeContext context) => new Sphere_C();
@@ -17,7 +16,7 @@ namespace _VL_Stride_Engine_.Stride.Models
 
         public Sphere_C SetTransformation(global::Stride.Core.Mathematics.Matrix Transform)
         {
-            Transformation = Transform;
+            entity.Transform.LocalMatrix = Transform;
             return this;
         }
 
@@ -31,7 +30,7 @@ namespace _VL_Stride_Engine_.Stride.Models
         {
             entity.Components.Clear();
             foreach (var component in Components ?? Spread<global::Stride.Engine.EntityComponent>.Empty)
-                entity.Components.Add(component);
+                entity.Add(component);
             return this;
         }
 

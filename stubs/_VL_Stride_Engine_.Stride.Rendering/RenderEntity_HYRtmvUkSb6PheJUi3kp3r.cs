@@ -1,30 +1,42 @@
-// Stand-in for VL.Stride's RenderEntity node: an entity that would draw with a custom renderer in a render stage (keeps both).
+// Stand-in for the host's RenderEntity node: an entity carrying a renderer component set up with a
+// renderer, render stage and transformation.
+using Stride.Core.Mathematics;
+using Stride.Engine;
+using Stride.Rendering;
 using VL.Core;
+using VL.Stride.Rendering;
 
 namespace _VL_Stride_Engine_.Stride.Rendering
 {
-    public sealed class RenderEntity_HYRtmvUkSb6PheJUi3kp3r
+    public sealed class RenderEntity_HYRtmvUkSb6PheJUi3kp3r : System.IDisposable
     {
-        private readonly global::Stride.Engine.Entity entity = new global::Stride.Engine.Entity("RenderEntity");
+        private readonly Entity entity = new Entity("RenderEntity");
+        private readonly RendererComponent component = new RendererComponent();
 
-        public global::Stride.Rendering.IGraphicsRendererBase Renderer { get; private set; }
-        public global::VL.Stride.Rendering.DrawerRenderStage RenderStage { get; private set; }
+        private RenderEntity_HYRtmvUkSb6PheJUi3kp3r() => entity.Add(component);
 
         public static RenderEntity_HYRtmvUkSb6PheJUi3kp3r Create(NodeContext context) => new RenderEntity_HYRtmvUkSb6PheJUi3kp3r();
 
         public static RenderEntity_HYRtmvUkSb6PheJUi3kp3r CreateDefault() => new RenderEntity_HYRtmvUkSb6PheJUi3kp3r();
 
-        public RenderEntity_HYRtmvUkSb6PheJUi3kp3r SetupRendering(global::Stride.Rendering.IGraphicsRendererBase renderer, global::VL.Stride.Rendering.DrawerRenderStage renderStage, bool singleCallPerFrame)
+        public RenderEntity_HYRtmvUkSb6PheJUi3kp3r SetTransformation(Matrix transformation) { entity.Transform.LocalMatrix = transformation; return this; }
+
+        public RenderEntity_HYRtmvUkSb6PheJUi3kp3r SetupRendering(IGraphicsRendererBase renderer, DrawerRenderStage renderStage, bool singleCallPerFrame)
         {
-            Renderer = renderer;
-            RenderStage = renderStage;
+            component.Renderer = renderer;
+            component.RenderStage = renderStage;
+            component.SingleCallPerFrame = singleCallPerFrame;
             return this;
         }
 
-        public RenderEntity_HYRtmvUkSb6PheJUi3kp3r Update(out global::Stride.Engine.Entity entity)
+        public RenderEntity_HYRtmvUkSb6PheJUi3kp3r SetEnabled(bool enabled) { component.Enabled = enabled; return this; }
+
+        public RenderEntity_HYRtmvUkSb6PheJUi3kp3r Update(out Entity output)
         {
-            entity = this.entity;
+            output = entity;
             return this;
         }
+
+        public void Dispose() { }
     }
 }

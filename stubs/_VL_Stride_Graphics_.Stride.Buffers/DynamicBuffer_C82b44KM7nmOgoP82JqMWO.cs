@@ -1,37 +1,54 @@
-// Stand-in for VL.Stride's DynamicBuffer node: a buffer sized to its data, made anew when the data is applied.
-using System.Collections;
+// Stand-in for the host's DynamicBuffer node: writes the elements of its input to a buffer it owns
+// when Apply is on; tells whether the buffer changed.
+using Stride.Graphics;
 using VL.Core;
 
 namespace _VL_Stride_Graphics_.Stride.Buffers
 {
-    public sealed class DynamicBuffer_C82b44KM7nmOgoP82JqMWO<T>
+    public sealed class DynamicBuffer_C82b44KM7nmOgoP82JqMWO<T> : System.IDisposable
     {
-        private global::Stride.Graphics.Buffer buffer;
+        private Buffer buffer;
 
         public static DynamicBuffer_C82b44KM7nmOgoP82JqMWO<T> Create(NodeContext context) => new DynamicBuffer_C82b44KM7nmOgoP82JqMWO<T>();
 
         public static DynamicBuffer_C82b44KM7nmOgoP82JqMWO<T> CreateDefault() => new DynamicBuffer_C82b44KM7nmOgoP82JqMWO<T>();
 
-        /// <summary>On Apply (or first use) gives a new buffer of as many elements as the data has.</summary>
-        public DynamicBuffer_C82b44KM7nmOgoP82JqMWO<T> Update<TAdaptive>(T data, int structureByteStride, int elementCount, bool isShaderResource, bool isUnorderedAccess, bool isStructured, bool isRaw, bool isIndirect, bool apply, out global::Stride.Graphics.Buffer output, out bool hasChanged)
+        /// <summary>The two numbers and five flags before Apply are buffer options the callers leave at 0/false.</summary>
+        public DynamicBuffer_C82b44KM7nmOgoP82JqMWO<T> Update<TAdaptive>(T data, int option0, int option1, bool flag0, bool flag1, bool flag2, bool flag3, bool flag4, bool apply, out Buffer output, out bool hasChanged)
+            where TAdaptive : struct, _VL_Stride_Graphics_.Stride.Utils.IAdaptiveSetGraphicsData<T>
         {
-            hasChanged = apply || buffer == null;
-            if (hasChanged)
+            hasChanged = false;
+            if (apply)
             {
-                buffer?.Dispose();
-                buffer = new global::Stride.Graphics.Buffer(elementCount > 0 ? elementCount : CountOf(data));
+                var elements = default(TAdaptive).GetData(data);
+                if (buffer == null)
+                    buffer = new Buffer(elements);
+                else
+                    buffer.SetData(elements);
+                hasChanged = true;
             }
             output = buffer;
             return this;
         }
 
-        private static int CountOf(T data)
+        /// <summary>The same for callers whose adaptive implementation is no IAdaptiveSetGraphicsData: the elements of
+        /// an enumerable input (overload resolution drops the one above for them, its constraint not being met).</summary>
+        public DynamicBuffer_C82b44KM7nmOgoP82JqMWO<T> Update<TAdaptive>(System.Collections.IEnumerable data, int option0, int option1, bool flag0, bool flag1, bool flag2, bool flag3, bool flag4, bool apply, out Buffer output, out bool hasChanged)
         {
-            int count = 0;
-            if (data is IEnumerable items)
-                foreach (var _ in items)
-                    count++;
-            return count;
+            hasChanged = false;
+            if (apply)
+            {
+                var elements = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Cast<object>(data ?? System.Array.Empty<object>()));
+                if (buffer == null)
+                    buffer = new Buffer(elements);
+                else
+                    buffer.SetData(elements);
+                hasChanged = true;
+            }
+            output = buffer;
+            return this;
         }
+
+        public void Dispose() => buffer?.Dispose();
     }
 }

@@ -1,27 +1,24 @@
-// Stand-in for VL.Stride's GraphicsDevice node: gives the graphics device of the running app host (one
-// plain stand-in device per app host).
-using System.Runtime.CompilerServices;
+// Stand-in for the host's GraphicsDevice node: gives the graphics device of the app host's game.
 using VL.Core;
 
 namespace _VL_Stride_Graphics_.Stride.Utils
 {
-    public sealed class GraphicsDevice_V0mXf77TurpOVQNzgviejb
+    public sealed class GraphicsDevice_V0mXf77TurpOVQNzgviejb : System.IDisposable
     {
-        private static readonly ConditionalWeakTable<AppHost, global::Stride.Graphics.GraphicsDevice> devices = new();
-        private readonly AppHost appHost;
+        private readonly NodeContext context;
 
-        private GraphicsDevice_V0mXf77TurpOVQNzgviejb(AppHost appHost) => this.appHost = appHost;
+        private GraphicsDevice_V0mXf77TurpOVQNzgviejb(NodeContext context) => this.context = context;
 
-        public static GraphicsDevice_V0mXf77TurpOVQNzgviejb Create(NodeContext context) => new(context.AppHost);
+        public static GraphicsDevice_V0mXf77TurpOVQNzgviejb Create(NodeContext context) => new GraphicsDevice_V0mXf77TurpOVQNzgviejb(context);
 
-        public static GraphicsDevice_V0mXf77TurpOVQNzgviejb CreateDefault() => new(AppHost.Current);
-
-        internal static global::Stride.Graphics.GraphicsDevice Of(AppHost appHost) => devices.GetValue(appHost, _ => new global::Stride.Graphics.GraphicsDevice());
+        public static GraphicsDevice_V0mXf77TurpOVQNzgviejb CreateDefault() => new GraphicsDevice_V0mXf77TurpOVQNzgviejb(NodeContext.CurrentRoot);
 
         public GraphicsDevice_V0mXf77TurpOVQNzgviejb Update(out global::Stride.Graphics.GraphicsDevice device)
         {
-            device = Of(appHost ?? AppHost.Current);
+            device = _VL_Stride_Games_.Stride.Utils.Game_NFOYCtbjpVWPQqunXUGp2r.GameOf(context.AppHost).GraphicsDevice;
             return this;
         }
+
+        public void Dispose() { }
     }
 }

@@ -1,7 +1,8 @@
-// Stand-in for VL.Stride's ShaderFX InputParameterManager node: sets the values of its input setters as
-// parameters of a compute node.
+// Stand-in for the host's ShaderFX InputParameterManager: hands each setter's value to the compute node's
+// parameter of that name, every frame.
 using VL.Core;
 using VL.Lib.Collections;
+using VL.Stride.Shaders.ShaderFX;
 
 namespace _VL_Stride_Rendering_ShaderFX_.Stride.Rendering.ShaderFX.GenericComputeNode
 {
@@ -11,12 +12,11 @@ namespace _VL_Stride_Rendering_ShaderFX_.Stride.Rendering.ShaderFX.GenericComput
 
         public static InputParameterManager_HpWeyiCQXdAL3XMV9SvFj5 CreateDefault() => new InputParameterManager_HpWeyiCQXdAL3XMV9SvFj5();
 
-        public InputParameterManager_HpWeyiCQXdAL3XMV9SvFj5 Update<T>(global::VL.Stride.Shaders.ShaderFX.GenericComputeNode<T> computeNode, Spread<IInputSetter_I> inputSetters)
+        public InputParameterManager_HpWeyiCQXdAL3XMV9SvFj5 Update<T>(GenericComputeNode<T> node, Spread<IInputSetter_I> setters)
         {
-            if (computeNode != null && inputSetters != null)
-                foreach (var setter in inputSetters)
-                    if (setter != null)
-                        computeNode.Parameters[setter.Name] = setter.Value;
+            if (node != null && setters != null)
+                foreach (var setter in setters)
+                    node.Parameters[setter.ParameterName] = setter.Value;
             return this;
         }
     }

@@ -1,5 +1,5 @@
-// Stand-in for VL.Stride's ShaderFX GenericComputeNode operations: ByName builds the compute node of a named
-// shader and the SetVar that stands for its result.
+// Stand-in for the host's ShaderFX GenericComputeNode operations: ByName builds the compute node of a shader
+// by name with its composition and the shader value that stands for it.
 using System.Collections.Generic;
 using Stride.Rendering.Materials;
 using VL.Lib.Collections;

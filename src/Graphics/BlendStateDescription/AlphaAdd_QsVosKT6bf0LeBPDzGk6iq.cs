@@ -8,6 +8,7 @@ using System.Runtime.CompilerServices;
 using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Lib.Collections;
+using VL.Lib.Mathematics;
 using Stride.Graphics;
 namespace _VL_Addons_Stride_.Stride.Graphics.BlendStateDescription
 {
