@@ -46,7 +46,9 @@ static class Program
         SourcesMixersExample.Run(context, device);
         FiltersCExample.Run(context, device);
         FiltersAExample.Run(context, device);
+        FiltersBExample.Run(context, device);
         ModelsRenderingExample.Run(context, device);
+        CamerasInputExample.Run(context, device);
         GraphicsExample.Run(context, device);
         return 0;
     }

@@ -24,6 +24,17 @@ namespace Stride.Engine
             Components.Add(component);
         }
 
+        /// <summary>Replaces the components by <paramref name="items"/> (nulls and repeats left out).</summary>
+        public void SetComponents(IEnumerable<EntityComponent> items)
+        {
+            foreach (var c in Components)
+                c.Entity = null;
+            Components.Clear();
+            foreach (var c in items ?? Enumerable.Empty<EntityComponent>())
+                if (c != null && !Components.Contains(c))
+                    Add(c);
+        }
+
         public void AddChild(Entity child) => Transform.Children.Add(child.Transform);
 
         public IEnumerable<Entity> GetChildren() => Transform.Children.Select(t => t.Entity);

@@ -1,8 +1,8 @@
-// Stand-in for VL.Core's ProcessNodeAttribute: marks a hand-written class as a process node (its name in the host); no behaviour.
+// Stand-in for VL.Core's ProcessNode attribute: marks a C# class as a process node (optional display name).
 namespace VL.Core
 {
     [System.AttributeUsage(System.AttributeTargets.Class)]
-    public class ProcessNodeAttribute : System.Attribute
+    public sealed class ProcessNodeAttribute : System.Attribute
     {
         public string Name { get; set; }
     }

@@ -1,15 +1,22 @@
-// Stand-in for VL.Lib.IO's Path: a file or directory path (compared by its text).
+// Stand-in for VL.Lib.IO's Path: a file or directory path (a string, compared by value).
 namespace VL.Lib.IO
 {
     public sealed class Path : System.IEquatable<Path>
     {
-        private readonly string path;
+        public static readonly Path Default = new Path("");
 
-        public Path(string path) => this.path = path ?? "";
+        public Path(string value) => Value = value ?? "";
 
-        public bool Equals(Path other) => other != null && other.path == path;
+        public string Value { get; }
+
+        public static implicit operator Path(string value) => new Path(value);
+
+        public bool Equals(Path other) => other != null && other.Value == Value;
+
         public override bool Equals(object obj) => Equals(obj as Path);
-        public override int GetHashCode() => path.GetHashCode();
-        public override string ToString() => path;
+
+        public override int GetHashCode() => Value.GetHashCode();
+
+        public override string ToString() => Value;
     }
 }

@@ -12,5 +12,11 @@ namespace _VL_Collections_.Collections.Sequence
             output = input;
             first = input != null && input.Any() ? input.First() : defaultValue;
         }
+
+        public static IEnumerable<T> CreateDefault<T>() => Enumerable.Empty<T>();
+
+        public static void Concat<T>(IEnumerable<T> input, IEnumerable<T> input2, out IEnumerable<T> output) => output = input.Concat(input2).ToArray();
+
+        public static void OfType<T>(System.Collections.IEnumerable input, out IEnumerable<T> output) => output = input.OfType<T>().ToArray();
     }
 }

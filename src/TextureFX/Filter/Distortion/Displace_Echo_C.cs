@@ -59,7 +59,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         [VL.Core.CompilerServices.ShowCategoryAttribute(ShowCategory=true)]
         public static Displace_Echo_C Create(VL.Core.NodeContext Node_Context)
         {
-            Node_Context = Node_Context.WithDefinitionId(definitionId: "EYual6BsUeBMzgQyRuXppa", persistentId: "J5cAfFliE5ONsXHp1rA8Yp").WithIsImmutable(enabled: false);
+            Node_Context = Node_Context.WithDefinitionId(definitionId: "EYual6BsUeBMzgQyRuXppa", persistentId: "J5cAfFliE5ONsXHp1rA8Yp").WithIsImmutable(value: false);
             var __result__ = new Displace_Echo_C(Node_Context, VL.Core.PatchedObject.NewIdentity());
             return __result__.__Create__(Node_Context);
         }
@@ -78,7 +78,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
             }
             try
             {
-                var __result__ = new Displace_Echo_C(VL.Core.NodeContext.CurrentRoot.WithDefinitionId(definitionId: "EYual6BsUeBMzgQyRuXppa", persistentId: "J5cAfFliE5ONsXHp1rA8Yp").WithIsImmutable(enabled: false), VL.Core.PatchedObject.NewIdentity());
+                var __result__ = new Displace_Echo_C(VL.Core.NodeContext.CurrentRoot.WithDefinitionId(definitionId: "EYual6BsUeBMzgQyRuXppa", persistentId: "J5cAfFliE5ONsXHp1rA8Yp").WithIsImmutable(value: false), VL.Core.PatchedObject.NewIdentity());
                 return (__instanceBeingConstructed__ = __result__).__CreateDefault__();
             }
             finally

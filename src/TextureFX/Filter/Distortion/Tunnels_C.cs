@@ -23,7 +23,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         {
             // Marking the context mutable lets the node keep state between frames, which the
             // wrapped filter needs across Update calls.
-            Node_Context = Node_Context.WithDefinitionId(definitionId: "EYual6BsUeBMzgQyRuXppa", nodeId: "ESRYRh7f3GfNkWJ3Wte8Q7").WithIsImmutable(isImmutable: false);
+            Node_Context = Node_Context.WithDefinitionId(definitionId: "EYual6BsUeBMzgQyRuXppa", persistentId: "ESRYRh7f3GfNkWJ3Wte8Q7").WithIsImmutable(value: false);
             Tunnels_C instance = new Tunnels_C(Node_Context, VL.Core.PatchedObject.NewIdentity());
             return instance.__Create__(Node_Context);
         }
@@ -39,7 +39,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
             {
                 // The static field is set before construction finishes, so a nested CreateDefault
                 // on the same thread sees it and reports recursion at line 35 instead of looping.
-                return (__instanceBeingConstructed__ = new Tunnels_C(global::VL.Core.NodeContext.CurrentRoot.WithDefinitionId(definitionId: "EYual6BsUeBMzgQyRuXppa", nodeId: "ESRYRh7f3GfNkWJ3Wte8Q7").WithIsImmutable(isImmutable: false), VL.Core.PatchedObject.NewIdentity())).__CreateDefault__();
+                return (__instanceBeingConstructed__ = new Tunnels_C(global::VL.Core.NodeContext.CurrentRoot.WithDefinitionId(definitionId: "EYual6BsUeBMzgQyRuXppa", persistentId: "ESRYRh7f3GfNkWJ3Wte8Q7").WithIsImmutable(value: false), VL.Core.PatchedObject.NewIdentity())).__CreateDefault__();
             }
             finally
             {
@@ -184,7 +184,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
             global::VL.Core.IVLNode node = __p_IvExQcjrVRELBgq0435hWP;
             // The inner node is created by name and category, so renaming or moving "Tunnels
             // (Internal)" breaks creation here even though this file still compiles.
-            node = global::VL.AppServices.CompilationHelper.CreateNodeById(f, nodeId: "Tunnels (Internal)", category: "Stride.Textures.Filter.Distortion");
+            node = global::VL.AppServices.CompilationHelper.CreateNodeById(f, id: "Tunnels (Internal)", category: "Stride.Textures.Filter.Distortion");
             __p_IvExQcjrVRELBgq0435hWP = node;
             return this;
         }
