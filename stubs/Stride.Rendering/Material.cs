@@ -3,5 +3,7 @@ namespace Stride.Rendering
 {
     public class Material
     {
+        /// <summary>The emissive feature a material node was given.</summary>
+        public global::Stride.Rendering.Materials.IMaterialEmissiveFeature Emissive { get; set; }
     }
 }

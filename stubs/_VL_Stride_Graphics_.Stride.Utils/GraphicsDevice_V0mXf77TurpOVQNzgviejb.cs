@@ -11,6 +11,8 @@ namespace _VL_Stride_Graphics_.Stride.Utils
 
         public static GraphicsDevice_V0mXf77TurpOVQNzgviejb Create(NodeContext context) => new GraphicsDevice_V0mXf77TurpOVQNzgviejb(context);
 
+        public static GraphicsDevice_V0mXf77TurpOVQNzgviejb CreateDefault() => new GraphicsDevice_V0mXf77TurpOVQNzgviejb(NodeContext.CurrentRoot);
+
         public GraphicsDevice_V0mXf77TurpOVQNzgviejb Update(out global::Stride.Graphics.GraphicsDevice device)
         {
             device = _VL_Stride_Games_.Stride.Utils.Game_NFOYCtbjpVWPQqunXUGp2r.GameOf(context.AppHost).GraphicsDevice;
