@@ -49,6 +49,7 @@ static class Program
         FiltersBExample.Run(context, device);
         ModelsRenderingExample.Run(context, device);
         CamerasInputExample.Run(context, device);
+        GraphicsExample.Run(context, device);
         return 0;
     }
 }

@@ -13,5 +13,7 @@ namespace Stride.Graphics
         InverseDestinationAlpha,
         DestinationColor,
         InverseDestinationColor,
+        BlendFactor,
+        InverseBlendFactor,
     }
 }

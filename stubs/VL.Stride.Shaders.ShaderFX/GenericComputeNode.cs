@@ -6,7 +6,7 @@ using VL.Lib.Collections;
 
 namespace VL.Stride.Shaders.ShaderFX
 {
-    public sealed class GenericComputeNode<T> : IComputeNode
+    public class GenericComputeNode<T> : IComputeNode
     {
         public GenericComputeNode(string shaderName, Spread<KeyValuePair<string, IComputeNode>> composition)
         {

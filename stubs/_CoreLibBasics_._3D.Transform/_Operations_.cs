@@ -16,5 +16,8 @@ namespace _CoreLibBasics_._3D.Transform
         /// <summary>Appends scaling, then rotation, then translation to the transform.</summary>
         public static void TransformSRT(M transform, V3 scaling, V3 rotation, V3 translation, out M output)
             => output = transform * M.Scaling(scaling) * Rotation(rotation) * M.Translation(translation);
+
+        /// <summary>Appends a uniform scaling to the transform.</summary>
+        public static void UniformScale(M Transform, float Scale, out M Transformation) => Transformation = Transform * M.Scaling(Scale);
     }
 }

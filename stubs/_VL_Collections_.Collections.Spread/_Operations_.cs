@@ -1,4 +1,4 @@
-// Stand-in for the host's Collections Spread operations: GetSlice, CreateDefault, Cons, Flatten.
+// Stand-in for the host's Collections Spread operations: GetSlice, CreateDefault, Count, Cons, Flatten.
 using System.Collections.Generic;
 using System.Linq;
 using VL.Lib.Collections;
@@ -20,6 +20,8 @@ namespace _VL_Collections_.Collections.Spread
         }
 
         public static Spread<T> CreateDefault<T>() => Spread<T>.Empty;
+
+        public static void Count<T>(Spread<T> input, out int count) => count = input?.Count ?? 0;
 
         /// <summary>A spread of the items of <paramref name="input"/>.</summary>
         public static void Cons<T>(IEnumerable<T> input, out Spread<T> output) => output = input as Spread<T> ?? Spread<T>.Create(input ?? Enumerable.Empty<T>());

@@ -31,6 +31,24 @@ namespace _VL_Stride_Graphics_.Stride.Buffers
             return this;
         }
 
+        /// <summary>The same for callers whose adaptive implementation is no IAdaptiveSetGraphicsData: the elements of
+        /// an enumerable input (overload resolution drops the one above for them, its constraint not being met).</summary>
+        public DynamicBuffer_C82b44KM7nmOgoP82JqMWO<T> Update<TAdaptive>(System.Collections.IEnumerable data, int option0, int option1, bool flag0, bool flag1, bool flag2, bool flag3, bool flag4, bool apply, out Buffer output, out bool hasChanged)
+        {
+            hasChanged = false;
+            if (apply)
+            {
+                var elements = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Cast<object>(data ?? System.Array.Empty<object>()));
+                if (buffer == null)
+                    buffer = new Buffer(elements);
+                else
+                    buffer.SetData(elements);
+                hasChanged = true;
+            }
+            output = buffer;
+            return this;
+        }
+
         public void Dispose() => buffer?.Dispose();
     }
 }
