@@ -6,6 +6,7 @@ using Stride.Core.Mathematics;
 using Stride.Graphics;
 using VL.Core;
 using VL.Stride.Shaders.ShaderFX;
+using _VL_Addons_Stride_;
 using _VL_Addons_Stride_.__auto;
 using _VL_Addons_Stride_.Stride.TextureFX;
 using TextureUtils = _VL_Addons_Stride_.Stride.Textures.Utils._Operations_;
@@ -42,7 +43,14 @@ static class Program
             Console.WriteLine($"frame {i}: Crop {cropped}, Resize {resized}, UnPremultiply (as IFilter_I) {unpremultiplied}");
         }
         crop.Update_(false).GetTexture_(out var disabled);
-        Console.WriteLine($"Crop disabled: {(disabled == null ? "no texture" : disabled.ToString())}");
+        Console.WriteLine($"Crop switched off hands its input through: {disabled}");
+
+        // The adaptive lookup: enum operators and defaults as the host calls them.
+        var lookupValue = (VL.Stride.Effects.TextureFX.BlendMode)1;
+        __AdaptiveNodeLookup__EYual6BsUeBMzgQyRuXppa.OperatorBitwiseOr(lookupValue, (VL.Stride.Effects.TextureFX.BlendMode)2, out var combined);
+        __AdaptiveNodeLookup__EYual6BsUeBMzgQyRuXppa.CreateDefault(out Stride.Graphics.BlendStateDescription.BlendStateEnum blendState);
+        __AdaptiveNodeLookup__EYual6BsUeBMzgQyRuXppa.CreateDefault(out _VL_Addons_Stride_.Stride.Cameras.Animation.Models.CameraModel_R cameraModel);
+        Console.WriteLine($"lookup: BlendMode 1 | 2 = {(int)combined}, default BlendStateEnum {blendState}, default camera model at distance {cameraModel.Distance} with FOV {cameraModel.FOV}");
         SourcesMixersExample.Run(context, device);
         FiltersCExample.Run(context, device);
         FiltersAExample.Run(context, device);
