@@ -2,7 +2,9 @@
 // nodes). It draws no pixels. It keeps every value written to its pins; a TextureFX node's output, read
 // while enabled, is its render target: the texture on its output-texture pin if one is set, else a texture
 // it owns, sized and formatted from its output-size and output-format pins where set, else from its input
-// texture; switched off, it hands its input texture through (a source has none). Read as a SetVar, a node's output is a SetVar built of the node's id and its input values.
+// texture; switched off, it hands its input texture through (a source has none). Read as a SetVar, its
+// output is a SetVar built of the node's id and its input values; read as an effect or a renderer (draw and
+// compute shaders), it is a ShaderEffect or ShaderRenderer over the node's pins.
 using System;
 using System.Linq;
 using Stride.Core.Mathematics;
@@ -29,7 +31,6 @@ namespace VL.AppServices
         private object lastSetVar;
         private object[] lastSetVarInputs;
         private ShaderEffect effect;
-
         private ShaderRenderer renderer;
 
         public ShaderNode(NodeContext context, string name, string category, int inputCount, ShaderNodeLayout layout)
@@ -64,7 +65,6 @@ namespace VL.AppServices
                 return effect ??= new ShaderEffect(this);
             if (Layout != ShaderNodeLayout.Other && index == 0 && (type == typeof(object) || type.IsAssignableFrom(typeof(Texture))))
                 return RenderTarget();
-
             if (type == typeof(global::Stride.Rendering.IGraphicsRendererBase))
                 return Enabled ? renderer ??= new ShaderRenderer(this) : null;
             return null;
