@@ -16,34 +16,23 @@ namespace _VL_Stride_Graphics_.Stride.Buffers
         /// <summary>The two numbers and five flags before Apply are buffer options the callers leave at 0/false.</summary>
         public DynamicBuffer_C82b44KM7nmOgoP82JqMWO<T> Update<TAdaptive>(T data, int option0, int option1, bool flag0, bool flag1, bool flag2, bool flag3, bool flag4, bool apply, out Buffer output, out bool hasChanged)
             where TAdaptive : struct, _VL_Stride_Graphics_.Stride.Utils.IAdaptiveSetGraphicsData<T>
-        {
-            hasChanged = false;
-            if (apply)
-            {
-                var elements = default(TAdaptive).GetData(data);
-                if (buffer == null)
-                    buffer = new Buffer(elements);
-                else
-                    buffer.SetData(elements);
-                hasChanged = true;
-            }
-            output = buffer;
-            return this;
-        }
+            => Write(apply, () => default(TAdaptive).GetData(data), out output, out hasChanged);
 
         /// <summary>The same for callers whose adaptive implementation is no IAdaptiveSetGraphicsData: the elements of
         /// an enumerable input (overload resolution drops the one above for them, its constraint not being met).</summary>
         public DynamicBuffer_C82b44KM7nmOgoP82JqMWO<T> Update<TAdaptive>(System.Collections.IEnumerable data, int option0, int option1, bool flag0, bool flag1, bool flag2, bool flag3, bool flag4, bool apply, out Buffer output, out bool hasChanged)
+            => Write(apply, () => System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Cast<object>(data ?? System.Array.Empty<object>())), out output, out hasChanged);
+
+        /// <summary>With Apply on, writes the elements to the buffer (made on first use) and reports a change.</summary>
+        private DynamicBuffer_C82b44KM7nmOgoP82JqMWO<T> Write(bool apply, System.Func<System.Array> elements, out Buffer output, out bool hasChanged)
         {
-            hasChanged = false;
+            hasChanged = apply;
             if (apply)
             {
-                var elements = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Cast<object>(data ?? System.Array.Empty<object>()));
                 if (buffer == null)
-                    buffer = new Buffer(elements);
+                    buffer = new Buffer(elements());
                 else
-                    buffer.SetData(elements);
-                hasChanged = true;
+                    buffer.SetData(elements());
             }
             output = buffer;
             return this;
