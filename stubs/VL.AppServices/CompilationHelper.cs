@@ -11,10 +11,10 @@ namespace VL.AppServices
     public static class CompilationHelper
     {
         /// <summary>Creates the host node registered under <paramref name="id"/> in <paramref name="category"/>.</summary>
-        public static IVLNode CreateNodeById(NodeContext context, string id, string category)
+        public static IVLNode CreateNodeById(in NodeContext context, string id, string category)
             => HostNodeRegistry.Create(context, id, category);
 
-        public static void WritePin<T>(IVLPin pin, ref T value) => pin.Value = value;
+        public static void WritePin<T>(IVLPin pin, ref readonly T value) => pin.Value = value;
 
         public static void ReadPin<T>(IVLPin pin, out T value)
         {
@@ -36,7 +36,7 @@ namespace VL.AppServices
         /// <summary>A CreateDefault that re-entered itself: the instance under construction is the answer.</summary>
         public static T ReportRecursive<T>(T instanceBeingConstructed) => instanceBeingConstructed;
 
-        public static T GetValueOrExisting<T>(IReadOnlyDictionary<string, object> values, string key, ref T existing)
+        public static T GetValueOrExisting<T>(this IReadOnlyDictionary<string, object> values, string key, ref readonly T existing)
             => values != null && values.TryGetValue(key, out var value) ? (T)value : existing;
 
         /// <summary>Disposes each disposable field; an exception of one does not keep the others from being disposed.</summary>

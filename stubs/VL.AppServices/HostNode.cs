@@ -11,10 +11,10 @@ namespace VL.AppServices
         private readonly PinList inputs;
         private readonly PinList outputs;
 
-        protected HostNode(NodeContext context, int inputCount = 0, int outputCount = 1)
+        protected HostNode(NodeContext context, int inputCount = 0, int outputCount = 1, bool exactInputCount = false)
         {
             Context = context;
-            inputs = new PinList(_ => new Pin(), inputCount);
+            inputs = new PinList(_ => new Pin(), inputCount, exactInputCount);
             outputs = new PinList(i => new OutputPin(this, i), outputCount);
         }
 

@@ -2,7 +2,8 @@
 // nodes). It draws no pixels. It keeps every value written to its pins; a TextureFX node's output, read
 // while enabled, is its render target: the texture on its output-texture pin if one is set, else a texture
 // it owns, sized and formatted from its output-size and output-format pins where set, else from its input
-// texture; switched off, it hands its input texture through (a source has none). Read as a SetVar, its
+// texture; switched off, it hands its input texture through (a source that takes a texture, such as
+// Electricity, Halo (Gradient) or ReactionDiffusion, hands that one through; others none). Read as a SetVar, its
 // output is a SetVar built of the node's id and its input values; read as an effect or a renderer (draw and
 // compute shaders), it is a ShaderEffect or ShaderRenderer over the node's pins.
 using System;
@@ -34,7 +35,7 @@ namespace VL.AppServices
         private ShaderRenderer renderer;
 
         public ShaderNode(NodeContext context, string name, string category, int inputCount, ShaderNodeLayout layout)
-            : base(context, inputCount)
+            : base(context, inputCount, exactInputCount: inputCount > 0)
         {
             Name = name;
             Category = category;

@@ -64,19 +64,19 @@ namespace _VL_Addons_Stride_.Stride.Graphics.BlendStateDescription
             var blendStateRenderTargetDescription_outputs = BlendStateRenderTargetDescription.Outputs;
             const bool BlendStateRenderTargetDescription_Input_Enable = true;
             var blendStateRenderTargetDescription_i0 = BlendStateRenderTargetDescription_Input_Enable;
-            VL.AppServices.CompilationHelper.WritePin(blendStateRenderTargetDescription_inputs[0], ref blendStateRenderTargetDescription_i0);
-            VL.AppServices.CompilationHelper.WritePin(blendStateRenderTargetDescription_inputs[1], ref BlendStateRenderTargetDescription_Output_Alpha_Equation);
-            VL.AppServices.CompilationHelper.WritePin(blendStateRenderTargetDescription_inputs[2], ref BlendStateRenderTargetDescription_Output_Alpha_Source);
-            VL.AppServices.CompilationHelper.WritePin(blendStateRenderTargetDescription_inputs[3], ref BlendStateRenderTargetDescription_Output_Alpha_Function);
-            VL.AppServices.CompilationHelper.WritePin(blendStateRenderTargetDescription_inputs[4], ref BlendStateRenderTargetDescription_Output_AlphaDestination);
-            VL.AppServices.CompilationHelper.WritePin(blendStateRenderTargetDescription_inputs[5], ref BlendStateRenderTargetDescription_Output_Color_Source);
-            VL.AppServices.CompilationHelper.WritePin(blendStateRenderTargetDescription_inputs[6], ref BlendStateRenderTargetDescription_Output_ColorDestination);
-            VL.AppServices.CompilationHelper.WritePin(blendStateRenderTargetDescription_inputs[7], ref BlendStateRenderTargetDescription_Output_SetRenderTargetWriteChannels);
+            VL.AppServices.CompilationHelper.WritePin(blendStateRenderTargetDescription_inputs[0], blendStateRenderTargetDescription_i0);
+            VL.AppServices.CompilationHelper.WritePin(blendStateRenderTargetDescription_inputs[1], BlendStateRenderTargetDescription_Output_Alpha_Equation);
+            VL.AppServices.CompilationHelper.WritePin(blendStateRenderTargetDescription_inputs[2], BlendStateRenderTargetDescription_Output_Alpha_Source);
+            VL.AppServices.CompilationHelper.WritePin(blendStateRenderTargetDescription_inputs[3], BlendStateRenderTargetDescription_Output_Alpha_Function);
+            VL.AppServices.CompilationHelper.WritePin(blendStateRenderTargetDescription_inputs[4], BlendStateRenderTargetDescription_Output_AlphaDestination);
+            VL.AppServices.CompilationHelper.WritePin(blendStateRenderTargetDescription_inputs[5], BlendStateRenderTargetDescription_Output_Color_Source);
+            VL.AppServices.CompilationHelper.WritePin(blendStateRenderTargetDescription_inputs[6], BlendStateRenderTargetDescription_Output_ColorDestination);
+            VL.AppServices.CompilationHelper.WritePin(blendStateRenderTargetDescription_inputs[7], BlendStateRenderTargetDescription_Output_SetRenderTargetWriteChannels);
             VL.AppServices.CompilationHelper.ReadPin(blendStateRenderTargetDescription_outputs[0], out global::Stride.Graphics.BlendStateRenderTargetDescription blendStateRenderTargetDescription_o0);
             var BlendStateDescription = __p_ObWEqNMBM76MAV9bmBb1Sh;
             var blendStateDescription_inputs = BlendStateDescription.Inputs;
             var blendStateDescription_outputs = BlendStateDescription.Outputs;
-            VL.AppServices.CompilationHelper.WritePin(blendStateDescription_inputs[2], ref blendStateRenderTargetDescription_o0);
+            VL.AppServices.CompilationHelper.WritePin(blendStateDescription_inputs[2], blendStateRenderTargetDescription_o0);
             VL.AppServices.CompilationHelper.ReadPin(blendStateDescription_outputs[0], out global::Stride.Graphics.BlendStateDescription blendStateDescription_o0);
             Output_Out = blendStateDescription_o0;
             var current = this;
@@ -148,7 +148,7 @@ namespace _VL_Addons_Stride_.Stride.Graphics.BlendStateDescription
         }
         protected override global::VL.Core.IVLObject __With__(System.Collections.Generic.IReadOnlyDictionary<string, object> values)
         {
-            return __WITH__(VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_L5soceveqWRQYrkgN1Likf", ref __p_L5soceveqWRQYrkgN1Likf), VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_ObWEqNMBM76MAV9bmBb1Sh", ref __p_ObWEqNMBM76MAV9bmBb1Sh));
+            return __WITH__(values.GetValueOrExisting("__p_L5soceveqWRQYrkgN1Likf", ref __p_L5soceveqWRQYrkgN1Likf), values.GetValueOrExisting("__p_ObWEqNMBM76MAV9bmBb1Sh", ref __p_ObWEqNMBM76MAV9bmBb1Sh));
         }
         
         internal TextDefault_VSBsbXWflekPuGjYhnpe8u __WITH__(global::VL.Core.IVLNode __p_L5soceveqWRQYrkgN1Likf, global::VL.Core.IVLNode __p_ObWEqNMBM76MAV9bmBb1Sh)

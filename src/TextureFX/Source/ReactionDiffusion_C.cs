@@ -323,7 +323,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source
         {
             // Only the node field is settable through With; a missing key keeps the existing node.
             return this.__WITH__(
-                VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_H1YevavO0KSOHU7A8Se22H", ref __p_H1YevavO0KSOHU7A8Se22H)
+                values.GetValueOrExisting("__p_H1YevavO0KSOHU7A8Se22H", ref __p_H1YevavO0KSOHU7A8Se22H)
                 );
         }
 

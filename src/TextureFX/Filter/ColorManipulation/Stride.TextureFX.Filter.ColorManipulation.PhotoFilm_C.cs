@@ -142,7 +142,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
         {
             var this1 = this.__p_RmW9AJFMNgLOLhUQLzgarh;
             // Input 13 is the enable switch; its serialized default is true.
-            VL.AppServices.CompilationHelper.WritePin<bool>(this1.Inputs[13], ref Enabled_In);
+            VL.AppServices.CompilationHelper.WritePin<bool>(this1.Inputs[13], in Enabled_In);
             this.__p_RmW9AJFMNgLOLhUQLzgarh = this1;
             return this;
         }
@@ -166,7 +166,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
         {
             var this1 = this.__p_RmW9AJFMNgLOLhUQLzgarh;
             // Input 0 is the source texture.
-            VL.AppServices.CompilationHelper.WritePin<global::Stride.Graphics.Texture>(this1.Inputs[0], ref Input_In);
+            VL.AppServices.CompilationHelper.WritePin<global::Stride.Graphics.Texture>(this1.Inputs[0], in Input_In);
             this.__p_RmW9AJFMNgLOLhUQLzgarh = this1;
             return this;
         }
@@ -184,17 +184,17 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             // Writes inputs 2 to 7 in order: colour A, colour B, source colour amount, source
             // colour gamma, brightness, gamma. Input 1 is never written by this class.
             var this1 = this.__p_RmW9AJFMNgLOLhUQLzgarh;
-            VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>>(this1.Inputs[2], ref Color_A_In);
+            VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>>(this1.Inputs[2], in Color_A_In);
             this.__p_RmW9AJFMNgLOLhUQLzgarh = this1;
-            VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>>(this1.Inputs[3], ref Color_B_In);
+            VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>>(this1.Inputs[3], in Color_B_In);
             this.__p_RmW9AJFMNgLOLhUQLzgarh = this1;
-            VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(this1.Inputs[4], ref Src_Rgb_Amount_In);
+            VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(this1.Inputs[4], in Src_Rgb_Amount_In);
             this.__p_RmW9AJFMNgLOLhUQLzgarh = this1;
-            VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(this1.Inputs[5], ref Src_Rgb_Gamma_In);
+            VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(this1.Inputs[5], in Src_Rgb_Gamma_In);
             this.__p_RmW9AJFMNgLOLhUQLzgarh = this1;
-            VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(this1.Inputs[6], ref Brightness_In);
+            VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(this1.Inputs[6], in Brightness_In);
             this.__p_RmW9AJFMNgLOLhUQLzgarh = this1;
-            VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(this1.Inputs[7], ref Gamma_In);
+            VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(this1.Inputs[7], in Gamma_In);
             this.__p_RmW9AJFMNgLOLhUQLzgarh = this1;
             return this;
         }
@@ -206,7 +206,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
         {
             var this1 = this.__p_RmW9AJFMNgLOLhUQLzgarh;
             // Input 8 takes the control vector, defaulting to 1, 1, 1, 1.
-            VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4>>(this1.Inputs[8], ref Control_In);
+            VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4>>(this1.Inputs[8], in Control_In);
             this.__p_RmW9AJFMNgLOLhUQLzgarh = this1;
             return this;
         }
@@ -224,7 +224,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
         {
             var this1 = this.__p_RmW9AJFMNgLOLhUQLzgarh;
             // Input 11 is the output pixel format; the serialized default is None.
-            VL.AppServices.CompilationHelper.WritePin<global::Stride.Graphics.PixelFormat>(this1.Inputs[11], ref Output_Format_In);
+            VL.AppServices.CompilationHelper.WritePin<global::Stride.Graphics.PixelFormat>(this1.Inputs[11], in Output_Format_In);
             this.__p_RmW9AJFMNgLOLhUQLzgarh = this1;
             return this;
         }
@@ -249,7 +249,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             var this1 = this.__p_RmW9AJFMNgLOLhUQLzgarh;
             // Input 12 is the render pixel format, kept separate from the output format on input
             // 11.
-            VL.AppServices.CompilationHelper.WritePin<global::Stride.Graphics.PixelFormat>(this1.Inputs[12], ref Render_Format_In);
+            VL.AppServices.CompilationHelper.WritePin<global::Stride.Graphics.PixelFormat>(this1.Inputs[12], in Render_Format_In);
             this.__p_RmW9AJFMNgLOLhUQLzgarh = this1;
             return this;
         }
@@ -273,7 +273,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
         {
             var this1 = this.__p_RmW9AJFMNgLOLhUQLzgarh;
             // Input 9 takes a caller-supplied output texture.
-            VL.AppServices.CompilationHelper.WritePin<global::Stride.Graphics.Texture>(this1.Inputs[9], ref Output_Texture_In);
+            VL.AppServices.CompilationHelper.WritePin<global::Stride.Graphics.Texture>(this1.Inputs[9], in Output_Texture_In);
             this.__p_RmW9AJFMNgLOLhUQLzgarh = this1;
             return this;
         }
@@ -297,7 +297,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
         {
             var this1 = this.__p_RmW9AJFMNgLOLhUQLzgarh;
             // Input 10 is the output size; the serialized default is 0, 0.
-            VL.AppServices.CompilationHelper.WritePin<global::Stride.Core.Mathematics.Int2>(this1.Inputs[10], ref Output_Size_In);
+            VL.AppServices.CompilationHelper.WritePin<global::Stride.Core.Mathematics.Int2>(this1.Inputs[10], in Output_Size_In);
             this.__p_RmW9AJFMNgLOLhUQLzgarh = this1;
             return this;
         }

@@ -273,7 +273,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
                     // The node is looked up by name and category through the node context.
                     // Renaming the internal node breaks creation at run time rather than at build
                     // time.
-                    __local_P03ziHVE6IeQavdIzwjQaz = __local_P03ziHVE6IeQavdIzwjQaz = global::VL.AppServices.CompilationHelper.CreateNodeById(__local_Node_Context, "Lomograph (Internal)", "Stride.Textures.Filter.ColorManipulation");
+                    __local_P03ziHVE6IeQavdIzwjQaz = __local_P03ziHVE6IeQavdIzwjQaz = global::VL.AppServices.CompilationHelper.CreateNodeById(in __local_Node_Context, "Lomograph (Internal)", "Stride.Textures.Filter.ColorManipulation");
                 }
                 
             

@@ -104,7 +104,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Enhancement
         {
             var __currentNode__ = __p_PVAXKwa7j5lPB1raY0OaOM;
             // Enabled goes to the last input, index 15, not next to the texture input.
-            VL.AppServices.CompilationHelper.WritePin<bool>(__currentNode__.Inputs[15], ref @Enabled_In);
+            VL.AppServices.CompilationHelper.WritePin<bool>(__currentNode__.Inputs[15], @Enabled_In);
             __p_PVAXKwa7j5lPB1raY0OaOM = __currentNode__;
             return this;
         }
@@ -121,7 +121,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Enhancement
         {
             var __currentNode__ = __p_PVAXKwa7j5lPB1raY0OaOM;
             // Input 0 is the source texture; inputs 1 to 3 are never written by this class.
-            VL.AppServices.CompilationHelper.WritePin<global::Stride.Graphics.Texture>(__currentNode__.Inputs[0], ref @Input_In);
+            VL.AppServices.CompilationHelper.WritePin<global::Stride.Graphics.Texture>(__currentNode__.Inputs[0], @Input_In);
             __p_PVAXKwa7j5lPB1raY0OaOM = __currentNode__;
             return this;
         }
@@ -147,17 +147,17 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Enhancement
         )
         {
             var __currentNode__ = __p_PVAXKwa7j5lPB1raY0OaOM;
-            VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(__currentNode__.Inputs[4], ref @Amount_In);
+            VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(__currentNode__.Inputs[4], @Amount_In);
             __p_PVAXKwa7j5lPB1raY0OaOM = __currentNode__;
-            VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(__currentNode__.Inputs[5], ref @Shape_In);
+            VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(__currentNode__.Inputs[5], @Shape_In);
             __p_PVAXKwa7j5lPB1raY0OaOM = __currentNode__;
-            VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(__currentNode__.Inputs[6], ref @Saturation_In);
+            VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(__currentNode__.Inputs[6], @Saturation_In);
             __p_PVAXKwa7j5lPB1raY0OaOM = __currentNode__;
-            VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(__currentNode__.Inputs[7], ref @Min_Radius_In);
+            VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(__currentNode__.Inputs[7], @Min_Radius_In);
             __p_PVAXKwa7j5lPB1raY0OaOM = __currentNode__;
-            VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(__currentNode__.Inputs[8], ref @Max_Radius_In);
+            VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(__currentNode__.Inputs[8], @Max_Radius_In);
             __p_PVAXKwa7j5lPB1raY0OaOM = __currentNode__;
-            VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(__currentNode__.Inputs[9], ref @Gamma_In);
+            VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(__currentNode__.Inputs[9], @Gamma_In);
             __p_PVAXKwa7j5lPB1raY0OaOM = __currentNode__;
             return this;
         }
@@ -174,7 +174,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Enhancement
         )
         {
             var __currentNode__ = __p_PVAXKwa7j5lPB1raY0OaOM;
-            VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4>>(__currentNode__.Inputs[10], ref @Control_In);
+            VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4>>(__currentNode__.Inputs[10], @Control_In);
             __p_PVAXKwa7j5lPB1raY0OaOM = __currentNode__;
             return this;
         }
@@ -192,7 +192,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Enhancement
         {
             var __currentNode__ = __p_PVAXKwa7j5lPB1raY0OaOM;
             // A default of None leaves the choice of format to the node.
-            VL.AppServices.CompilationHelper.WritePin<global::Stride.Graphics.PixelFormat>(__currentNode__.Inputs[13], ref @Output_Format_In);
+            VL.AppServices.CompilationHelper.WritePin<global::Stride.Graphics.PixelFormat>(__currentNode__.Inputs[13], @Output_Format_In);
             __p_PVAXKwa7j5lPB1raY0OaOM = __currentNode__;
             return this;
         }
@@ -211,7 +211,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Enhancement
             var __currentNode__ = __p_PVAXKwa7j5lPB1raY0OaOM;
             // Render format is a separate input, 14, from output format, 13; setting one does not
             // change the other.
-            VL.AppServices.CompilationHelper.WritePin<global::Stride.Graphics.PixelFormat>(__currentNode__.Inputs[14], ref @Render_Format_In);
+            VL.AppServices.CompilationHelper.WritePin<global::Stride.Graphics.PixelFormat>(__currentNode__.Inputs[14], @Render_Format_In);
             __p_PVAXKwa7j5lPB1raY0OaOM = __currentNode__;
             return this;
         }
@@ -229,7 +229,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Enhancement
             var __currentNode__ = __p_PVAXKwa7j5lPB1raY0OaOM;
             // A supplied texture becomes the render target; leaving it null lets the node pick its
             // own target.
-            VL.AppServices.CompilationHelper.WritePin<global::Stride.Graphics.Texture>(__currentNode__.Inputs[11], ref @Output_Texture_In);
+            VL.AppServices.CompilationHelper.WritePin<global::Stride.Graphics.Texture>(__currentNode__.Inputs[11], @Output_Texture_In);
             __p_PVAXKwa7j5lPB1raY0OaOM = __currentNode__;
             return this;
         }
@@ -248,7 +248,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Enhancement
             var __currentNode__ = __p_PVAXKwa7j5lPB1raY0OaOM;
             // The default of 0, 0 leaves the size to the node rather than requesting an empty
             // texture.
-            VL.AppServices.CompilationHelper.WritePin<global::Stride.Core.Mathematics.Int2>(__currentNode__.Inputs[12], ref @Output_Size_In);
+            VL.AppServices.CompilationHelper.WritePin<global::Stride.Core.Mathematics.Int2>(__currentNode__.Inputs[12], @Output_Size_In);
             __p_PVAXKwa7j5lPB1raY0OaOM = __currentNode__;
             return this;
         }
@@ -426,7 +426,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Enhancement
         {
             // A missing key keeps the current node.
             return __WITH__(
-                VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__p_PVAXKwa7j5lPB1raY0OaOM), ref __p_PVAXKwa7j5lPB1raY0OaOM));
+                VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__p_PVAXKwa7j5lPB1raY0OaOM), __p_PVAXKwa7j5lPB1raY0OaOM));
         }
         internal UnsharpMask_C __WITH__(VL.Core.IVLNode __p_PVAXKwa7j5lPB1raY0OaOM)
         {

@@ -81,7 +81,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Spread
             var ____p_CBpJVhfjxMjPFyXCMoFn3f = this.__p_CBpJVhfjxMjPFyXCMoFn3f;
             // Enabled goes to input 13. It is the only pin written by Update_, while every other
             // setting has its own setter.
-            VL.AppServices.CompilationHelper.WritePin(____p_CBpJVhfjxMjPFyXCMoFn3f.Inputs[13], ref Enabled_In);
+            VL.AppServices.CompilationHelper.WritePin(____p_CBpJVhfjxMjPFyXCMoFn3f.Inputs[13], Enabled_In);
             this.__p_CBpJVhfjxMjPFyXCMoFn3f = ____p_CBpJVhfjxMjPFyXCMoFn3f;
             return this;
         }
@@ -93,7 +93,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Spread
         {
             var ____p_CBpJVhfjxMjPFyXCMoFn3f = this.__p_CBpJVhfjxMjPFyXCMoFn3f;
             // The source texture is input 0.
-            VL.AppServices.CompilationHelper.WritePin(____p_CBpJVhfjxMjPFyXCMoFn3f.Inputs[0], ref Input_In);
+            VL.AppServices.CompilationHelper.WritePin(____p_CBpJVhfjxMjPFyXCMoFn3f.Inputs[0], Input_In);
             this.__p_CBpJVhfjxMjPFyXCMoFn3f = ____p_CBpJVhfjxMjPFyXCMoFn3f;
             return this;
         }
@@ -109,19 +109,19 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Spread
             
             // Count, blend mode, phase, center and width go to inputs 3 to 7. Each write is
             // independent, so their order here carries no meaning.
-            VL.AppServices.CompilationHelper.WritePin(____p_CBpJVhfjxMjPFyXCMoFn3f.Inputs[3], ref Count_In);
+            VL.AppServices.CompilationHelper.WritePin(____p_CBpJVhfjxMjPFyXCMoFn3f.Inputs[3], Count_In);
             this.__p_CBpJVhfjxMjPFyXCMoFn3f = ____p_CBpJVhfjxMjPFyXCMoFn3f;
             
-            VL.AppServices.CompilationHelper.WritePin(____p_CBpJVhfjxMjPFyXCMoFn3f.Inputs[4], ref @__Blend_Mode_In__);
+            VL.AppServices.CompilationHelper.WritePin(____p_CBpJVhfjxMjPFyXCMoFn3f.Inputs[4], @__Blend_Mode_In__);
             this.__p_CBpJVhfjxMjPFyXCMoFn3f = ____p_CBpJVhfjxMjPFyXCMoFn3f;
             
-            VL.AppServices.CompilationHelper.WritePin(____p_CBpJVhfjxMjPFyXCMoFn3f.Inputs[5], ref Phase_In);
+            VL.AppServices.CompilationHelper.WritePin(____p_CBpJVhfjxMjPFyXCMoFn3f.Inputs[5], Phase_In);
             this.__p_CBpJVhfjxMjPFyXCMoFn3f = ____p_CBpJVhfjxMjPFyXCMoFn3f;
             
-            VL.AppServices.CompilationHelper.WritePin(____p_CBpJVhfjxMjPFyXCMoFn3f.Inputs[6], ref Center_In);
+            VL.AppServices.CompilationHelper.WritePin(____p_CBpJVhfjxMjPFyXCMoFn3f.Inputs[6], Center_In);
             this.__p_CBpJVhfjxMjPFyXCMoFn3f = ____p_CBpJVhfjxMjPFyXCMoFn3f;
             
-            VL.AppServices.CompilationHelper.WritePin(____p_CBpJVhfjxMjPFyXCMoFn3f.Inputs[7], ref Width_In);
+            VL.AppServices.CompilationHelper.WritePin(____p_CBpJVhfjxMjPFyXCMoFn3f.Inputs[7], Width_In);
             this.__p_CBpJVhfjxMjPFyXCMoFn3f = ____p_CBpJVhfjxMjPFyXCMoFn3f;
             return this;
         }
@@ -133,7 +133,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Spread
         {
             var ____p_CBpJVhfjxMjPFyXCMoFn3f = this.__p_CBpJVhfjxMjPFyXCMoFn3f;
             // The control color goes to input 8. Its serialized default is 1, 1, 1, 1.
-            VL.AppServices.CompilationHelper.WritePin(____p_CBpJVhfjxMjPFyXCMoFn3f.Inputs[8], ref Control_In);
+            VL.AppServices.CompilationHelper.WritePin(____p_CBpJVhfjxMjPFyXCMoFn3f.Inputs[8], Control_In);
             this.__p_CBpJVhfjxMjPFyXCMoFn3f = ____p_CBpJVhfjxMjPFyXCMoFn3f;
             return this;
         }
@@ -146,7 +146,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Spread
             var ____p_CBpJVhfjxMjPFyXCMoFn3f = this.__p_CBpJVhfjxMjPFyXCMoFn3f;
             // The output format is input 11 and the render format is input 12. The two are
             // separate pins and are not interchangeable.
-            VL.AppServices.CompilationHelper.WritePin(____p_CBpJVhfjxMjPFyXCMoFn3f.Inputs[11], ref Output_Format_In);
+            VL.AppServices.CompilationHelper.WritePin(____p_CBpJVhfjxMjPFyXCMoFn3f.Inputs[11], Output_Format_In);
             this.__p_CBpJVhfjxMjPFyXCMoFn3f = ____p_CBpJVhfjxMjPFyXCMoFn3f;
             return this;
         }
@@ -157,7 +157,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Spread
         public SpreadSampling_Linear_C SetRenderFormat_([VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("None")] global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             var ____p_CBpJVhfjxMjPFyXCMoFn3f = this.__p_CBpJVhfjxMjPFyXCMoFn3f;
-            VL.AppServices.CompilationHelper.WritePin(____p_CBpJVhfjxMjPFyXCMoFn3f.Inputs[12], ref Render_Format_In);
+            VL.AppServices.CompilationHelper.WritePin(____p_CBpJVhfjxMjPFyXCMoFn3f.Inputs[12], Render_Format_In);
             this.__p_CBpJVhfjxMjPFyXCMoFn3f = ____p_CBpJVhfjxMjPFyXCMoFn3f;
             return this;
         }
@@ -169,7 +169,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Spread
         {
             var ____p_CBpJVhfjxMjPFyXCMoFn3f = this.__p_CBpJVhfjxMjPFyXCMoFn3f;
             // The output texture is input 9, distinct from the output size pin at 10.
-            VL.AppServices.CompilationHelper.WritePin(____p_CBpJVhfjxMjPFyXCMoFn3f.Inputs[9], ref Output_Texture_In);
+            VL.AppServices.CompilationHelper.WritePin(____p_CBpJVhfjxMjPFyXCMoFn3f.Inputs[9], Output_Texture_In);
             this.__p_CBpJVhfjxMjPFyXCMoFn3f = ____p_CBpJVhfjxMjPFyXCMoFn3f;
             return this;
         }
@@ -181,7 +181,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Spread
         {
             var ____p_CBpJVhfjxMjPFyXCMoFn3f = this.__p_CBpJVhfjxMjPFyXCMoFn3f;
             // The serialized default size is 0, 0.
-            VL.AppServices.CompilationHelper.WritePin(____p_CBpJVhfjxMjPFyXCMoFn3f.Inputs[10], ref Output_Size_In);
+            VL.AppServices.CompilationHelper.WritePin(____p_CBpJVhfjxMjPFyXCMoFn3f.Inputs[10], Output_Size_In);
             this.__p_CBpJVhfjxMjPFyXCMoFn3f = ____p_CBpJVhfjxMjPFyXCMoFn3f;
             return this;
         }
