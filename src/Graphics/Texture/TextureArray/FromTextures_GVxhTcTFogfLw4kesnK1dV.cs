@@ -24,9 +24,6 @@ namespace _VL_Addons_Stride_.Stride.Graphics.Texture.TextureArray
             };
         }
 
-        [global::VL.Core.CompilerServices.CreateDefault]
-        public static FromTextures_GVxhTcTFogfLw4kesnK1dV CreateDefault() => Create(global::VL.Core.NodeContext.CurrentRoot);
-
         public FromTextures_GVxhTcTFogfLw4kesnK1dV Update(global::VL.Lib.Collections.Spread<global::Stride.Graphics.Texture> Input_In, out global::Stride.Graphics.Texture Output_Out)
         {
             Output_Out = null;
@@ -42,6 +39,7 @@ namespace _VL_Addons_Stride_.Stride.Graphics.Texture.TextureArray
             var description = first.Description;
             description.ArraySize = textures.Count;
             description.Flags = global::Stride.Graphics.TextureFlags.ShaderResource;
+            description.Usage = global::Stride.Graphics.GraphicsResourceUsage.Default;
             Output_Out = global::Stride.Graphics.Texture.New(device, description);
             for (int slice = 0; slice < textures.Count; slice++)
             {
@@ -54,9 +52,11 @@ namespace _VL_Addons_Stride_.Stride.Graphics.Texture.TextureArray
             return this;
         }
 
-        public void Dispose() { }
-
-        public FromTextures_GVxhTcTFogfLw4kesnK1dV() : base() { }
+        public void Dispose()
+        {
+            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_GraphicsDevice);
+            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_GraphicsContext);
+        }
 
         public FromTextures_GVxhTcTFogfLw4kesnK1dV(global::VL.Core.NodeContext context, uint identity) : base(context, identity) { }
 
