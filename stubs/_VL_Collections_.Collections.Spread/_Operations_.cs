@@ -1,4 +1,4 @@
-// Stand-in for the host's Collections Spread operations: GetSlice, CreateDefault, Count, Cons, Flatten.
+// Stand-in for the host's Collections Spread operations: GetSlice, CreateDefault, Count, Cons, FromValue, Flatten ...
 using System.Collections.Generic;
 using System.Linq;
 using VL.Lib.Collections;
@@ -25,6 +25,9 @@ namespace _VL_Collections_.Collections.Spread
 
         /// <summary>A spread of the items of <paramref name="input"/>.</summary>
         public static void Cons<T>(IEnumerable<T> input, out Spread<T> output) => output = input as Spread<T> ?? Spread<T>.Create(input ?? Enumerable.Empty<T>());
+
+        /// <summary>The spread of the items of <paramref name="Value"/>: a spread is its own.</summary>
+        public static void FromValue<T>(Spread<T> Value, out Spread<T> CacheResult) => CacheResult = Value;
 
         /// <summary>The items of all inner sequences, in order.</summary>
         public static void Flatten<TInput, T>(TInput input, out Spread<T> output) where TInput : IEnumerable<IEnumerable<T>>

@@ -277,7 +277,7 @@ namespace _VL_Addons_Stride_.Stride.Graphics.Texture.TextureArray
             var inputBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder(__pin_group_Input_In_Dl8Eh2qH97gLfJjWL4nciE, 1);
             inputBuilder.Add(InstancingComponent);
             var inputGroup = inputBuilder.Commit();
-            _VL_Collections_.Collections.Spread._Operations_.Cons(inputGroup, out VL.Lib.Collections.Spread<global::Stride.Engine.EntityComponent> Input_Out_Collection);
+            _VL_Collections_.Collections.Spread._Operations_.FromValue(Value: inputGroup, CacheResult: out VL.Lib.Collections.Spread<global::Stride.Engine.EntityComponent> Input_Out_Collection);
             Sphere_ = Sphere_.SetComponents(Components: Input_Out_Collection);
             // Components and material must be set before this Update, because the entity it
             // outputs is what Entity_Out returns.
