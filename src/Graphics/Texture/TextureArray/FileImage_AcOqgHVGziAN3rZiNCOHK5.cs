@@ -17,10 +17,6 @@ namespace _VL_Addons_Stride_.Stride.Graphics.Texture.TextureArray
             return new FileImage_AcOqgHVGziAN3rZiNCOHK5(Node_Context, NewIdentity());
         }
 
-        [global::VL.Core.CompilerServices.CreateDefault]
-        public static FileImage_AcOqgHVGziAN3rZiNCOHK5 CreateDefault()
-            => new FileImage_AcOqgHVGziAN3rZiNCOHK5(global::VL.Core.NodeContext.CurrentRoot.WithDefinitionId("EYual6BsUeBMzgQyRuXppa", "AcOqgHVGziAN3rZiNCOHK5"), NewIdentity());
-
         public FileImage_AcOqgHVGziAN3rZiNCOHK5 Update(global::VL.Lib.IO.Path Path_In, bool Load_As_SRGB_In, out global::Stride.Graphics.Image Image_Out)
         {
             var fileName = Path_In?.ToString();
@@ -42,8 +38,6 @@ namespace _VL_Addons_Stride_.Stride.Graphics.Texture.TextureArray
         }
 
         public void Dispose() { }
-
-        public FileImage_AcOqgHVGziAN3rZiNCOHK5() : base() { }
 
         public FileImage_AcOqgHVGziAN3rZiNCOHK5(global::VL.Core.NodeContext context, uint identity) : base(context, identity) { }
 
