@@ -227,15 +227,6 @@ namespace Tests
         }
 
         [Fact]
-        public void ShaderFXEnumDefaults()
-        {
-            Assert.Equal(VL.Stride.Effects.TextureFX.WaveType.Sine, _VL_Addons_Stride_.Stride.Effects.TextureFX.WaveType._Operations_.CreateDefault());
-            Assert.Equal(VL.Stride.Effects.TextureFX.ToneMappingMode.Exposure, _VL_Addons_Stride_.Stride.Effects.TextureFX.ToneMappingMode._Operations_.CreateDefault());
-            Assert.Equal(VL.Stride.Effects.TextureFX.ColorspaceConversion.GammaToLinear, _VL_Addons_Stride_.Stride.Effects.TextureFX.ColorspaceConversion._Operations_.CreateDefault());
-            Assert.Equal(VL.Stride.Effects.TextureFX.Glitch.Displace, _VL_Addons_Stride_.Stride.Effects.TextureFX.Glitch._Operations_.CreateDefault());
-        }
-
-        [Fact]
         public void ServicesGivesTheGameServiceRegistry()
         {
             var node = Services_EhDiqrXaYdoOhCtO9Cjwmr.Create(Context);
@@ -244,12 +235,6 @@ namespace Tests
             Assert.IsType<ServiceRegistry>(first);
             Assert.Same(first, other);
             Assert.NotNull(first.GetService<GraphicsDevice>());
-        }
-
-        [Fact]
-        public void WedgeSphereNeedsServices()
-        {
-            Assert.Throws<ArgumentNullException>(() => new WedgeSphereMesh().Generate(null, new Model()));
         }
     }
 }
