@@ -94,10 +94,6 @@ namespace _VL_Addons_Stride_.Stride.Input.GameController
             Dispose();
         }
 
-        public GameControllers_Dictionary_FEFWVaxxQCDMCa9CmS2TR6()
-        {
-        }
-
         public GameControllers_Dictionary_FEFWVaxxQCDMCa9CmS2TR6(VL.Core.NodeContext context, uint identity) : base(context, identity)
         {
         }
