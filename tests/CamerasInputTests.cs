@@ -33,11 +33,13 @@ namespace Tests
         private static GameControllerDevice Pad(string name) => new GameControllerDevice(name, Guid.NewGuid(), new[] { "X", "Y" }, new[] { "DPad" },
             new[] { ("A", GameControllerButtonType.PushButton), ("B", GameControllerButtonType.ToggleButton) });
 
+        private Stride.Engine.CameraComponent cameraComponent;
+
         private CameraModel_R Frame(Camera_JR8tOH2hFPWOwLWkx5lguT camera, CameraModel_R to, bool go, bool reset, out bool idle, bool enabled = true)
         {
             Clock.Advance(0.5);
             camera.Update(1f, to ?? CameraModel_R.CreateDefault(), go, Vector3.Zero, 0f, 0.08f, 5f, 0.14f, 0.05f, 100f, "Start", reset, true, true, null, enabled,
-                out _, out _, out var model, out _, out _, out idle);
+                out _, out cameraComponent, out var model, out _, out _, out idle);
             Input.Update();
             return model;
         }
@@ -55,7 +57,7 @@ namespace Tests
             mouse.Move(new Vector2(0.1f, 0.02f));
             var rotated = Frame(camera, null, false, false, out _);
             Assert.Equal(0.1f, rotated.Longitude, 5);
-            Assert.Equal(-0.1f, rotated.Latitude, 5);
+            Assert.Equal(-0.06f, rotated.Latitude, 5);
 
             mouse.Release(MouseButton.Left);
             mouse.Scroll(20);
@@ -63,6 +65,34 @@ namespace Tests
 
             var reset = Frame(camera, null, false, true, out _);
             Assert.Equal((0f, -0.08f, -5f), (reset.Longitude, reset.Latitude, reset.Distance));
+        }
+
+        [Fact]
+        public void CameraOrbitAndPanEachMoveTheSceneOneWayOnBothAxesAndRightDragWidensTheFOV()
+        {
+            var mouse = new MouseDevice();
+            Input.AddDevice(mouse);
+            var camera = Camera_JR8tOH2hFPWOwLWkx5lguT.Create(Context);
+            Frame(camera, null, false, false, out _);
+            // a point 2 units in front of the camera (the interest is 5 units away)
+            var point = Vector3.TransformCoordinate(new Vector3(0, 0, -2), Matrix.Invert(cameraComponent.ViewMatrix));
+            Vector3 OnScreen() => Vector3.TransformCoordinate(point, cameraComponent.ViewMatrix * cameraComponent.ProjectionMatrix);
+            (Vector3 Moved, CameraModel_R Model) Drag(MouseButton button, float right, float down)
+            {
+                var before = OnScreen();
+                mouse.Press(button);
+                mouse.Move(new Vector2(right, down));
+                var model = Frame(camera, null, false, false, out _);
+                mouse.Release(button);
+                return (OnScreen() - before, model);
+            }
+            // orbit: the point goes against the drag (right and down: left and up on screen, whose y grows upwards)
+            var orbit = Drag(MouseButton.Left, 0.05f, 0.05f).Moved;
+            Assert.True(orbit.X < -0.1f && orbit.Y > 0.1f, orbit.ToString());
+            // pan: the scene goes with the drag (right and up)
+            var pan = Drag(MouseButton.Middle, 0.05f, -0.05f).Moved;
+            Assert.True(pan.X > 0.1f && pan.Y > 0.1f, pan.ToString());
+            Assert.Equal(0.14f + 0.2f * 0.1f, Drag(MouseButton.Right, 0f, -0.1f).Model.FOV, 5);
         }
 
         [Fact]
@@ -293,6 +323,15 @@ namespace Tests
             Assert.True(SpinWait.SpinUntil(() => !entries.Entries.Contains("Listed"), 2000));
             controller.Update(new GameControllerDeviceEnum("Listed"), out _, out device);
             Assert.Null(device);
+        }
+
+        [Fact]
+        public void EnumeratorListsARepeatedControllerNameOnce()
+        {
+            foreach (var name in new[] { "PadA", "Twin", "Twin" })
+                Input.AddDevice(Pad(name));
+            EnumerateGameControllers_NT9aQAc5KRDPo66E7L6AdD.Create(Context).Update(out _);
+            Assert.Equal(new[] { "PadA", "Twin" }, GameControllerDeviceEnumDefinition.Instance.Entries);
         }
 
         [Theory]
