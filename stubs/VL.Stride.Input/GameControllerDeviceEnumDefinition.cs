@@ -1,5 +1,4 @@
-// Stand-in for VL.Stride.Input's GameControllerDeviceEnumDefinition: the names of the connected game
-// controllers, as entries of the GameControllerDeviceEnum (one definition).
+// Stand-in for VL.Stride.Input's GameControllerDeviceEnumDefinition: the connected game controllers' names, live.
 using System.Collections.Generic;
 
 namespace VL.Stride.Input
@@ -7,19 +6,19 @@ namespace VL.Stride.Input
     public sealed class GameControllerDeviceEnumDefinition : VL.Lib.Collections.IDynamicEnumDefinition
     {
         public static readonly GameControllerDeviceEnumDefinition Instance = new GameControllerDeviceEnumDefinition();
-        private string[] entries = System.Array.Empty<string>();
-        private readonly object gate = new object();
+        private readonly List<string> entries = new List<string>();
 
-        public IReadOnlyList<string> Entries => entries;
+        /// <summary>A live read-only view: it shows entries added or cleared after it was read.</summary>
+        public IReadOnlyList<string> Entries => entries.AsReadOnly();
 
         public void ClearEntries()
         {
-            lock (gate) entries = System.Array.Empty<string>();
+            lock (entries) entries.Clear();
         }
 
         public void AddEntry(string entry)
         {
-            lock (gate) entries = [.. entries, entry];
+            lock (entries) entries.Add(entry);
         }
     }
 }
