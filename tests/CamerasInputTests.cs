@@ -151,9 +151,14 @@ namespace Tests
         public void CameraViewBuildsViewAndProjectionFromTheModel()
         {
             var view = CameraView_OxsZOBYy54GM5Uo4IKZ7tE.Create(Context);
-            var model = Model(new Vector3(1, 2, 3), 0f, 0f, -5f);
+            var model = Model(new Vector3(1, 2, 3), 0.125f, 0.1f, -5f);
             view.Update(VL.Lib.Collections.Spread<Stride.Engine.EntityComponent>.Empty, model, true, out var entity, out var component, out var viewProjection);
-            Assert.Equal(new Vector3(0, 0, -5), Vector3.TransformCoordinate(new Vector3(1, 2, 3), component.ViewMatrix));
+            var interest = Vector3.TransformCoordinate(new Vector3(1, 2, 3), component.ViewMatrix);
+            Assert.Equal(0f, Vector3.Distance(new Vector3(0, 0, -5), interest), 4);
+            // the eye orbits the interest at distance 5: yawed 45° around Y, pitched 36° (0.1 cycle) below it
+            var (yaw, pitch) = (MathUtil.PiOverFour, 0.2f * MathUtil.Pi);
+            var eye = new Vector3(1, 2, 3) + 5 * new Vector3(MathF.Cos(pitch) * MathF.Sin(yaw), -MathF.Sin(pitch), MathF.Cos(pitch) * MathF.Cos(yaw));
+            Assert.Equal(0f, Vector3.Distance(eye, Matrix.Invert(component.ViewMatrix).TranslationVector), 4);
             Assert.Equal(component.ViewMatrix * Matrix.PerspectiveFovRH(0.2f * MathUtil.TwoPi, 1f, 0.05f, 100f), viewProjection);
             Assert.Same(component, entity.Get<Stride.Engine.CameraComponent>());
         }
@@ -242,17 +247,24 @@ namespace Tests
             using var listener = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0));
             listener.Client.ReceiveTimeout = 2000;
             var port = ((IPEndPoint)listener.Client.LocalEndPoint).Port;
-            SimpleCamera_Sfkr5UNEFiCMkXiT6E1QrQ.Create(Context).Update(Vector3.Zero, 0f, 0f, -5f, 0.125f, 1f, 0.01f, 100f, true, out var entity, out _, out var component);
+            var camera = SimpleCamera_Sfkr5UNEFiCMkXiT6E1QrQ.Create(Context);
             var sender = CameraSender_JKyjyAZzQMnQSJFaZDC5D5.Create(Context);
-            sender.Update(entity, port, true);
-            var remote = new IPEndPoint(IPAddress.Any, 0);
-            var packet = listener.Receive(ref remote);
-            _VL_Addons_Stride_.Stride.Cameras._Operations_.AsBetaCamera(entity, out var view, out var projection);
-            Assert.Equal(view.ToArray().Concat(projection.ToArray()), Enumerable.Range(0, 32).Select(i => BitConverter.ToSingle(packet, 4 * i)));
-            Assert.Equal(-view.M43, component.ViewMatrix.M43);
-
-            sender.Update(entity, port, true);
-            Assert.Equal(0, listener.Available);
+            float[] Send(float distance)
+            {
+                camera.Update(Vector3.Zero, 0f, 0f, distance, 0.125f, 1f, 0.01f, 100f, true, out var entity, out _, out _);
+                sender.Update(entity, port, true);
+                if (!listener.Client.Poll(500_000, SelectMode.SelectRead))
+                    return null;
+                var remote = new IPEndPoint(IPAddress.Any, 0);
+                var packet = listener.Receive(ref remote);
+                return Enumerable.Range(0, packet.Length / 4).Select(i => BitConverter.ToSingle(packet, 4 * i)).ToArray();
+            }
+            // left-handed: the view mirrored along Z (the interest lies at +distance), then the left-handed perspective
+            float[] Expected(float distance) => (Matrix.Scaling(1, 1, -1) * Matrix.Translation(0, 0, distance)).ToArray()
+                .Concat(Matrix.PerspectiveFovLH(0.125f * MathUtil.TwoPi, 1f, 0.01f, 100f).ToArray()).ToArray();
+            Assert.Equal(Expected(5), Send(-5));
+            Assert.Null(Send(-5));
+            Assert.Equal(Expected(3), Send(-3));
         }
 
         [Fact]
