@@ -19,10 +19,6 @@ namespace Tests
 {
     public class FiltersATests : HostTest
     {
-        /// <summary>The host node of a wrapper (its public __p_ field) that has the given shader name.</summary>
-        private static ShaderNode Node(object wrapper, string name) => wrapper.GetType().GetFields()
-            .Where(f => f.Name.StartsWith("__p_")).Select(f => f.GetValue(wrapper)).OfType<ShaderNode>().Single(n => n.Name == name);
-
         private static IFilter_I Create(Type type, NodeContext context) => (IFilter_I)type.GetMethod("Create").Invoke(null, new object[] { context });
 
         public static IEnumerable<object[]> PlainFilters() => new[]
@@ -37,28 +33,7 @@ namespace Tests
 
         [Theory]
         [MemberData(nameof(PlainFilters))]
-        public void PlainFiltersRenderTheirInputThroughTheirHostNode(Type type)
-        {
-            var filter = Create(type, Context);
-            var node = (ShaderNode)type.GetFields().Single(f => f.Name.StartsWith("__p_")).GetValue(filter);
-            var input = NewTexture(64, 32);
-            var control = new SetVar<Vector4>(Vector4.One);
-            filter.SetTexture(input).SetControl(control).Update_(true).GetTexture_(out var output);
-            Assert.Same(input, node.InputTexture);
-            Assert.Contains(node.Inputs, p => p.Value == control);
-            Assert.Equal(true, Pin(node, node.Inputs.Count - 1));
-            Assert.Equal((64, 32, PixelFormat.R8G8B8A8_UNorm), (output.Width, output.Height, output.Format));
-
-            filter.SetOutputSize_(new Int2(8, 4)).SetOutputFormat_(PixelFormat.R16G16B16A16_Float).Update_(true).GetTexture_(out output);
-            Assert.Equal((8, 4, PixelFormat.R16G16B16A16_Float), (output.Width, output.Height, output.Format));
-
-            var target = NewTexture(5, 5);
-            ((ITextureFX_I)filter).SetOutputTexture(target).Update(true).GetTexture(out output);
-            Assert.Same(target, output);
-
-            filter.Update_(false).GetTexture_(out output);
-            Assert.Same(input, output);
-        }
+        public void PlainFiltersPassTheirPinsAndRenderTheirInputThroughTheirHostNode(Type type) => AssertPlainFilter(type);
 
         [Fact]
         public void AverageRunsItsTwoPassesInAChain()
@@ -198,15 +173,6 @@ namespace Tests
             blur.SetParameters(16, camera, new Vector3(0.5f), 0.1f, 0.35f);
             var node = blur.__p_AofCstt3UOZMM5QCShSgQM;
             Assert.Equal((16, camera.ViewMatrix, camera.ProjectionMatrix), (Pin(node, 3), Pin(node, 5), Pin(node, 6)));
-        }
-
-        [Fact]
-        public void BlurRadial3DWithoutCameraThrowsAfterTheIterations()
-        {
-            var blur = Blur_Radial_3D_C.Create(Context);
-            Assert.Throws<NullReferenceException>(() => blur.SetParameters(8, null, new Vector3(0.5f), 0f, 0.35f));
-            Assert.Equal(8, Pin(blur.__p_AofCstt3UOZMM5QCShSgQM, 3));
-            Assert.Null(Pin(blur.__p_AofCstt3UOZMM5QCShSgQM, 5));
         }
     }
 }

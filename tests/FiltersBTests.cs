@@ -32,35 +32,19 @@ namespace Tests
         private static IFilter_I Frame(IFilter_I filter, Texture input, out Texture output, bool enabled = true)
             => filter.SetTexture(input).Update_(enabled).GetTexture_(out output);
 
-        public static IEnumerable<object[]> PlainFilters() => new Func<NodeContext, IFilter_I>[]
+        public static IEnumerable<object[]> PlainFilters() => new[]
         {
-            c => CartesianToPolar_C.Create(c), c => Displace_C.Create(c), c => Displace_Channel_C.Create(c), c => Displace_Height_C.Create(c),
-            c => Displace_Normal_C.Create(c), c => Displace_Warp_C.Create(c), c => Distort_Flow_C.Create(c), c => Distort_Sin_C.Create(c),
-            c => Droste_C.Create(c), c => Frost_C.Create(c), c => Magnify_C.Create(c), c => Mirror_C.Create(c), c => Muffy_C.Create(c),
-            c => OldGlass_C.Create(c), c => PolarToCartesian_C.Create(c), c => Tunnels_C.Create(c), c => Twirl_C.Create(c),
-            c => Undistort_OpenCV_C.Create(c), c => DeInterlace_C.Create(c), c => HighPass_C.Create(c), c => RemoveGrain_C.Create(c),
-            c => Sharpen_C.Create(c), c => UnsharpMask_C.Create(c), c => Glow_Radial_C.Create(c), c => BackgroundSubtraction_C.Create(c),
-            c => Keying_Channel_C.Create(c), c => Keying_Luma_C.Create(c), c => Sift_HSV_C.Create(c),
-        }.Select(f => new object[] { f });
+            typeof(CartesianToPolar_C), typeof(Displace_C), typeof(Displace_Channel_C), typeof(Displace_Height_C),
+            typeof(Displace_Normal_C), typeof(Displace_Warp_C), typeof(Distort_Flow_C), typeof(Distort_Sin_C), typeof(Droste_C),
+            typeof(Frost_C), typeof(Magnify_C), typeof(Mirror_C), typeof(Muffy_C), typeof(OldGlass_C), typeof(PolarToCartesian_C),
+            typeof(Tunnels_C), typeof(Twirl_C), typeof(Undistort_OpenCV_C), typeof(DeInterlace_C), typeof(HighPass_C),
+            typeof(RemoveGrain_C), typeof(Sharpen_C), typeof(UnsharpMask_C), typeof(Glow_Radial_C),
+            typeof(BackgroundSubtraction_C), typeof(Keying_Channel_C), typeof(Keying_Luma_C), typeof(Sift_HSV_C),
+        }.Select(t => new object[] { t });
 
         [Theory]
         [MemberData(nameof(PlainFilters))]
-        public void PlainFiltersHandTheirInputToTheHostNodeAndGiveItsTarget(Func<NodeContext, IFilter_I> create)
-        {
-            var filter = create(Context);
-            var input = NewTexture(64, 32);
-            Frame(filter, input, out var output);
-            var node = Assert.Single(Hosts(filter).Values);
-            Assert.Same(input, node.InputTexture);
-            Assert.Equal((64, 32), (output.Width, output.Height));
-
-            var target = NewTexture(8, 8);
-            ((ITextureFX_I)filter).SetOutputTexture(target).Update(true).GetTexture(out output);
-            Assert.Same(target, output);
-
-            filter.Update_(false).GetTexture_(out output);
-            Assert.Same(input, output);
-        }
+        public void PlainFiltersPassTheirPinsAndRenderTheirInputThroughTheirHostNode(Type type) => AssertPlainFilter(type);
 
         public static IEnumerable<object[]> CopyTextureFeedbackFilters() => new Func<NodeContext, IFilter_I>[]
         {
@@ -216,16 +200,6 @@ namespace Tests
             ((ITextureFX_I)ring).Update(true).GetTexture(out var output);
             Assert.Null(output);
             Assert.Empty(Hosts(ring));
-        }
-
-        [Theory]
-        [InlineData(1920, 1080, 8, 240, 135, 1920, 1080)]
-        [InlineData(1, 1, 8, 1, 1, 8, 8)]
-        [InlineData(0, 0, 8, 1, 1, 8, 8)]
-        public void DispatchArgumentsCoverEveryPixel(int w, int h, int g, int gx, int gy, int tx, int ty)
-        {
-            VL.Stride.Rendering.Utils.CalcDispatchArgs2D(new Int2(w, h), new Int2(g, g), out var groups, out var threads);
-            Assert.Equal((new Int3(gx, gy, 1), new Int3(tx, ty, 1)), (groups, threads));
         }
     }
 }

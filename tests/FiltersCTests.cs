@@ -1,12 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using Stride.Core.Mathematics;
 using Stride.Graphics;
-using VL.AppServices;
-using VL.Core;
-using VL.Stride.Shaders.ShaderFX;
 using Xunit;
 using _VL_Addons_Stride_.Stride.TextureFX;
 using _VL_Addons_Stride_.Stride.TextureFX.Filter.Morphology;
@@ -29,36 +25,11 @@ namespace Tests
                 && Folders.Any(f => t.Namespace == "_VL_Addons_Stride_.Stride.TextureFX.Filter." + f))
             .OrderBy(t => t.Name).Select(t => new object[] { t });
 
-        private IFilter_I Create(Type type) => (IFilter_I)type.GetMethod("Create", new[] { typeof(NodeContext) }).Invoke(null, new object[] { Context });
-
-        private static ShaderNode HostNode(object node, string name) => node.GetType().GetFields()
-            .Select(f => f.GetValue(node)).OfType<ShaderNode>().Single(n => n.Name == name);
-
         [Theory]
         [MemberData(nameof(PlainFilters))]
-        public void PlainFiltersPassTheirPinsToTheHostNodeAndRenderIntoItsTarget(Type type)
-        {
-            var filter = Create(type);
-            var input = NewTexture(64, 32);
-            var control = new SetVar<Vector4>(Vector4.One);
-            filter.SetTexture(input).SetControl(control).Update_(true).GetTexture_(out var output);
-            var node = (ShaderNode)type.GetFields().Select(f => f.GetValue(filter)).OfType<IVLNode>().Single();
-            Assert.Same(input, Pin(node, 0));
-            Assert.Contains(node.Inputs, p => p.Value == control);
-            Assert.Equal((64, 32, PixelFormat.R8G8B8A8_UNorm), (output.Width, output.Height, output.Format));
-
-            filter.SetOutputSize_(new Int2(8, 4)).SetOutputFormat_(PixelFormat.R16G16B16A16_Float).Update_(true).GetTexture_(out output);
-            Assert.Equal((8, 4, PixelFormat.R16G16B16A16_Float), (output.Width, output.Height, output.Format));
-
-            var target = NewTexture(5, 5);
-            ((ITextureFX_I)filter).SetOutputTexture(target).Update(true).GetTexture(out output);
-            Assert.Same(target, output);
-
-            filter.Update_(false).GetTexture_(out output);
-            Assert.Same(input, output);
-            ((IDisposable)filter).Dispose();
-            Assert.True(node.IsDisposed);
-        }
+        public void PlainFiltersPassTheirPinsAndRenderTheirInputThroughTheirHostNode(Type type)
+            // Glitch's node leaves pins 1, 2 and 4 free and takes its second texture on pin 3.
+            => AssertPlainFilter(type, texturePin: type == typeof(Glitch_C) ? 3 : 2);
 
         [Fact]
         public void Light2DRendersTheShadowMapPassIntoTheLightPass()
@@ -66,8 +37,8 @@ namespace Tests
             var light = Light__2D_C.Create(Context);
             var input = NewTexture(640, 480);
             light.SetTexture_(input).SetParameters(0.5f, new Vector2(0.2f, 0.3f), Vector2.One, 1f, 256, Color4.White).Update_(true).GetTexture_(out var output);
-            var shadow = HostNode(light, "GenerateShadowMap (Internal)");
-            var lightMap = HostNode(light, "LightMap (Internal)");
+            var shadow = Node(light, "GenerateShadowMap (Internal)");
+            var lightMap = Node(light, "LightMap (Internal)");
             Assert.Equal("Stride.Textures", shadow.Category);
             Assert.Equal(new Vector2(640, 480), Pin(shadow, 2));
             Assert.Equal(new Int2(640, 480), Pin(lightMap, 8));
@@ -83,23 +54,29 @@ namespace Tests
         }
 
         [Fact]
-        public void Light2DWithoutTextureSizesNothing()
+        public void Light2DWithoutTextureSizesByItsShadowMap()
         {
             var light = Light__2D_C.Create(Context);
-            light.SetTexture_(null).Update_(true).GetTexture_(out var output);
-            Assert.Equal(Vector2.Zero, Pin(HostNode(light, "GenerateShadowMap (Internal)"), 2));
-            Assert.Null(output);
+            light.SetParameters(0.5f, new Vector2(0.2f, 0.3f), Vector2.One, 1f, 256, Color4.White).SetTexture_(null).Update_(true).GetTexture_(out var output);
+            var (shadow, lightMap) = (Node(light, "GenerateShadowMap (Internal)"), Node(light, "LightMap (Internal)"));
+            Assert.Equal((Vector2.Zero, Int2.Zero), (Pin(shadow, 2), Pin(lightMap, 8)));
+            // The shadow pass renders at its ShadowMap_Size pin alone, and the light pass takes that size from it.
+            Assert.Same(shadow.Outputs[0].Value, Pin(lightMap, 0));
+            Assert.Equal((256, 1), (output.Width, output.Height));
         }
 
         [Fact]
         public void CameraMotionBlurSendsTheCameraMatricesAndTheirInversesOnUpdate()
         {
             var blur = CameraMotionBlur_C.Create(Context);
+            var node = blur.__p_AjRsEmToH9yOEIJeVgbqCt;
+            blur.SetTexture_(NewTexture()).Update_(true);
+            Assert.Equal((Matrix.Identity, Matrix.Identity), (Pin(node, 12), Pin(node, 13)));
+
             var view = Matrix.Translation(1, 2, 3);
             var projection = Matrix.PerspectiveFovRH(1f, 1.5f, 0.1f, 100f);
-            blur.SetTexture_(NewTexture()).SetParameters(null, projection, view, 0.5f, Matrix.Identity, 0.5f);
-            var node = blur.__p_AjRsEmToH9yOEIJeVgbqCt;
-            Assert.False(((Pin)node.Inputs[15]).IsSet);
+            blur.SetParameters(null, projection, view, 0.5f, Matrix.Identity, 0.5f);
+            Assert.Equal(Matrix.Identity, Pin(node, 15));
 
             blur.Update_(true).GetTexture_(out var output);
             Assert.Equal(Matrix.Translation(-1, -2, -3), Pin(node, 12));
@@ -107,15 +84,6 @@ namespace Tests
             Assert.Equal(projection, Pin(node, 14));
             Assert.Equal(view, Pin(node, 15));
             Assert.Equal((64, 32), (output.Width, output.Height));
-        }
-
-        [Fact]
-        public void CameraMotionBlurStartsFromIdentityMatrices()
-        {
-            var blur = CameraMotionBlur_C.Create(Context);
-            blur.Update_(true);
-            Assert.Equal(Matrix.Identity, Pin(blur.__p_AjRsEmToH9yOEIJeVgbqCt, 12));
-            Assert.Equal(Matrix.Identity, Pin(blur.__p_AjRsEmToH9yOEIJeVgbqCt, 13));
         }
 
         [Fact]

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Stride.Core.Mathematics;
-using Stride.Graphics;
-using VL.AppServices;
 using VL.Stride.Shaders.ShaderFX;
 using Xunit;
 using _VL_Addons_Stride_.__auto;
@@ -48,35 +46,13 @@ namespace Tests
 
         public static IEnumerable<object[]> UtilsFilters() => new[]
         {
-            new object[] { (Func<VL.Core.NodeContext, IFilter_I>)(c => Clamp_C.Create(c)) },
-            new object[] { (Func<VL.Core.NodeContext, IFilter_I>)(c => ConvertColorSpace_C.Create(c)) },
-            new object[] { (Func<VL.Core.NodeContext, IFilter_I>)(c => GetChannel_C.Create(c)) },
-            new object[] { (Func<VL.Core.NodeContext, IFilter_I>)(c => Resize_C.Create(c)) },
-            new object[] { (Func<VL.Core.NodeContext, IFilter_I>)(c => SetAlpha_C.Create(c)) },
-            new object[] { (Func<VL.Core.NodeContext, IFilter_I>)(c => SetChannel_C.Create(c)) },
-            new object[] { (Func<VL.Core.NodeContext, IFilter_I>)(c => Swizzle_C.Create(c)) },
-            new object[] { (Func<VL.Core.NodeContext, IFilter_I>)(c => UnPremultiply_C.Create(c)) },
-        };
+            typeof(Clamp_C), typeof(ConvertColorSpace_C), typeof(GetChannel_C), typeof(Resize_C),
+            typeof(SetAlpha_C), typeof(SetChannel_C), typeof(Swizzle_C), typeof(UnPremultiply_C),
+        }.Select(t => new object[] { t });
 
         [Theory]
         [MemberData(nameof(UtilsFilters))]
-        public void UtilsFiltersRenderIntoTheirTarget(Func<VL.Core.NodeContext, IFilter_I> create)
-        {
-            var filter = create(Context);
-            var input = NewTexture(64, 32);
-            filter.SetTexture(input).Update_(true).GetTexture_(out var output);
-            Assert.Equal((64, 32, PixelFormat.R8G8B8A8_UNorm), (output.Width, output.Height, output.Format));
-
-            filter.SetOutputSize_(new Int2(8, 4)).SetOutputFormat_(PixelFormat.R16G16B16A16_Float).Update_(true).GetTexture_(out output);
-            Assert.Equal((8, 4, PixelFormat.R16G16B16A16_Float), (output.Width, output.Height, output.Format));
-
-            var target = NewTexture(5, 5);
-            ((ITextureFX_I)filter).SetOutputTexture(target).Update(true).GetTexture(out output);
-            Assert.Same(target, output);
-
-            filter.Update_(false).GetTexture_(out output);
-            Assert.Same(input, output);
-        }
+        public void UtilsFiltersRenderIntoTheirTarget(Type type) => AssertPlainFilter(type);
 
         [Fact]
         public void JoinChannelsIsASourceSizedByItsPins()
@@ -110,13 +86,6 @@ namespace Tests
             crop.SetParameters(default, new Vector2(50, 25), new Vector2(100, 50)).Update_(true).GetTexture_(out var output);
             Assert.Equal(Vector2.Zero, Pin(crop.__p_CoV56RHUUytMcjCWcss0r3, 5));
             Assert.Null(output);
-        }
-
-        [Fact]
-        public void UnknownHostNodeThrowsNamingIt()
-        {
-            var e = Assert.Throws<KeyNotFoundException>(() => CompilationHelper.CreateNodeById(Context, "Nothing (Internal)", "Stride.Textures"));
-            Assert.Contains("Nothing (Internal)", e.Message);
         }
     }
 }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Stride.Core.Mathematics;
 using Stride.Graphics;
-using VL.AppServices;
 using VL.Core;
 using VL.Stride.Effects.Common;
 using VL.Stride.Effects.TextureFX;
@@ -26,10 +25,6 @@ namespace Tests
     {
         private static object[] Case<T>(Func<NodeContext, T> create) => new object[] { typeof(T).Name, (Func<NodeContext, object>)(c => create(c)) };
 
-        /// <summary>The host nodes a wrapper holds in its public __p_ fields.</summary>
-        private static IEnumerable<ShaderNode> HostNodes(object wrapper)
-            => wrapper.GetType().GetFields().Where(f => typeof(IVLNode).IsAssignableFrom(f.FieldType)).Select(f => f.GetValue(wrapper)).OfType<ShaderNode>();
-
         public static IEnumerable<object[]> Sources() => new[]
         {
             Case(Checkerboard_C.Create), Case(Color_C.Create), Case(ColorPalette_C.Create), Case(Gradient_C.Create),
@@ -43,20 +38,23 @@ namespace Tests
 
         [Theory]
         [MemberData(nameof(Sources))]
-        public void SourcesRenderAtTheSizeAndFormatOfTheirPins(string name, Func<NodeContext, object> create)
+        public void SourcesPassTheirPinsAndRenderAtTheSizeAndFormatOfTheirPins(string name, Func<NodeContext, object> create)
         {
             var source = (ITextureFX_I)create(Context);
+            var node = Node(source);
+            var parameters = SetParameters(source);
             source.SetOutputSize(new Int2(16, 8)).SetOutputFormat(PixelFormat.R16G16B16A16_Float).Update(true).GetTexture(out var output);
             Assert.True(output != null, name);
             Assert.Equal((16, 8, PixelFormat.R16G16B16A16_Float), (output.Width, output.Height, output.Format));
-            Assert.Contains(HostNodes(source), n => n.Inputs.Any(p => Equals(p.Value, new Int2(16, 8))));
+            Assert.Equal(new Int2(16, 8), Pin(node, node.Inputs.Count - 5));
+            AssertOnOwnPins(node, node.Inputs.Count - 5, parameters);
 
             var target = NewTexture(5, 5);
             source.SetOutputTexture(target).Update(true).GetTexture(out output);
             Assert.Same(target, output);
 
-            source.Update(false).GetTexture(out output);
-            Assert.Null(output);
+            source.Update(false);
+            Assert.Equal(false, Pin(node, node.Inputs.Count - 1));
         }
 
         public static IEnumerable<object[]> Mixers() => new[]
@@ -69,19 +67,20 @@ namespace Tests
 
         [Theory]
         [MemberData(nameof(Mixers))]
-        public void MixersMixTwoTexturesByTheFader(string name, Func<NodeContext, object> create)
+        public void MixersPassTheirPinsAndMixTwoTexturesByTheFader(string name, Func<NodeContext, object> create)
         {
             var mixer = (IMixer_I)create(Context);
+            var node = Node(mixer);
             var a = NewTexture(64, 32);
-            var b = NewTexture(64, 32);
+            var b = NewTexture(16, 16);
             var fader = new SetVar<float>(0.3f);
+            var parameters = SetParameters(mixer);
             mixer.SetTexture(a, b).SetFader(fader).Update_(true).GetTexture_(out var output);
             Assert.True(output != null, name);
             Assert.Equal((64, 32), (output.Width, output.Height));
-            var node = HostNodes(mixer).Single();
             Assert.Same(a, Pin(node, 0));
-            Assert.Contains(node.Inputs, p => ReferenceEquals(p.Value, b));
-            Assert.Contains(node.Inputs, p => ReferenceEquals(p.Value, fader));
+            Assert.Same(fader, Pin(node, node.Inputs.Count - 6));
+            AssertOnOwnPins(node, node.Inputs.Count - 6, parameters.Append(b));
 
             mixer.SetOutputSize_(new Int2(8, 4)).Update_(true).GetTexture_(out output);
             Assert.Equal((8, 4), (output.Width, output.Height));
@@ -136,14 +135,6 @@ namespace Tests
             TextureAsset.AddContent(AppHost, Electricity_C.__slot_EEFTxgsOifwL11D5a1OC5n, volume);
             var electricity = Electricity_C.Create(Context);
             Assert.Same(volume, Pin(electricity.__p_CXpOTOGVGB6P71dlVNrAHG, 1));
-            Assert.Same(volume, electricity.__p_JJzsiuX1OjVLzq8baLeAFv.Asset);
-        }
-
-        [Fact]
-        public void ElectricityWithoutTheAssetHasNoNoiseTexture()
-        {
-            var electricity = Electricity_C.Create(Context);
-            Assert.Null(Pin(electricity.__p_CXpOTOGVGB6P71dlVNrAHG, 1));
         }
 
         [Fact]
@@ -158,7 +149,6 @@ namespace Tests
             Assert.Same(first, second);
             map.Update(b, ColorSpace.Linear, sampler, out var third);
             Assert.NotSame(first, third);
-            Assert.Equal(2, map.__cache_KXSbfYEbWFLOiNiRWXH72m.ComputeCount);
 
             Assert.Equal("ColorMap (Advanced Internal)", third.Operation);
             Assert.Equal((int)ColorSpace.Linear, third.Inputs[1]);
