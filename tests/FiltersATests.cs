@@ -19,8 +19,6 @@ namespace Tests
 {
     public class FiltersATests : HostTest
     {
-        private static IFilter_I Create(Type type, NodeContext context) => (IFilter_I)type.GetMethod("Create").Invoke(null, new object[] { context });
-
         public static IEnumerable<object[]> PlainFilters() => new[]
         {
             typeof(Levels_C), typeof(Blur_Glow_C), typeof(Blur_Mips_C), typeof(Blur_NoMips_C), typeof(Blur_Noise_C),
@@ -150,7 +148,7 @@ namespace Tests
         [MemberData(nameof(ToneMaps))]
         public void ToneMapsGetTheAverageOfTheirInput(Type type, string mode)
         {
-            var toneMap = Create(type, Context);
+            var toneMap = CreateFilter(type);
             var input = NewTexture(64, 32);
             toneMap.SetTexture(input).Update_(true).GetTexture_(out var output);
             var average = Node(toneMap, "Average (Internal)");

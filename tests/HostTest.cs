@@ -88,12 +88,15 @@ namespace Tests
             }
         }
 
+        /// <summary>A filter node of <paramref name="type"/>, created as the host creates it.</summary>
+        protected IFilter_I CreateFilter(Type type) => (IFilter_I)type.GetMethod("Create", new[] { typeof(NodeContext) }).Invoke(null, new object[] { Context });
+
         /// <summary>The check of a plain filter: its parameters, input and control reach their pins, its texture
         /// parameters the pins from <paramref name="texturePin"/> on (pin 1 being the input's sampler), and it renders
         /// into its host node's target, sized by its input or its pins, or hands its input through when off.</summary>
         protected void AssertPlainFilter(Type type, int texturePin = 2)
         {
-            var filter = (IFilter_I)type.GetMethod("Create", new[] { typeof(NodeContext) }).Invoke(null, new object[] { Context });
+            var filter = CreateFilter(type);
             var node = Node(filter);
             var input = NewTexture(64, 32);
             var control = new SetVar<Vector4>(Vector4.One);
