@@ -5,15 +5,18 @@ using System.Reactive.Linq;
 using System.Reactive.Subjects;
 using Stride.Core.Mathematics;
 using Stride.Engine;
+using Stride.Rendering;
 using Stride.Graphics;
 using Stride.Input;
 using Stride.Engine.Processors;
 using VL.Core;
 using VL.Lib.Animation;
+using VL.Lib.Basics.Resources;
 using VL.Core.CompilerServices;
 using VL.AppServices;
 
 using VL.Lib.Collections;
+using VL.CoreLib;
 using _VL_Stride_Engine_.Stride.Cameras;
 
 namespace _VL_Addons_Stride_.Stride.Cameras

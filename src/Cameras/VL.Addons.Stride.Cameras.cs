@@ -9,10 +9,12 @@ using Stride.Core.Mathematics;
 
 using VL.Core;
 using VL.Lib.Animation;
+using VL.Lib.Basics.Resources;
 using VL.Core.CompilerServices;
 using VL.AppServices;
 
 using VL.Lib.Collections;
+using VL.CoreLib;
 
 namespace _VL_Addons_Stride_.Stride.Cameras
 {

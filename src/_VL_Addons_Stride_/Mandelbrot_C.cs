@@ -3,12 +3,14 @@ using System.Collections.Generic;
 using System.Reactive.Linq;
 using System.Runtime.CompilerServices;
 using VL.Core;
+using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
 using VL.Stride.Shaders.ShaderFX;
 using StrideVector2 = Stride.Core.Mathematics.Vector2;
 using StrideVector3 = Stride.Core.Mathematics.Vector3;
 using StrideVector4 = Stride.Core.Mathematics.Vector4;
 using StrideMatrix = Stride.Core.Mathematics.Matrix;
+using Buffer = Stride.Graphics.Buffer;
 using ITextureFX_I = _VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I;
 using ISource_I = global::_VL_Addons_Stride_.Stride.TextureFX.ISource_I;
 

@@ -6,6 +6,7 @@ using System.Reactive.Linq;
 using VL.Lib.Collections;
 using VL.Core;
 using VL.Core.CompilerServices;
+using VL.Core.Diagnostics;
 
 namespace _VL_Addons_Stride_
 {

@@ -4,6 +4,7 @@ using VL.Core;
 using VL.Core.CompilerServices;
 using VL.AppServices;
 using VL.AppServices.CompilerServices;
+using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
 using VL.Stride.TextureFX;
 using VL.Stride.Effects.TextureFX;

@@ -1,6 +1,7 @@
 using System;
 using VL.Core;
 using Stride.Core.Mathematics;
+using Stride.Rendering;
 using Stride.Graphics;
 namespace _VL_Addons_Stride_.Stride.Graphics.BlendStateDescription
 {

@@ -5,10 +5,21 @@ using System.Reactive.Subjects;
 using System.Reactive.Disposables;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
+using VL.Lang;
 using VL.Core;
+using VL.Core.Diagnostics;
 using VL.Core.CompilerServices;
+using VL.Core.Reactive;
+using VL.Core.Import;
+using VL.Model;
 using VL.Lib.Collections;
+using VL.Lib.Basics.Resources;
+using VL.Lib.IO;
+using VL.Lib.IO.Imaging;
+using VL.Lib.Basics.Imaging;
 using VL.Lib.Mathematics;
+using _VL_Addons_Stride_.Stride.Graphics.BlendStateDescriptor;
+using _VL_Addons_Stride_.Stride.Graphics.Blend;
 using Stride.Graphics;
 namespace _VL_Addons_Stride_.Stride.Graphics.BlendStateDescription
 {

@@ -3,8 +3,12 @@ using System.Reactive.Linq;
 using System.Collections.Generic;
 using System.Collections.Immutable;
 using VL.Core;
+using VL.Lib.Basics.Imaging;
+using VL.Lib.Animation;
 using Stride.Graphics;
 using Stride.Core.Mathematics;
+using Stride.Engine;
+using Stride.Rendering;
 using VL.Stride.Graphics;
 
 namespace _VL_Addons_Stride_.Stride.Graphics.BlendStateDescription

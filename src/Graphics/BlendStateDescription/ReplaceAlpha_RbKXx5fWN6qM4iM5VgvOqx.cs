@@ -4,6 +4,9 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using VL.Core;
 using VL.Core.CompilerServices;
+using VL.Core.Diagnostics;
+using VL.Core.Reactive;
+using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
 
 

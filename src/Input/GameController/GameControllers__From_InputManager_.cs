@@ -2,7 +2,10 @@
 	using System.Linq;
 	using System.Collections.Generic;
 	using VL.Lib.Collections;
+	using VL.Lib.Basics.Resources;
 	
+	using Stride.Games;
+	using Stride.Rendering;
 	using Stride.Engine;
 
 	using Stride.Input;

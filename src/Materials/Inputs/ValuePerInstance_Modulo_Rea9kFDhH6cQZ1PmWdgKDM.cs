@@ -1,5 +1,18 @@
+using VL.Lib.Animations;
+using VL.Lib.Basics.Imaging;
+using VL.Lib.Basics.Resources;
+using VL.Lib.Basics.Video;
 using VL.Lib.Collections;
+using VL.Lib.Collections.TimeSeriesMemory;
+using VL.Lib.Colors;
+using VL.Lib.Ephemeral;
+using VL.Lib.IO;
+using VL.Lib.IO.Osc;
+using VL.Lib.IO.Serial;
 using VL.Lib.Mathematics;
+using VL.Lib.Motion.Physics;
+using VL.Lib.Primitive;
+using VL.Lib.Reactive;
 using VL.Stride;
 using System;
 using System.Collections.Generic;
@@ -7,6 +20,9 @@ using System.Reactive.Linq;
 using System.Runtime.CompilerServices;
 using VL.Core;
 using VL.Core.CompilerServices;
+using VL.Core.Diagnostics;
+using VL.Core.Import;
+using VL.Core.Reactive;
 using VL.Stride.Shaders.ShaderFX;
 namespace _VL_Addons_Stride_.Stride.Materials.Inputs
 {

@@ -2,6 +2,7 @@
 
 using System;
 using System.Collections.Generic;
+using VL.Lib.Basics.Resources;
 
 namespace _VL_Addons_Stride_.Stride.Models.Helpers
 {

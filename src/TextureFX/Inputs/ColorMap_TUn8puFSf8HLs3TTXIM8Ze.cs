@@ -1,4 +1,5 @@
 using Stride.Rendering.Materials;
+using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
 using VL.Stride.Shaders.ShaderFX;
 

@@ -2,6 +2,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Mixer
 {
     using VL.Core;
     using VL.Core.CompilerServices;
+    using global::Stride.Games;
     using global::Stride.Core.Mathematics;
     using VL.AppServices.CompilerServices;
     using Frame = VL.Core.AppHost.Frame;

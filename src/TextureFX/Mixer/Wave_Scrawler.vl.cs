@@ -6,6 +6,11 @@ using VL.Core;
 using VL.Core.CompilerServices;
 using VL.AppServices.CompilerServices;
 using VL.Lib.Collections;
+using VL.Lib.Basics.Resources;
+using VL.Lib.Basics.Video;
+using VL.Core.Diagnostics;
+using VL.Core.Reactive;
+using VL.Lib.Basics.Imaging;
 
 #pragma warning disable CS0169, CS0649, CS1998, CS0618, CS0612
 

@@ -5,8 +5,10 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source
     using System.Reactive.Linq;
     using System.Collections.Generic;
     
+    using VL.Lib.Basics.Resources;
     using VL.Lib.Collections;
     using VL.Core;
+    using VL.Core.Diagnostics;
     using VL.Core.CompilerServices;
     using VL.AppServices;
     using VL.AppServices.CompilerServices;

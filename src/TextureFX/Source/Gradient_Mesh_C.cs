@@ -4,12 +4,24 @@ using System.Reactive.Linq;
 using System.Runtime.CompilerServices;
 using VL.Core;
 using VL.Core.CompilerServices;
+using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
+using VL.Lib.IO;
+using VL.Lib.Animation;
+using VL.Lib.Mathematics;
+using VL.Lang;
 using Stride.Core.Mathematics;
+using Stride.Games;
 using Stride.Graphics;
 using Stride.Rendering;
+using Stride.TextureFX;
 using VL.Stride;
+using VL.Stride.Engine;
+using VL.Stride.Graphics;
+using VL.Stride.Stages;
 using VL.Stride.TextureFX;
+using VL.Stride.Input;
+using Buffer = Stride.Graphics.Buffer;
 namespace _VL_Addons_Stride_.Stride.TextureFX.Source
 {
     /// <summary>

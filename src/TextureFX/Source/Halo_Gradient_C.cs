@@ -4,9 +4,12 @@ using VL.Core;
 using VL.Core.CompilerServices;
 using VL.AppServices;
 using VL.AppServices.CompilerServices;
+using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
+using VL.Lib.IO;
 using VL.Stride;
 using VL.Stride.Effects.TextureFX;
+using VL.Stride.Rendering;
 using VL.Stride.Shaders.ShaderFX;
 using Stride.Graphics;
 

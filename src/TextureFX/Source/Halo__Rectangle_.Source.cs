@@ -5,6 +5,7 @@ using VL.AppServices;
 using VL.AppServices.CompilerServices;
 using VL.Core;
 using VL.Core.CompilerServices;
+using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
 
 namespace _VL_Addons_Stride_.Stride.TextureFX.Source

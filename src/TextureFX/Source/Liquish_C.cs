@@ -6,12 +6,18 @@ using System.Reactive.Linq;
 using System.Reactive.Disposables;
 using VL.AppServices;
 using VL.AppServices.CompilerServices;
+using VL.Lib.Basics.Resources;
 using VL.Core;
+using VL.Core.Import;
 using VL.Core.CompilerServices;
+using VL.Lib.Basics.Imaging;
 using VL.Lib.Collections;
+using VL.Lib.Basics.Video;
+using VL.Model;
 using VL.Stride.Shaders;
 using Stride.Core.Mathematics;
 using Stride.Graphics;
+using Buffer = Stride.Graphics.Buffer;
 using Texture = Stride.Graphics.Texture;
 namespace _VL_Addons_Stride_.Stride.TextureFX.Source
 {

@@ -9,19 +9,39 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source
     using global::System.Collections.Concurrent;
     using global::System.Linq;
     using global::System.Threading.Tasks;
+    using global::VL.Core.OperationAttributes;
+    using global::VL.Core.SplatAttributes;
     using global::VL.Core.CompilerServices;
     using global::VL.Core;
+    using global::VL.Core.Model;
     using global::VL.AppServices;
     
+    using global::VL.Core.Operations;
+    using global::VL.Core.Operations.Schema;
+    using global::VL.Core.PartialEvaluation;
+    using global::VL.Core.ComponentModel;
+    using global::VL.Core.ComponentModel.ObjectModel;
+    using global::VL.Core.Reactive;
+    using global::VL.Core.Splats;
+    using global::VL.Core.Schema;
+    using global::VL.Core.Model.Fuzzy;
+    using global::VL.Core.Model.PartialEvaluation;
+    using global::VL.Core.Model.Serialization;
     using global::VL.Lib.Collections;
+    using global::VL.Lib.Frp;
     
     using global::Stride;
+    using global::Stride.Input;
     using global::VL.Stride;
     using global::VL.Stride.Shaders;
     using global::VL.Stride.Shaders.ShaderFX;
     using global::VL.Stride.TextureFX;
+    using global::VL.Stride.TextureFX.Source;
     using global::VL.Stride;
+    using global::Stride.Games;
+    using global::Stride.Engine;
     
+    using buffer = global::Stride.Graphics.Buffer;
     using float2 = global::Stride.Core.Mathematics.Vector2;
     using float3 = global::Stride.Core.Mathematics.Vector3;
     using float4 = global::Stride.Core.Mathematics.Vector4;

@@ -3,12 +3,23 @@ using System.Collections.Generic;
 using System.Reactive.Disposables;
 using System.Runtime.CompilerServices;
 using Stride.Core.Mathematics;
+using Stride.Engine;
 using Stride.Graphics;
+using Stride.Input;
+using Stride.Rendering.Compositing;
 using VL.Core;
+using VL.Core.Diagnostics;
+using VL.Core.Reactive;
+using VL.Stride.Rendering;
 using VL.Stride.Shaders.ShaderFX;
+using VL.Lib.Animations;
+using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
+using VL.Lib.IO;
+using VL.Lib.IO.Notifications;
 
 using Stride.Rendering;
+using Stride.Shaders;
 
 namespace _VL_Addons_Stride_.Stride.TextureFX.Source
 {

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Immutable;
 using System.Runtime.CompilerServices;
 using System.Reactive.Linq;
+using _VL_Types_;
 using _CoreLibBasics_._3D;
 using _CoreLibBasics_;
 using _VL_Collections_.Collections.Spread;

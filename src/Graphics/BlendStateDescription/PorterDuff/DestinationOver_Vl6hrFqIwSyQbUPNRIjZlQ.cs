@@ -4,8 +4,12 @@ using System.Reactive;
 using System.Reactive.Linq;
 using System.Reactive.Concurrency;
 using VL.Lib.Collections;
+using VL.Lang;
+using VL.Lib.Basics.Resources;
 using VL.Core;
 using VL.Core.CompilerServices;
+using VL.Core.Diagnostics;
+using VL.Core.Import;
 using VL.AppServices;
 using VL.AppServices.CompilerServices;
 

@@ -1,11 +1,18 @@
 using System;
 using System.Collections.Generic;
 using VL.Core;
+using VL.Lib.Basics.Resources;
 using VL.Core.CompilerServices;
+using VL.Core.Diagnostics;
 using VL.Lib.Collections;
+using VL.Lib.Animations;
 
 using Stride.Core.Mathematics;
+using Stride.Engine;
+using Stride.Engine.Design;
+using Stride.Games;
 using Stride.Graphics;
+using Stride.Rendering;
 
 using GraphicsDeviceNode = global::_VL_Stride_Graphics_.Stride.Utils.GraphicsDevice_V0mXf77TurpOVQNzgviejb;
 using TextureCache = global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<global::Stride.Core.Mathematics.Int2, int, global::Stride.Graphics.PixelFormat, int>, System.ValueTuple<global::Stride.Graphics.Texture>>;

@@ -1,11 +1,18 @@
 using System;
 using System.Collections.Generic;
 using VL.Core;
+using VL.Lib.Basics.Resources;
 using VL.Core.CompilerServices;
+using VL.Core.Diagnostics;
 using VL.Lib.Collections;
+using VL.Lib.Animations;
 
 using Stride.Core.Mathematics;
+using Stride.Engine;
+using Stride.Engine.Design;
+using Stride.Games;
 using Stride.Graphics;
+using Stride.Rendering;
 
 using GraphicsContextNode = global::_VL_Stride_Graphics_.Stride.Utils.GraphicsContext_LZGVLOdpi83QS6XklGOZVK;
 

@@ -3,11 +3,29 @@ using global::System.Collections.Generic;
 using global::System.Linq;
 using global::System.Reactive.Linq;
 using global::System.Runtime.CompilerServices;
+using global::VL.Lang;
 using global::VL.Core;
+using global::VL.Model;
+using global::VL.Lib.Basics.Imaging;
 using global::Stride.Core.Mathematics;
+using global::Stride.Games;
 using global::Stride.Graphics;
+using global::Stride.Rendering;
+using global::VL.Lib.IO;
+using global::VL.Stride.Input;
+using global::VL.Stride.Games;
+using global::VL.Stride.Rendering;
 using global::VL.Stride.Shaders;
 using global::VL.Stride.Shaders.ShaderFX;
+using global::VL.Stride.Shaders.ShaderFX.BaseShaders;
+using global::VL.Stride.Shaders.ShaderFX.MaterialSurfaceArgument;
+using global::VL.Stride.Shaders.ShaderFX.NodeBackends;
+using global::VL.Stride.Styling;
+using global::VL.Lib.Basics.Video;
+using global::VL.Stride.Stride_Game.Nodes;
+using global::VL.Stride.Engine;
+using global::VL.Stride.UI;
+using global::VL.Stride.UI.Layouting;
 
 namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Analysis
 {

@@ -1,4 +1,5 @@
 using System.Runtime.CompilerServices;
+using VL.Lib.Basics.Resources;
 
 namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Blur
 {

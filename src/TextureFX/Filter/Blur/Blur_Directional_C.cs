@@ -1,8 +1,24 @@
 using System;
 using System.Collections.Generic;
+using VL.Lib.Basics.Resources;
 using VL.Core;
+using VL.Core.Diagnostics;
 using VL.Core.CompilerServices;
+using VL.Lang.PVal;
 using VL.Lib.Collections;
+using VL.Lib.Basics.Imaging;
+using VL.Lib.Basics.Video;
+using VL.Stride.Graphics;
+using VL.Stride.Rendering;
+using VL.Stride.Assets;
+using VL.Stride.Engine;
+using VL.Lib.Animation;
+using VL.Lib.IO;
+using VL.Lib.IO.Notifications;
+using VL.Stride.Input;
+using VL.Lib.Basics.Video.Capture;
+using VL._Generated;
+using VL.Stride.Rendering.Compositing;
 
 #pragma warning disable CS0414
 

@@ -2,10 +2,17 @@
 
 using System;
 using System.Collections.Generic;
+using VL.Lib.Basics.Resources;
 using VL.Core;
 using VL.Core.CompilerServices;
+using VL.Core.Diagnostics;
+using VL.Core.Reactive;
 using VL.AppServices;
+using VL.Lib.Animation;
 using VL.Lib.Collections;
+using VL.Lib.IO;
+using VL.Lib.IO.Notifications;
+using VL.Lib.Reactive;
 using Stride.Core.Mathematics;
 
 namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Blur

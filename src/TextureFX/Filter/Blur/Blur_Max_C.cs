@@ -1,14 +1,41 @@
+using Stride.Audio;
 using Stride.Core.Mathematics;
 using Stride.Core.Serialization;
+using Stride.Data;
 using Stride.Engine;
 using Stride.Graphics;
+using Stride.Graphics.Font;
+using Stride.Rendering;
+using Stride.UI;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using VL.Lib.Basics.Colors;
+using VL.Lib.Basics.Imaging;
+using VL.Lib.Basics.Resources;
+using VL.Lib.Collections.TransactionalCollections;
+using VL.Lib.IO;
+using VL.Lib.IO.Notifications;
+using VL.Stride.Animations;
+using VL.Stride.Audio;
+using VL.Stride.Content;
+using VL.Stride.Games;
+using VL.Stride.Input;
+using VL.Stride.Rendering;
 using VL.Stride.Shaders.ShaderFX;
 using VL.Stride.TextureFX;
+using VL.Stride.Text;
+using VL.Stride.Textures;
+using VL.Stride.UI.Data;
+using VL.Stride.Windows;
+using Buffer = Stride.Graphics.Buffer;
 using Ray = Stride.Core.Mathematics.Ray;
+using VL.Stride.Shaders.Texture;
+using Ext;
+using VL.Lib.Basics.Video;
 using System.Runtime.CompilerServices;
+using Stride.Input;
+using Stride.Games;
 
 namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Blur
 {

@@ -1,6 +1,7 @@
 using System;
 using Stride.Core.Mathematics;
 using Stride.Graphics;
+using Stride.Rendering;
 using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Stride.Shaders.ShaderFX;

@@ -4,9 +4,11 @@ using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Lib.Collections;
 using VL.Stride;
+using VL.Stride.Rendering;
 using VL.Stride.Shaders;
 using Stride.Engine;
 using Stride.Graphics;
+using Stride.Rendering;
 using Stride.Core.Mathematics;
 #pragma warning disable 1591
 

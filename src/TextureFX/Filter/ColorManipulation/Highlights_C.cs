@@ -2,10 +2,12 @@ using Stride.Core;
 using Stride.Core.Mathematics;
 using Stride.Engine;
 using Stride.Graphics;
+using Stride.Rendering;
 using System;
 using System.Collections.Generic;
 using VL.Core;
 using VL.Core.CompilerServices;
+using VL.Lib.Mathematics;
 using VL.Stride.Shaders.ShaderFX;
 using VL.Stride.TextureFX;
 

@@ -4,6 +4,8 @@ using System.Runtime.CompilerServices;
 using VL.Core;
 using VL.Lib.Collections;
 using VL.Core.CompilerServices;
+using VL.Core.Diagnostics;
+using VL.Core.Reactive;
 using VL.AppServices;
 
 #pragma warning disable 1574, 1584, 1591

@@ -8,15 +8,27 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
     using global::System.Reactive.Subjects;
     using global::System.Runtime.CompilerServices;
     using global::System.Xml.Linq;
+    using global::Stride.Input;
     using global::VL.AppServices;
     using global::VL.AppServices.CompilerServices;
     using global::VL.Core;
     using global::VL.Core.CompilerServices;
+    using global::VL.Core.CompilerServices.Marshalling;
+    using global::VL.Core.Diagnostics;
+    using global::VL.Core.Import;
+    using global::VL.Core.Validation;
     using global::VL.Lib.Collections;
+    using global::VL.Lang;
+    using global::VL.Lib.Basics.Resources;
+    using global::VL.Lib.Basics.Video;
+    using global::VL.Lib.IO.Collada;
+    using global::VL.Model;
     using global::Stride.Core.Mathematics;
     using global::Stride.Graphics;
+    using global::Stride.Rendering;
     using global::VL.Stride.TextureFX;
     using global::VL.Stride.Shaders.ShaderFX;
+    using Buffer = global::Stride.Graphics.Buffer;
 
     [Serializable]
     [Element(TracingId = 59191u, DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "ASFIopSOWUAWr5So04rjQ2", Name = "Threshold")]

@@ -2,10 +2,20 @@ using Stride.Core.Mathematics;
 using Stride.Graphics;
 using VL.Core;
 using VL.Core.CompilerServices;
+using VL.Core.Diagnostics;
+using VL.Core.Reactive;
+using VL.Lib.Animations;
+using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
 using VL.Stride;
+using VL.Stride.Content;
+using VL.Stride.Graphics;
+using VL.Stride.Input;
+using VL.Stride.Rendering;
+using VL.Stride.Rendering.Compositing;
 using VL.Stride.Shaders.ShaderFX;
 using VL.Stride.TextureFX;
+using VL.Stride.UI;
 
 #pragma warning disable 109
 

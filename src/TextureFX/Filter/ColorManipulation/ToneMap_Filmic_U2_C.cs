@@ -5,9 +5,11 @@ using System.Reactive.Subjects;
 
 using Stride.Core.Mathematics;
 using Stride.Graphics;
+using Stride.Rendering;
 
 using VL.Core;
 using VL.AppServices;
+using VL.Lib.Basics.Resources;
 using VL.Stride.Shaders.ShaderFX;
 using VL.Stride.Effects.TextureFX;
 

@@ -1,12 +1,17 @@
 using System;
 using System.Collections.Generic;
+using VL.Lib.Basics.Resources;
 using System.Reactive.Linq;
 using System.Reactive.Disposables;
 using Stride.Core.Mathematics;
 using Stride.Graphics;
+using Buffer = Stride.Graphics.Buffer;
+using VL.Lib.Basics.Video;
+using VL.Stride.Rendering;
 using VL.Core.CompilerServices;
 using VL.Core;
 using Stride.Core;
+using Stride.Rendering;
 
 
 using VL.Stride.Effects.TextureFX;

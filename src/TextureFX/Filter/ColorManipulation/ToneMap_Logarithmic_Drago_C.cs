@@ -4,6 +4,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
     using stdt = System.Threading;
     using stio = System.IO;
     using stc = System.Collections.Generic;
+    using sti = VL.Core.Import;
     using st = VL.Core;
     using stf = VL.Core.CompilerServices;
     using System;

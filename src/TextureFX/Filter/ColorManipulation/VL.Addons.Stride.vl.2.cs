@@ -2,8 +2,22 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using VL.Core;
+using VL.Lib.Animation;
+using VL.Lib.Basics.Imaging;
+using VL.Lib.Basics.Resources;
+using VL.Lib.Basics.Video;
 using VL.Lib.Collections;
+using VL.Lib.Collections.Chart;
+using VL.Lib.Devices;
+using VL.Lib.Graphics;
+using VL.Lib.Graphics.Dynamic;
+using VL.Lib.Graphics.Dynamic.Graph;
+using VL.Lib.Graphics.Dynamic.Mesh;
+using VL.Lib.Reactive;
+using VL.Lib.Io.Dds;
 using VL.Stride;
+using VL.Stride.Input;
+using VL.Stride.Engine;
 namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
 {
     #pragma warning disable 105
@@ -16,8 +30,22 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
     using global::System.Threading;
     using global::VL.Core;
     using global::VL.Core.CompilerServices;
+    using global::VL.Lib.Animation;
+    using global::VL.Lib.Basics.Imaging;
+    using global::VL.Lib.Basics.Resources;
+    using global::VL.Lib.Basics.Video;
     using global::VL.Lib.Collections;
+    using global::VL.Lib.Collections.Chart;
+    using global::VL.Lib.Devices;
+    using global::VL.Lib.Graphics;
+    using global::VL.Lib.Graphics.Dynamic;
+    using global::VL.Lib.Graphics.Dynamic.Graph;
+    using global::VL.Lib.Graphics.Dynamic.Mesh;
+    using global::VL.Lib.Reactive;
+    using global::VL.Lib.Io.Dds;
     using global::VL.Stride;
+    using global::VL.Stride.Input;
+    using global::VL.Stride.Engine;
     using ST = global::System.Text;
     using SCG = global::System.Collections.Generic;
     using global::VL.AppServices.CompilerServices;

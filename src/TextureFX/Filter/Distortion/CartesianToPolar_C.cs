@@ -5,7 +5,11 @@ using System.Reactive.Disposables;
 using System.Runtime.CompilerServices;
 using VL.Lib.Collections;
 using VL.Core;
+using VL.Core.Import;
 using VL.Core.CompilerServices;
+using VL.Core.Reactive;
+using VL.Core.Diagnostics;
+using VL.Core.PublicAPI;
 
 
 #pragma warning disable CA1806

@@ -5,6 +5,7 @@ using VL.Core.CompilerServices;
 using VL.Stride.Shaders.ShaderFX;
 using Stride.Core.Mathematics;
 using Stride.Graphics;
+using TextureFX;
 namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
 {
     

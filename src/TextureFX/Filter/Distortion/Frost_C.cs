@@ -6,16 +6,30 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 
 using VL.Lib.Collections;
+using VL.Lib.Control;
 using VL.Core;
 using VL.Core.CompilerServices;
+using VL.Core.Diagnostics;
+using VL.Core.Reflection;
+using VL.Core.Commands;
+using VL.Core.Import;
+using VL.Lib.IO;
+using VL.Lib.IO.Notifications;
 using VL.Lib.Animation;
+using VL.Lib.Basics.Video;
+using VL.CoreLib;
+using VL.Core.Operations;
 using VL.AppServices;
 
 using Stride.Core;
 using Stride.Core.Annotations;
 using Stride.Core.Mathematics;
+using Stride.Engine;
+using Stride.Games;
 using Stride.Graphics;
 using Stride.Rendering;
+using Stride.Rendering.Shadows;
+using Stride.Textures;
 
 
 using VL.Stride;

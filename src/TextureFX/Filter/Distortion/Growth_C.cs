@@ -5,6 +5,7 @@ using System.Reactive;
 using VL.Core;
 using VL.AppServices;
 using VL.AppServices.CompilerServices;
+using VL.Lib.Basics.Resources;
 
 using _VL_Addons_Stride_.Stride.TextureFX;
 using _VL_Stride_Rendering_.Stride.Textures;
@@ -12,6 +13,7 @@ using VL.Stride.Shaders.ShaderFX;
 using Stride.Core.Mathematics;
 using Stride.Graphics;
 using Stride.Rendering;
+using _VL_Stride_Rendering_.Stride.FX;
 
 namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
 {

@@ -8,6 +8,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Enhancement
     using global::VL.Core;
     using global::Stride.Core.Mathematics;
     using global::Stride.Graphics;
+    using global::Stride.Engine;
     using global::Stride.Rendering;
     using Color4 = global::Stride.Core.Mathematics.Color4;
     using Quaternion = global::Stride.Core.Mathematics.Quaternion;

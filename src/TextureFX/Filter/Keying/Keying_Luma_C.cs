@@ -3,10 +3,22 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Keying
     using System;
     using System.Collections.Generic;
     using System.Reactive.Linq;
+    using VL.Lib.IO;
+    using VL.Lib.Basics.Resources;
     using VL.Lib.Collections;
+    using VL.Lib.Reflection;
     using VL.Core;
+    using VL.Core.Reactive;
     using VL.Core.CompilerServices;
+    using VL.Core.Operations;
+    using VL.Core.Diagnostics;
     using VL.Lib.Animation;
+    using VL.Lib.Basics.Color;
+    using VL.Lib.Basics.Imaging;
+    using VL.Lib.Basics.Interaction;
+    using VL.Lib.Basics.Video;
+    using VL.Lib.Collections.TimeSeries;
+    using VL.Lib.Mathematics;
     using VL.Stride.Rendering;
     using VL.Stride.TextureFX;
 

@@ -1,4 +1,5 @@
 #pragma warning disable CS0105
+using global::VL.CoreLib;
 using global::System;
 using global::System.IO;
 using global::System.Xml.Serialization;

@@ -5,8 +5,11 @@ using System;
 using System.Collections.Generic;
 using VL.Core;
 using VL.Core.CompilerServices;
+using VL.Lib.Basics.Resources;
 using VL.Stride;
 using VL.Stride.Effects.TextureFX;
+using VL.Stride.Graphics;
+using VL.Stride.Rendering;
 using VL.Stride.Shaders.ShaderFX;
 
 #pragma warning disable 108 // Suppress "Foo hides inherited member Foo. Use the new keyword if hiding was intended."

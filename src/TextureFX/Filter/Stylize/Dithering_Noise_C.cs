@@ -4,9 +4,12 @@ using System.Collections.Generic;
 using VL.AppServices.CompilerServices;
 using VL.Core;
 using VL.Core.CompilerServices;
+using VL.Lib.Basics.Imaging;
 using VL.Stride;
+using VL.Stride.Games;
 using VL.Stride.Shaders.ShaderFX;
 using VL.Stride.TextureFX;
+using _Buffer = Stride.Graphics.Buffer;
 using _Texture = Stride.Graphics.Texture;
 
 namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize

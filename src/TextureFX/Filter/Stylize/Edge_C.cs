@@ -6,26 +6,81 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
 	using System.Collections.Generic;
 	
 	using VL.Core;
+	using VL.Core.Commands;
+	using VL.Lib.Animation;
+	using VL.Lib.Basics.Color;
+	using VL.Lib.Basics.Imaging;
+	using VL.Lib.Basics.Resources;
+	using VL.Lib.Basics.Video;
 	using VL.Lib.Collections;
+	using VL.Lib.Control;
+	using VL.Lib.IO;
+	using VL.Lib.IO.Notifications;
+	using VL.Lib.Mathematics;
 	using VL.Stride.Effects.TextureFX;
+	using VL.Stride.Engine;
+	using VL.Stride.Games;
+	using VL.Stride.Graphics;
+	using VL.Stride.Input;
+	using VL.Stride.Rendering;
+	using VL.Stride.Rendering.Compositing;
+	using VL.Stride.Rendering.ComputeEffect;
+	using VL.Stride.Rendering.Cubemap;
+	using VL.Stride.Rendering.Fonts;
+	using VL.Stride.Rendering.Lights;
+	using VL.Stride.Rendering.Materials;
+	using VL.Stride.Rendering.Materials.ComputeColors;
+	using VL.Stride.Rendering.SpriteFx;
+	using VL.Stride.Rendering.UI;
 	using VL.Stride.Shaders.ShaderFX;
+	using VL.Stride.Streaming;
 	using VL.Stride.TextureFX;
+	using VL.Stride.Assets;
 
 #line 1 "PatchImportsPlaceholder"
 
 	using System.Collections.Generic;
 	
 	using VL.Core;
+	using VL.Core.Commands;
+	using VL.Lib.Animation;
+	using VL.Lib.Basics.Color;
+	using VL.Lib.Basics.Imaging;
+	using VL.Lib.Basics.Resources;
+	using VL.Lib.Basics.Video;
 	using VL.Lib.Collections;
+	using VL.Lib.Control;
+	using VL.Lib.IO;
+	using VL.Lib.IO.Notifications;
+	using VL.Lib.Mathematics;
 	using VL.Stride.Effects.TextureFX;
+	using VL.Stride.Engine;
+	using VL.Stride.Games;
+	using VL.Stride.Graphics;
+	using VL.Stride.Input;
+	using VL.Stride.Rendering;
+	using VL.Stride.Rendering.Compositing;
+	using VL.Stride.Rendering.ComputeEffect;
+	using VL.Stride.Rendering.Cubemap;
+	using VL.Stride.Rendering.Fonts;
+	using VL.Stride.Rendering.Lights;
+	using VL.Stride.Rendering.Materials;
+	using VL.Stride.Rendering.Materials.ComputeColors;
+	using VL.Stride.Rendering.SpriteFx;
+	using VL.Stride.Rendering.UI;
 	using VL.Stride.Shaders.ShaderFX;
+	using VL.Stride.Streaming;
 	using VL.Stride.TextureFX;
+	using VL.Stride.Assets;
 	
 #line 4 "TextureFX_Filter_Stylize_Edge__1.vl"
 	using global::Stride.Graphics;
 	
 	using global::Stride.Core.Mathematics;
 		
+	using VL.Core.Diagnostics;
+	using VL.Lib.Basics.Resources;
+	using VL.Stride.Games;
 	using VL.Stride.Shaders.ShaderFX;
 	using StrideColor4 = global::Stride.Core.Mathematics.Color4;
                 

@@ -2,6 +2,7 @@ using System;
 using VL.Stride.TextureFX;
 using VL.Core;
 using VL.Core.CompilerServices;
+using VL.Core.Reflection;
 
 namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
 {

@@ -5,6 +5,9 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize {
     using System.Collections.Generic;
 
     using VL.Core;
+    using VL.Core.Reactive;
+    using VL.Core.Commands;
+    using VL.Core.Import;
 
     [System.Serializable]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId=64999U, DocumentId="EYual6BsUeBMzgQyRuXppa", PersistentId="AaBhKlI3fjrY1SLCFEfMf0", Name="Hatch (Dot)")]

@@ -12,7 +12,12 @@ using VL.Lib.Collections;
 using _VL_Addons_Stride_;
 using _VL_Addons_Stride_.Stride.TextureFX;
 using VL.Stride.Shaders;
+using VL.Lib.Animation;
+using VL.Lib.Basics.Resources;
+using VL.Core.Diagnostics;
 using System.Threading.Tasks.Dataflow;
+using VL.Core.Reactive;
+using VL.Lib.Basics.Imaging;
 
 namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
 {

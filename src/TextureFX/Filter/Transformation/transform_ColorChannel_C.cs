@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using VL.Lib.Collections;
 using VL.Core;
 using VL.Core.CompilerServices;
+using VL.Core.Diagnostics;
+using VL.Core.Reactive;
 namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Transformation
 {
     /// <summary>
