@@ -76,9 +76,9 @@ public sealed class Disabled_RDUmvFaukFwQBSzUlMvNlA : VL.Core.PatchedObject<Disa
         global::Stride.Graphics.ColorWriteChannels ColorWriteChannels = __slot_KJBi5fPSMeWLSJKCjNeFvn;
 
         VL.Core.IVLNode renderTargetNode = __p_Q5JVKd766uBLmhXbGoqhNO;
-        // The per-target blend is switched on. The One/Zero/Add factors are what make its result
-        // equal to the plain source.
-        bool enabled = true;
+        // The per-target blend is switched off. The One/Zero/Add factors would give the same result
+        // as the plain source.
+        bool enabled = false;
         // Pin indices follow the input order of the render target node: enabled, colour source,
         // colour destination, colour function, alpha source, alpha destination, alpha function,
         // write mask. Reordering a write sends a value to the wrong pin.
