@@ -95,9 +95,9 @@ namespace _VL_Addons_Stride_.Stride.Graphics.Texture.TextureArray;
                         Image_Description.ArraySize = Array_Size;
                         r_Atlas = global::Stride.Graphics.Image.New(Image_Description);
                     }
-                    // Every mip level of the source is copied. The destination has the same mip
-                    // count because its description was taken from the first image that passed.
-                    var r_ViewCount = Image_Description.MipLevels;
+                    // The mip levels present in both the source and the destination are copied.
+                    // The destination's mip count was taken from the first image that passed.
+                    var r_ViewCount = global::System.Math.Min(Image_Description.MipLevels, r_Atlas!.Description.MipLevels);
                     var rSource = Image;
                     var rDest = r_Atlas!;
                     var Target = _Index;
