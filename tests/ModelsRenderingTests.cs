@@ -85,6 +85,7 @@ namespace Tests
             Assert.Equal((CullMode.Front, "ConstantColorShader"), (Pin(node.__p_TWhAsNS9zkqPNDCMYQ47JG, 1), wire.Effect.Name));
             Assert.Same(mesh, wire.Mesh);
             Assert.Equal(Matrix.Scaling(2), children[0].Transform.LocalMatrix);
+            Assert.Equal(Matrix.Scaling(2), children[1].Transform.LocalMatrix);
             Assert.Equal(("WColorShader", 2 * mesh.Draw.VertexCount), (normalLines.Effect.Name, normalLines.Mesh.Draw.VertexCount));
 
             node.Update(mesh, Matrix.Identity, CullMode.Back, false, 0.5f, out group);

@@ -150,8 +150,9 @@ namespace _VL_Addons_Stride_.Stride.Models.Helpers
                 var __p_BK5z3wLZbhbMlRfCTpFkDMgg6VakSMjz = __case_if_I4t7zkZk8yEO2YfooZ7CZA.__p_HYgD2W4vdbALSQJTkSNnBj;
                 var __v_2n0buvOfxmGAL7pqqjlc27wqEZfEF2s0bUQnWBYiRU3Q = __v_K0OHDggG8VuOlSiaPH22WQ;
                 var idx_6109555 = (bool)false;
-                // The normals entity gets no transformation set, unlike the wireframe entity, and
+                // The normals entity gets the same transformation as the wireframe entity, and
                 // uses its own Opaque render stage value.
+                __p_BK5z3wLZbhbMlRfCTpFkDMgg6VakSMjz = __p_BK5z3wLZbhbMlRfCTpFkDMgg6VakSMjz.SetTransformation(Transformation_In);
                 __p_BK5z3wLZbhbMlRfCTpFkDMgg6VakSMjz = __p_BK5z3wLZbhbMlRfCTpFkDMgg6VakSMjz.SetupRendering(__p_hXcHvEH3GmXML8bZZvR9hHwZaUyGCeGrwNewlVNfFsKgA, __v_2n0buvOfxmGAL7pqqjlc27wqEZfEF2s0bUQnWBYiRU3Q, idx_6109555);
                 __p_BK5z3wLZbhbMlRfCTpFkDMgg6VakSMjz = __p_BK5z3wLZbhbMlRfCTpFkDMgg6VakSMjz.Update(out global::Stride.Engine.Entity __o__p_BK5z3wLZbhbMlRfCTpFkDMgg6VakSMjz);
                 __o__if_I4t7zkZk8yEO2YfooZ7CZA = __o__p_BK5z3wLZbhbMlRfCTpFkDMgg6VakSMjz;
@@ -187,8 +188,8 @@ namespace _VL_Addons_Stride_.Stride.Models.Helpers
                 __o__if_I4t7zkZk8yEO2YfooZ7CZA = null;
             }
             var __p_OchcUgKW63gOHa7Mex1UkJ = this.__p_OchcUgKW63gOHa7Mex1UkJ;
-            // The transformation is applied only to the wireframe entity; the normals entity is
-            // positioned only by its own defaults.
+            // The transformation is applied to the wireframe entity here and to the normals
+            // entity in its branch above.
             __p_OchcUgKW63gOHa7Mex1UkJ = __p_OchcUgKW63gOHa7Mex1UkJ.SetTransformation(Transformation_In);
             global::Stride.Rendering.IGraphicsRendererBase __p_GOXCP2uRHY6ZxqdOttNSgl0fdkHTFSupuBWgZ7UAjWl4Q = __p_B7dQmNDPbmMOcVdd1pprcf;
             var __p_Dmh3pNL4yhUOGyTUh0LY_8WN1sarjCMwkrouWqcWe5aCw = __v_KjHuv0Dl0ZeQbTDGVakHkz;
